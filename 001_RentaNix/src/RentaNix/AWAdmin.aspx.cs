@@ -1,0 +1,8 @@
+using DevExpress.Web;
+
+namespace RentaNix
+{
+    public partial class AWAdmin : BasePage
+    {
+    }
+}

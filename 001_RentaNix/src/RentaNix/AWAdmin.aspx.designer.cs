@@ -1,0 +1,9 @@
+namespace RentaNix
+{
+    public partial class AWAdmin
+    {
+        protected global::DevExpress.Web.ASPxGridView gvApplicationValues;
+
+        protected global::DevExpress.Web.ASPxGridView gvSessionValues;
+    }
+}

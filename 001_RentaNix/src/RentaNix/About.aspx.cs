@@ -1,0 +1,6 @@
+namespace RentaNix
+{
+    public partial class About : BasePage
+    {
+    }
+}

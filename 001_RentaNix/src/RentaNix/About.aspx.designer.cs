@@ -1,0 +1,7 @@
+namespace RentaNix
+{
+    public partial class About
+    {
+        protected global::DevExpress.Web.ASPxLabel lblVersion;
+    }
+}

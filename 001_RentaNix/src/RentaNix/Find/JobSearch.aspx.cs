@@ -1,0 +1,9 @@
+using System.Web.UI.WebControls;
+using DevExpress.Web;
+
+namespace RentaNix.Find
+{
+    public partial class JobSearch : System.Web.UI.Page
+    {
+    }
+}

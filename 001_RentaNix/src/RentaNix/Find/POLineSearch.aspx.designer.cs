@@ -1,0 +1,9 @@
+namespace RentaNix.Find
+{
+    public partial class POLineSearch
+    {
+        protected global::DevExpress.Web.ASPxGridView ASPxGridView1;
+
+        protected global::System.Web.UI.WebControls.ObjectDataSource odsPOLines;
+    }
+}
