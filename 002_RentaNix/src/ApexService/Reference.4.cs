@@ -3,6 +3,9 @@ namespace RentaNix.ApexService {
     using System;
     
     
+    // Ack, Msg, AckSummary and PO below repeat the ApexData classes of Reference.cs/.2/.3 for another
+    // contract version; RootMaster reads Msg.Status/RawXmlID, which only Reference.cs has.
+#if APEX_UAT_CONTRACT
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [SerializableAttribute()]
@@ -679,6 +682,7 @@ namespace RentaNix.ApexService {
         }
     }
     
+#endif
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [SerializableAttribute()]

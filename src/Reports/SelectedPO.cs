@@ -1,0 +1,11 @@
+namespace RentaNix.Reports
+{
+    public class SelectedPO
+    {
+        public string PO { get; set; }
+    }
+}
+
+namespace RentaNix.Commands
+{
+}
