@@ -18,9 +18,15 @@ namespace RentaNix
     public partial class RootMaster : System.Web.UI.MasterPage
     {
 
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
 
+            // A content page's Page_Load runs before its master's: set the session up at the page's PreLoad
+            Page.PreLoad += Page_PreLoad;
+        }
 
-        protected void Page_Load(object sender, EventArgs e)
+        protected void Page_PreLoad(object sender, EventArgs e)
         {
             var lg = (DevExpress.Web.ASPxWebControl.GlobalTheme == "Moderno" || DevExpress.Web.ASPxWebControl.GlobalTheme == "iOS");
 
@@ -48,7 +54,7 @@ namespace RentaNix
 
                         if (ver.GetValueOrDefault() < 40)
                         {
-                            Response.Redirect("BadVersion.aspx");
+                            Response.Redirect("~/BadVersion.aspx");
                         }
 
                         //Perform Apex Build update check
@@ -67,7 +73,7 @@ namespace RentaNix
                                 {
                                     if (msgs[0].Status != -1)
                                     {
-                                        Response.Redirect("DeploymentError.aspx");
+                                        Response.Redirect("~/DeploymentError.aspx");
                                     }
 
                                     if (msgs[0].RawXmlID > DAL.UtilityDAL.ApexBuildVersion)

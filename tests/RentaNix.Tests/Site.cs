@@ -13,7 +13,7 @@ namespace RentaNix.Tests
     /// </summary>
     public class Site
     {
-        public static string Root = Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080";
+        public static string Root = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("SITE_PORT") ?? "8080");
 
         readonly HttpClient client;
         public string Html { get; private set; } = "";
@@ -35,7 +35,7 @@ namespace RentaNix.Tests
             {
                 [login] = user,
                 [login.Replace("UserName", "Password")] = password,
-                [site.Inputs().Keys.First(k => k.EndsWith("LoginButton"))] = "Log In"
+                [site.Field("LoginButton")] = "Log In"
             });
             return site;
         }

@@ -596,18 +596,6 @@ namespace __ASP {
     internal class FastObjectFactory_draravik {
         private FastObjectFactory_draravik() {
         }
-        private static object Create_ASP_new_aspx() {
-            return new ASP.new_aspx();
-        }
-        private static object Create_ASP_laboradmin_aspx() {
-            return new ASP.laboradmin_aspx();
-        }
-        private static object Create_ASP_awadmin_aspx() {
-            return new ASP.awadmin_aspx();
-        }
-        private static object Create_ASP_about_aspx() {
-            return new ASP.about_aspx();
-        }
         private static object Create_ASP_default_aspx() {
             return new ASP.default_aspx();
         }
@@ -631,105 +619,6 @@ namespace __ASP {
         }
         private static object Create_ASP_main_master() {
             return new ASP.main_master();
-        }
-        private static object Create_ASP_utilities_pktest_aspx() {
-            return new ASP.utilities_pktest_aspx();
-        }
-        private static object Create_ASP_utilities_updatecatalogdescriptions_aspx() {
-            return new ASP.utilities_updatecatalogdescriptions_aspx();
-        }
-        private static object Create_ASP_utilities_maintainusernotes_aspx() {
-            return new ASP.utilities_maintainusernotes_aspx();
-        }
-        private static object Create_ASP_utilities_updatedbitemcostcodes_aspx() {
-            return new ASP.utilities_updatedbitemcostcodes_aspx();
-        }
-        private static object Create_ASP_utilities_testemail_aspx() {
-            return new ASP.utilities_testemail_aspx();
-        }
-        private static object Create_ASP_utilities_maintainsystem_aspx() {
-            return new ASP.utilities_maintainsystem_aspx();
-        }
-        private static object Create_ASP_utilities_maintainabbrev_aspx() {
-            return new ASP.utilities_maintainabbrev_aspx();
-        }
-        private static object Create_ASP_materialreturn_viewcart_aspx() {
-            return new ASP.materialreturn_viewcart_aspx();
-        }
-        private static object Create_ASP_materialreturn_finishreturn_aspx() {
-            return new ASP.materialreturn_finishreturn_aspx();
-        }
-        private static object Create_ASP_materialreturn_enterjob_aspx() {
-            return new ASP.materialreturn_enterjob_aspx();
-        }
-        private static object Create_ASP_materialreturn_additem_aspx() {
-            return new ASP.materialreturn_additem_aspx();
-        }
-        private static object Create_ASP_porelease_1_selectpo_aspx() {
-            return new ASP.porelease_1_selectpo_aspx();
-        }
-        private static object Create_ASP_porelease_2_enterrelqty_aspx() {
-            return new ASP.porelease_2_enterrelqty_aspx();
-        }
-        private static object Create_ASP_porelease_3_finishrel_aspx() {
-            return new ASP.porelease_3_finishrel_aspx();
-        }
-        private static object Create_ASP_requisition_finishreq_aspx() {
-            return new ASP.requisition_finishreq_aspx();
-        }
-        private static object Create_ASP_requisition_stashcart_aspx() {
-            return new ASP.requisition_stashcart_aspx();
-        }
-        private static object Create_ASP_requisition_additem_aspx() {
-            return new ASP.requisition_additem_aspx();
-        }
-        private static object Create_ASP_requisition_itemhistory_aspx() {
-            return new ASP.requisition_itemhistory_aspx();
-        }
-        private static object Create_ASP_requisition_enterjob_aspx() {
-            return new ASP.requisition_enterjob_aspx();
-        }
-        private static object Create_ASP_requisition_viewcart_aspx() {
-            return new ASP.requisition_viewcart_aspx();
-        }
-        private static object Create_ASP_analyze_material_aspx() {
-            return new ASP.analyze_material_aspx();
-        }
-        private static object Create_ASP_analyze_costtocomplete_aspx() {
-            return new ASP.analyze_costtocomplete_aspx();
-        }
-        private static object Create_ASP_receiver_3_finishrcv_aspx() {
-            return new ASP.receiver_3_finishrcv_aspx();
-        }
-        private static object Create_ASP_receiver_1_enterreceiver_aspx() {
-            return new ASP.receiver_1_enterreceiver_aspx();
-        }
-        private static object Create_ASP_receiver_2_enterrcvqty_aspx() {
-            return new ASP.receiver_2_enterrcvqty_aspx();
-        }
-        private static object Create_ASP_find_posearch_aspx() {
-            return new ASP.find_posearch_aspx();
-        }
-        private static object Create_ASP_find_showpo_aspx() {
-            return new ASP.find_showpo_aspx();
-        }
-        private static object Create_ASP_find_jobsearch_aspx() {
-            return new ASP.find_jobsearch_aspx();
-        }
-        private static object Create_ASP_find_pofullsearch_aspx() {
-            return new ASP.find_pofullsearch_aspx();
-        }
-        private static object Create_ASP_find_polinesearch_aspx() {
-            return new ASP.find_polinesearch_aspx();
-        }
-        private static object Create_ASP_find_vendorsearch_aspx() {
-            return new ASP.find_vendorsearch_aspx();
-        }
-        private static object Create_ASP_labor_enterlabor_aspx() {
-            return new ASP.labor_enterlabor_aspx();
-        }
-        private static object Create_ASP_labor_enterjob_aspx() {
-            return new ASP.labor_enterjob_aspx();
         }
     }
     #pragma warning restore 436

@@ -27,9 +27,9 @@
         /// Casts the running HttpApplication to the site's global application class. Code reaching
         /// it through this property depends on that being the type in use.
         /// </summary>
-        protected global::_global_asax ApplicationInstance {
+        protected global::ASP._global_asax ApplicationInstance {
             get {
-                return ((global::_global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP._global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -40,9 +40,9 @@ namespace ASP {
             }
         }
 
-        protected global_asax ApplicationInstance {
+        protected ASP._global_asax ApplicationInstance {
             get {
-                return ((global_asax)(this.Context.ApplicationInstance));
+                return ((ASP._global_asax)(this.Context.ApplicationInstance));
             }
         }
 

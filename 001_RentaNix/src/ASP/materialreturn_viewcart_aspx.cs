@@ -74,9 +74,9 @@ namespace ASP {
         /// Typed view of the application instance. The cast assumes the Global.asax class is the
         /// one handling the request.
         /// </summary>
-        protected global::_global_asax ApplicationInstance {
+        protected global::ASP._global_asax ApplicationInstance {
             get {
-                return ((global::_global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP._global_asax)(this.Context.ApplicationInstance));
             }
         }
         

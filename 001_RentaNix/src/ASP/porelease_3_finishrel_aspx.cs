@@ -62,9 +62,9 @@ public class porelease_3_finishrel_aspx : RentaNix.Release._3_FinishRel, System.
     /// <summary>
     /// This gives the application instance typed as the site's global application class.
     /// </summary>
-    protected global::_global_asax ApplicationInstance {
+    protected global::ASP._global_asax ApplicationInstance {
         get {
-            return ((global::_global_asax)(this.Context.ApplicationInstance));
+            return ((global::ASP._global_asax)(this.Context.ApplicationInstance));
         }
     }
     

@@ -5,15 +5,36 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
+using RentaNix.DAL;
 
 namespace RentaNix
 {
-    public partial class _Default : System.Web.UI.Page
+    public partial class _Default : BasePage
     {
 
         protected void Page_Init(object sender, EventArgs e)
         {
 
+        }
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                string txt = JaldeTra.GetUserNotes();
+
+                if (txt == null)
+                {
+                    string path = Server.MapPath("~/App_Data/UserNotes.txt");
+
+                    if (System.IO.File.Exists(path))
+                    {
+                        txt = System.IO.File.ReadAllText(path);
+                    }
+                }
+
+                divUserNotes.InnerHtml = txt;
+            }
         }
 
         //---------------------------------------------------------------------------------------------------------------

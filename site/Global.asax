@@ -1,0 +1,1 @@
+<%@ Application Language="C#" Inherits="ASP._global_asax" %>

@@ -1,0 +1,10 @@
+// Stands in for DevExpress.XtraReports.v23.2.Web.WebForms: its types live in DevExpress.Web.v23.2 and are
+// forwarded there.
+using System.Runtime.CompilerServices;
+
+[assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.Web.ASPxDocumentViewer))]
+[assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.UI.XtraReport))]
+[assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.UI.XRControl))]
+[assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.UI.XRLabel))]
+[assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.Parameters.Parameter))]
+[assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.Parameters.ParameterCollection))]

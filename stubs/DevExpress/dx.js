@@ -1,0 +1,283 @@
+/* dx.js: stands in for the DevExpress client-side controls (ASPxClient* objects, ASPxClientUtils).
+   Written once per page by DxScript.Register; every server control writes
+     dxStub.create(typeName, clientInstanceName, props, events)
+   after its element. props.id = element id, props.uid = UniqueID (postback target); the other props
+   (input ids, state, JSProperties cp*) become fields of the object. A client instance name becomes a global.
+   Client events are called as handler(s, e); s.RaiseEvent(name, e) does that and returns e.
+   Grid objects: dxStub.define("GridView", "Control", { methods }) adds a client type; then the server
+   control writes dxStub.create("GridView", ...). s.PostBack(arg) posts back to the server control. */
+var dxStub = window.dxStub || (function () {
+    var types = {}, byId = {}, inits = [], loaded = false;
+
+    function Control() { }
+    Control.prototype = {
+        GetMainElement: function () { return document.getElementById(this.id); },
+        GetInputElement: function () { return document.getElementById(this.input || this.id); },
+        RaiseEvent: function (name, e) {
+            e = e || {};
+            var h = this.events && this.events[name];
+            if (typeof h === "string") { var f = window, parts = h.split("."); for (var k = 0; k < parts.length && f; k++) f = f[parts[k]]; h = f; }
+            if (typeof h === "function") h(this, e);
+            return e;
+        },
+        PostBack: function (arg) { __doPostBack(this.uid, arg == null ? "" : String(arg)); },
+        PerformCallback: function (arg) { this.PostBack(arg); },
+        InCallback: function () { return false; },
+        GetVisible: function () { var m = this.GetMainElement(); return !!m && m.style.display !== "none"; },
+        SetVisible: function (v) { var m = this.GetMainElement(); if (m) m.style.display = v ? "" : "none"; },
+        GetClientVisible: function () { return this.GetVisible(); },
+        SetClientVisible: function (v) { this.SetVisible(v); },
+        GetEnabled: function () { var i = this.GetInputElement(); return !!i && !i.disabled; },
+        SetEnabled: function (v) {
+            var m = this.GetMainElement(); if (!m) return;
+            var list = m.querySelectorAll("input,select,textarea,button,a");
+            for (var k = 0; k < list.length; k++) list[k].disabled = !v;
+            if (!v) m.setAttribute("disabled", "disabled"); else m.removeAttribute("disabled");
+        },
+        Focus: function () { var i = this.GetInputElement(); if (i && i.focus) i.focus(); },
+        GetText: function () {
+            var i = this.GetInputElement(); if (!i) return "";
+            return ("value" in i && i.tagName !== "SPAN" && i.tagName !== "DIV" && i.tagName !== "A") ? i.value : i.textContent;
+        },
+        SetText: function (t) {
+            var i = this.GetInputElement(); if (!i) return;
+            t = t == null ? "" : String(t);
+            if ("value" in i && i.tagName !== "SPAN" && i.tagName !== "DIV" && i.tagName !== "A") i.value = t; else i.textContent = t;
+        },
+        GetValue: function () { var t = this.GetText(); return t === "" ? null : t; },
+        SetValue: function (v) { this.SetText(v); },
+        GetIsValid: function () { return this.isValid !== false; },
+        SetIsValid: function (v) { this.isValid = v; },
+        Validate: function () {
+            var ok = true, vs = window.Page_Validators || [];
+            for (var k = 0; k < vs.length; k++)
+                if (vs[k].controltovalidate === this.input && window.ValidatorValidate) { ValidatorValidate(vs[k]); ok = ok && vs[k].isvalid; }
+            return ok;
+        }
+    };
+
+    function define(name, baseName, methods) {
+        var Base = types[baseName] || Control;
+        var T = function () { };
+        T.prototype = new Base();
+        for (var k in methods) T.prototype[k] = methods[k];
+        types[name] = T;
+        return T;
+    }
+
+    function create(typeName, name, props, events) {
+        var T = types[typeName] || Control, o = new T();
+        for (var k in props) o[k] = props[k];
+        o.name = name || props.id;
+        o.events = events || {};
+        byId[props.id] = o;
+        if (name) window[name] = o;
+        if (o.initialize) o.initialize();
+        if (o.events.Init) { if (loaded) o.RaiseEvent("Init", {}); else inits.push(o); }
+        return o;
+    }
+
+    function get(id) { return byId[id]; }
+
+    /* A click on a button: raises the client Click; returns whether the server Click should run. */
+    function click(id, evt) {
+        var o = byId[id]; if (!o) return true;
+        var e = o.RaiseEvent("Click", { processOnServer: o.autoPostBack !== false, htmlEvent: evt });
+        if (e.processOnServer && !o.autoPostBack) {
+            /* AutoPostBack=false: the script asked for the server; submit the button's own postback. */
+            if (o.validate && window.Page_ClientValidate && !Page_ClientValidate(o.group || "")) return false;
+            __doPostBack(o.target, "");
+            return false;
+        }
+        return !!e.processOnServer;
+    }
+
+    /* A client event that may go to the server: raised with processOnServer = defaultPost; posts back with arg. */
+    function raise(id, name, e, defaultPost, arg) {
+        var o = byId[id]; if (!o) return false;
+        e = e || {};
+        if (!("processOnServer" in e)) e.processOnServer = !!defaultPost;
+        o.RaiseEvent(name, e);
+        if (e.processOnServer && !e.cancel) o.PostBack(arg);
+        return e;
+    }
+
+    function onLoad() {
+        loaded = true;
+        for (var k = 0; k < inits.length; k++) inits[k].RaiseEvent("Init", {});
+        inits = [];
+    }
+    if (document.readyState === "complete") loaded = true;
+    else window.addEventListener("load", onLoad);
+
+    var api = { types: types, define: define, create: create, get: get, click: click, raise: raise, Control: Control };
+    types.Control = Control;
+
+    /* Editors */
+    /* Editors: DOM events of the input raise the client events; a change posts back when processOnServer stays true */
+    define("Edit", "Control", {
+        initialize: function () {
+            var o = this, i = this.GetInputElement();
+            if (!i) return;
+            if (this.inputType) try { i.type = this.inputType; } catch (x) { }
+            var map = { KeyDown: "keydown", KeyPress: "keypress", KeyUp: "keyup", GotFocus: "focus", LostFocus: "blur" };
+            for (var n in map) if (this.events[n]) (function (n) { i.addEventListener(map[n], function (ev) { o.RaiseEvent(n, { htmlEvent: ev }); }); })(n);
+            i.addEventListener("change", function (ev) {
+                var e = { processOnServer: !!o.autoPostBack, htmlEvent: ev };
+                o.RaiseEvent("ValueChanged", e); o.RaiseEvent("TextChanged", e);
+                o.RaiseEvent("SelectedIndexChanged", e); o.RaiseEvent("CheckedChanged", e); o.RaiseEvent("NumberChanged", e);
+                if (e.processOnServer) __doPostBack(o.target || o.uid, "");
+            });
+        }
+    });
+    define("Button", "Control", {
+        DoClick: function () { var i = this.GetInputElement(); if (i) i.click(); },
+        GetText: function () { var i = this.GetInputElement(); return i ? (i.tagName === "INPUT" ? i.value : i.textContent) : ""; },
+        SetText: function (t) { var i = this.GetInputElement(); if (i) { if (i.tagName === "INPUT") i.value = t; else i.textContent = t; } },
+        GetChecked: function () { return false; },
+        SetEnabled: function (v) { var i = this.GetInputElement(); if (i) i.disabled = !v; }
+    });
+    define("CheckBox", "Edit", {
+        GetChecked: function () { var i = this.GetInputElement(); return !!i && i.checked; },
+        SetChecked: function (v) { var i = this.GetInputElement(); if (i) i.checked = !!v; },
+        GetValue: function () { return this.GetChecked(); },
+        SetValue: function (v) { this.SetChecked(v); }
+    });
+    define("ListEdit", "Edit", {
+        GetSelectedIndex: function () { var i = this.GetInputElement(); return i && i.tagName === "SELECT" ? i.selectedIndex : this.radioIndex(); },
+        SetSelectedIndex: function (n) {
+            var i = this.GetInputElement(); if (!i) return;
+            if (i.tagName === "SELECT") i.selectedIndex = n;
+            else { var r = i.querySelectorAll("input[type=radio]"); if (r[n]) r[n].checked = true; }
+        },
+        radioIndex: function () {
+            var i = this.GetInputElement(); if (!i) return -1;
+            var r = i.querySelectorAll("input[type=radio]");
+            for (var k = 0; k < r.length; k++) if (r[k].checked) return k;
+            return -1;
+        },
+        GetValue: function () {
+            var i = this.GetInputElement(); if (!i) return null;
+            if (i.tagName === "SELECT") return i.value === "" ? null : i.value;
+            var r = i.querySelector("input[type=radio]:checked"); return r ? r.value : null;
+        },
+        SetValue: function (v) {
+            var i = this.GetInputElement(); if (!i) return;
+            if (i.tagName === "SELECT") { i.value = v == null ? "" : String(v); return; }
+            var r = i.querySelectorAll("input[type=radio]");
+            for (var k = 0; k < r.length; k++) r[k].checked = r[k].value === String(v);
+        },
+        GetText: function () {
+            var i = this.GetInputElement(); if (!i) return "";
+            if (i.tagName === "SELECT") return i.selectedIndex >= 0 ? i.options[i.selectedIndex].text : "";
+            return Control.prototype.GetText.call(this);
+        },
+        SetText: function (t) {
+            var i = this.GetInputElement(); if (!i || i.tagName !== "SELECT") return;
+            for (var k = 0; k < i.options.length; k++) if (i.options[k].text === t) { i.selectedIndex = k; return; }
+        },
+        GetItemCount: function () { var i = this.GetInputElement(); return i && i.options ? i.options.length : 0; }
+    });
+    define("SpinEdit", "Edit", {
+        GetNumber: function () { var n = parseFloat(this.GetText()); return isNaN(n) ? null : n; },
+        SetNumber: function (n) { this.SetText(n == null ? "" : n); },
+        GetValue: function () { return this.GetNumber(); }
+    });
+    define("ButtonEdit", "Edit", {
+        GetButton: function (n) { return document.getElementById(this.buttons[n]); }
+    });
+    define("HtmlEditor", "Control", {
+        initialize: function () {
+            var o = this, ed = this.GetInputElement();
+            if (ed) { ed.addEventListener("input", function () { o.sync(); }); ed.addEventListener("blur", function () { o.sync(); }); }
+        },
+        sync: function () { var f = document.getElementById(this.field), ed = this.GetInputElement(); if (f && ed) f.value = encodeURIComponent(ed.innerHTML); },
+        GetHtml: function () { var ed = this.GetInputElement(); return ed ? ed.innerHTML : ""; },
+        SetHtml: function (h) { var ed = this.GetInputElement(); if (ed) { ed.innerHTML = h; this.sync(); } },
+        GetText: function () { return this.GetHtml(); },
+        SetText: function (h) { this.SetHtml(h); }
+    });
+
+    /* Containers */
+    define("Popup", "Control", {
+        initialize: function () { if (this.modal) this.overlay = document.getElementById(this.id + "_O"); },
+        Show: function () {
+            var m = this.GetMainElement(); if (!m) return;
+            if (this.overlay) this.overlay.style.display = "block";
+            m.style.display = "block";
+            var v = document.getElementById(this.id + "_V"); if (v) v.value = "1";
+            this.RaiseEvent("Shown", {});
+        },
+        Hide: function () {
+            var m = this.GetMainElement(); if (!m) return;
+            m.style.display = "none";
+            if (this.overlay) this.overlay.style.display = "none";
+            var v = document.getElementById(this.id + "_V"); if (v) v.value = "0";
+            this.RaiseEvent("CloseUp", {});
+        },
+        IsVisible: function () { return this.GetVisible(); },
+        SetHeaderText: function (t) { var h = document.getElementById(this.id + "_H"); if (h) h.textContent = t; },
+        SetContentHtml: function (h) { var c = document.getElementById(this.id + "_C"); if (c) c.innerHTML = h; }
+    });
+    define("LoadingPanel", "Control", {
+        Show: function () { var m = this.GetMainElement(); if (m) m.style.display = "block"; },
+        Hide: function () { var m = this.GetMainElement(); if (m) m.style.display = "none"; }
+    });
+    define("Menu", "Control", {
+        /* a click on an item: raises the client ItemClick; posts back "path|name|text" when processOnServer stays true */
+        itemClick: function (path, name, text, count, url, evt) {
+            var item = { name: name, text: text, GetItemCount: function () { return count; }, GetText: function () { return text; } };
+            var e = this.RaiseEvent("ItemClick", { item: item, processOnServer: !url && this.autoPostBack !== false, htmlEvent: evt });
+            if (url) return true;
+            if (e.processOnServer) this.PostBack(path + "|" + (name || "") + "|" + (text || ""));
+            return false;
+        }
+    });
+    define("Splitter", "Control", {
+        GetPaneByName: function (n) { var p = document.getElementById(this.id + "_" + n); return p ? { GetElement: function () { return p; } } : null; }
+    });
+    define("Upload", "Control", {
+        initialize: function () {
+            var o = this;
+            if (this.uploaded) inits.push({ RaiseEvent: function () { o.RaiseEvent("FileUploadComplete", o.uploaded); o.RaiseEvent("FilesUploadComplete", o.uploaded); } });
+        },
+        Cancel: function () { },
+        ClearText: function () { var i = this.GetInputElement(); if (i) i.value = ""; },
+        GetText: function () { var i = this.GetInputElement(); return i ? i.value : ""; },
+        Upload: function () { this.PostBack("UPLOAD"); }
+    });
+
+    return api;
+})();
+
+var ASPxClientUtils = window.ASPxClientUtils || {
+    PreventEvent: function (evt) { if (evt) { if (evt.preventDefault) evt.preventDefault(); evt.returnValue = false; } return false; },
+    PreventEventAndBubble: function (evt) {
+        if (evt) { if (evt.preventDefault) evt.preventDefault(); if (evt.stopPropagation) evt.stopPropagation(); evt.returnValue = false; evt.cancelBubble = true; }
+        return false;
+    },
+    GetKeyCode: function (evt) { return evt ? (evt.keyCode || evt.which || 0) : 0; },
+    SetCookie: function (name, value, expires) {
+        document.cookie = encodeURIComponent(name) + "=" + encodeURIComponent(value == null ? "" : value) +
+            (expires ? "; expires=" + expires.toUTCString() : "") + "; path=/";
+    },
+    GetCookie: function (name) {
+        var m = document.cookie.match(new RegExp("(?:^|; )" + encodeURIComponent(name) + "=([^;]*)"));
+        return m ? decodeURIComponent(m[1]) : null;
+    },
+    DeleteCookie: function (name) { document.cookie = encodeURIComponent(name) + "=; expires=Thu, 01 Jan 1970 00:00:00 GMT; path=/"; },
+    Trim: function (s) { return s == null ? "" : String(s).replace(/^\s+|\s+$/g, ""); }
+};
+
+var ASPxClientEdit = window.ASPxClientEdit || {
+    /* Runs the page validators of the group (ASP.NET client validation); true when all pass. */
+    ValidateGroup: function (group) {
+        return typeof Page_ClientValidate === "function" ? Page_ClientValidate(group || "") : true;
+    },
+    ClearGroup: function (group) { }
+};
+
+var ASPxClientControl = window.ASPxClientControl || {
+    Cast: function (o) { return typeof o === "string" ? window[o] : o; },
+    GetControlCollection: function () { return { GetByName: function (n) { return window[n]; } }; }
+};

@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Web;
+using System.Web.SessionState;
+using RentaNix.DAL;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RentaNix.Tests
+{
+    /// <summary>
+    /// Rows a test makes for itself in the database behind the running stand-in, and the
+    /// request, session and application state that JaldeTra reads.
+    /// </summary>
+    public static class Data
+    {
+        static readonly Random random = new Random();
+
+        static Data()
+        {
+            // System.Web reads its configuration (the connection string) from the web.config of
+            // the application path, as when the site runs; the stand-in listens on SQL_PORT.
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "web.config"),
+                "<configuration><connectionStrings><add name=\"ApexConnectionString\" connectionString=\"Data Source=127.0.0.1,"
+                + (Environment.GetEnvironmentVariable("SQL_PORT") ?? "14330") + ";Initial Catalog=Apex;User ID=sa;Password=apex;Encrypt=false\" /></connectionStrings></configuration>");
+            AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/");
+            AppDomain.CurrentDomain.SetData(".appVPath", "/");
+            var hosted = typeof(System.Web.Hosting.ApplicationHost).GetField("MonoHostedDataKey", BindingFlags.NonPublic | BindingFlags.Static);
+            AppDomain.CurrentDomain.SetData((string)hosted.GetValue(null), "yes");
+            Request("");
+        }
+
+        /// <summary>A fresh id of the given length (letters and digits).</summary>
+        public static string Id(string prefix, int length = 10)
+        {
+            lock (random)
+            {
+                var id = prefix;
+                while (id.Length < length)
+                    id += "ABCDEFGHJKLMNPQRSTUVWXYZ23456789"[random.Next(32)];
+                return id;
+            }
+        }
+
+        /// <summary>An HttpContext with a session signed in as the contact, and the settings the DAL reads.</summary>
+        public static HttpContext Request(string contactID, string contactName = "Test Contact")
+        {
+            var context = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(TextWriter.Null));
+            var session = new HttpSessionStateContainer(Guid.NewGuid().ToString("N"), new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false);
+            SessionStateUtility.AddHttpSessionStateToContext(context, session);
+            HttpContext.Current = context;
+            context.Session["ApexUser"] = contactID;
+            context.Session["ContactName"] = contactName;
+            context.Session["CompanyName"] = "RentaNix Supply";
+            context.Session["ContactViewPricing"] = "T";
+            context.Application["ContactCoSec"] = "FALSE";
+            context.Application["ShareCarts"] = "FALSE";
+            context.Application["PartImageUPCList"] = new HashSet<string>();
+            context.Application["CutsheetList"] = new HashSet<string>();
+            return context;
+        }
+
+        public static Contact Contact(string position = null, bool allJobs = false, bool admin = false)
+        {
+            var contact = new Contact
+            {
+                ContactID = Id("C"),
+                ContactName = "Test Contact",
+                ContactPassword = "pw",
+                ContactPosition = position,
+                AccessAllJobs = allJobs ? "T" : "F",
+                AllowAdmin = admin ? "T" : "F",
+                ViewPricing = "T",
+                ViewAttachments = "T"
+            };
+            Insert(dc => dc.Contacts.InsertOnSubmit(contact));
+            return contact;
+        }
+
+        /// <summary>A job, stored right-aligned in 12 characters as the program keys jobs.</summary>
+        public static Job Job(string company = "RNX", bool active = true, Contact contact = null)
+        {
+            var job = new Job
+            {
+                Job1 = Id("J", 8).PadLeft(12),
+                Name = "Test job",
+                Add1 = "1 Site Road",
+                City = "Springfield",
+                State = "IL",
+                Zip = "62701",
+                Company = company,
+                Division = "01",
+                Schedule = "S1",
+                TaxDefault = "N",
+                Act = active ? "A" : "I"
+            };
+            Insert(dc =>
+            {
+                dc.Jobs.InsertOnSubmit(job);
+                if (contact != null)
+                    dc.JobContacts.InsertOnSubmit(new JobContact { Job = job.Job1, ContactID = contact.ContactID });
+            });
+            return job;
+        }
+
+        public static void Insert(Action<IxvaDor> add)
+        {
+            using (var dc = new IxvaDor())
+            {
+                add(dc);
+                dc.SubmitChanges();
+            }
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Linq;
+using RentaNix.DAL;
+using Xunit;
+
+namespace RentaNix.Tests
+{
+    /// <summary>The data layer's rules, through JaldeTra against the SQL Server stand-in.</summary>
+    public class DataLayerTests
+    {
+        [Fact]
+        public void ContactSeesOnlyActiveJobsLinkedToHim()
+        {
+            var contact = Data.Contact();
+            Data.Request(contact.ContactID);
+            var linked = Data.Job(contact: contact);
+            var inactive = Data.Job(active: false, contact: contact);
+            var other = Data.Job();
+
+            var jobs = JaldeTra.GetJobs(contact.ContactID).Select(j => j.Job1).ToList();
+
+            Assert.Contains(linked.Job1, jobs);
+            Assert.DoesNotContain(inactive.Job1, jobs);
+            Assert.DoesNotContain(other.Job1, jobs);
+        }
+
+        [Fact]
+        public void AccessAllJobsSeesEveryJob()
+        {
+            var contact = Data.Contact(allJobs: true);
+            Data.Request(contact.ContactID);
+            var inactive = Data.Job(active: false);
+
+            Assert.Contains(inactive.Job1, JaldeTra.GetJobs(contact.ContactID).Select(j => j.Job1));
+        }
+
+        [Fact]
+        public void ContactCoSecLimitsJobsToTheCompanyInBrackets()
+        {
+            var company = Data.Id("", 3);
+            var contact = Data.Contact(position: "Foreman [" + company + "]");
+            var context = Data.Request(contact.ContactID);
+            context.Application["ContactCoSec"] = "true";
+            var ofCompany = Data.Job(company: company);
+            var linkedElsewhere = Data.Job(contact: contact);
+
+            var jobs = JaldeTra.GetJobs(contact.ContactID).Select(j => j.Job1).ToList();
+
+            Assert.Equal(new[] { ofCompany.Job1 }, jobs);
+            Assert.DoesNotContain(linkedElsewhere.Job1, jobs);
+        }
+
+        [Fact]
+        public void GetJobPadsTheJobNumber()
+        {
+            var contact = Data.Contact();
+            Data.Request(contact.ContactID);
+            var job = Data.Job(contact: contact);
+
+            Assert.Equal(job.Job1, JaldeTra.GetJob(contact.ContactID, " " + job.Job1.Trim() + " ").Job1);
+            Assert.Null(JaldeTra.GetJob(contact.ContactID, Data.Id("X", 8)));
+        }
+
+        [Fact]
+        public void CartIsSavedAndReadBackWithItsLinesAndTheJobsShipTo()
+        {
+            var contact = Data.Contact();
+            Data.Request(contact.ContactID);
+            var job = Data.Job(contact: contact);
+
+            JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1, EntDate = DateTime.Today });
+            JaldeTra.SaveCartLine(new CartLine { ItemDesc = "COPPER PIPE 1/2\"", QtyOrd = 12, CostCode = "100" });
+
+            var cart = JaldeTra.GetCart(contact.ContactID);
+            Assert.Equal(job.Name, cart.Name);
+            Assert.Equal(job.Add1, cart.Add1);
+            var line = Assert.Single(JaldeTra.GetCartLines(contact.ContactID));
+            Assert.Equal(12, line.QtyOrd);
+            Assert.True(JaldeTra.AreAnyCartLines(contact.ContactID));
+        }
+
+        [Fact]
+        public void BuildReqPOTakesTheNextPONumber()
+        {
+            var contact = Data.Contact();
+            Data.Request(contact.ContactID);
+            var job = Data.Job(contact: contact);
+            JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1, EntDate = DateTime.Today, Message = "Call before delivery" });
+            JaldeTra.SaveCartLine(new CartLine { ItemDesc = "WIRE 12GA", QtyOrd = 3, CostCode = "200" });
+            JaldeTra.SaveCartLine(new CartLine { ItemDesc = "BOX 4SQ", QtyOrd = 5 });
+            var next = JaldeTra.GetSystemInfo().NextPO.Value;
+
+            var po = JaldeTra.BuildReqPO(contact.ContactID);
+
+            Assert.Equal(next, po);
+            Assert.Equal(next + 1, JaldeTra.GetSystemInfo().NextPO);
+            var header = JaldeTra.GetPO(contact.ContactID, po.ToString());
+            Assert.Equal(job.Job1, header.Job);
+            Assert.Equal(2, JaldeTra.GetPOLines(contact.ContactID, po.ToString().PadLeft(12)).Count());
+            Assert.Equal("Call before delivery", JaldeTra.GetPOMsg(contact.ContactID, po.ToString().PadLeft(12)).Message);
+        }
+    }
+}
