@@ -620,6 +620,12 @@ namespace __ASP {
         private static object Create_ASP_main_master() {
             return new ASP.main_master();
         }
+        private static object Create_ASP_porelease_1_selectpo_aspx() {
+            return new ASP.porelease_1_selectpo_aspx();
+        }
+        private static object Create_ASP_porelease_3_finishrel_aspx() {
+            return new ASP.porelease_3_finishrel_aspx();
+        }
     }
     #pragma warning restore 436
 }
