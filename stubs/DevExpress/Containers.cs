@@ -73,19 +73,10 @@ namespace DevExpress.Web
 
     #region Popup
 
-    public class PopupControlClientSideEvents : ClientSideEvents
-    {
-        public string Shown { get; set; }
-        public string CloseUp { get; set; }
-        public string Closing { get; set; }
-        public string PopUp { get; set; }
-    }
-
     /// <summary>A popup window: a fixed, centred div (with a modal overlay) that the client object shows and hides.</summary>
     public class ASPxPopupControl : ASPxWebControl, IPostBackDataHandler
     {
         readonly ContentHolder holder = new ContentHolder();
-        readonly PopupControlClientSideEvents clientSideEvents = new PopupControlClientSideEvents();
 
         public ASPxPopupControl()
         {
@@ -95,20 +86,14 @@ namespace DevExpress.Web
         [PersistenceMode(PersistenceMode.InnerProperty), Browsable(false)]
         public ContentControlCollection ContentCollection { get { return (ContentControlCollection)holder.Controls; } }
 
-        [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public PopupControlClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
-
         public string HeaderText { get { return (string)ViewState["HeaderText"] ?? ""; } set { ViewState["HeaderText"] = value; } }
         public bool ShowOnPageLoad { get { return (bool?)ViewState["ShowOnPageLoad"] ?? false; } set { ViewState["ShowOnPageLoad"] = value; } }
         public bool Modal { get; set; }
         public bool AllowDragging { get; set; }
-        public bool ShowHeader { get; set; } = true;
-        public bool ShowCloseButton { get; set; } = true;
         public CloseAction CloseAction { get; set; }
         public PopupHorizontalAlign PopupHorizontalAlign { get; set; }
         public PopupVerticalAlign PopupVerticalAlign { get; set; }
 
-        protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
         protected override string ClientTypeName { get { return "Popup"; } }
 
         protected override void AddClientProperties(IDictionary<string, object> props)
@@ -164,15 +149,12 @@ namespace DevExpress.Web
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            if (ShowHeader)
-            {
-                writer.Write("<div style=\"padding:6px 10px;background:#eee;border-bottom:1px solid #ccc;font-weight:bold\">");
-                if (ShowCloseButton && CloseAction != CloseAction.None)
-                    writer.Write("<a href=\"#\" style=\"float:right;text-decoration:none;margin-left:12px\" onclick=\"dxStub.get('" + ClientID + "').Hide();return false;\">&#x2715;</a>");
-                writer.Write("<span id=\"" + ClientID + "_H\">");
-                writer.WriteEncodedText(HeaderText);
-                writer.Write("</span></div>");
-            }
+            writer.Write("<div style=\"padding:6px 10px;background:#eee;border-bottom:1px solid #ccc;font-weight:bold\">");
+            if (CloseAction != CloseAction.None)
+                writer.Write("<a href=\"#\" style=\"float:right;text-decoration:none;margin-left:12px\" onclick=\"dxStub.get('" + ClientID + "').Hide();return false;\">&#x2715;</a>");
+            writer.Write("<span id=\"" + ClientID + "_H\">");
+            writer.WriteEncodedText(HeaderText);
+            writer.Write("</span></div>");
             writer.Write("<div id=\"" + ClientID + "_C\" style=\"padding:8px\">");
             holder.RenderControl(writer);
             writer.Write("</div>");
@@ -340,7 +322,6 @@ namespace DevExpress.Web
         public LayoutItemCollection Items { get { return items; } }
 
         public int ColCount { get; set; } = 1;
-        public bool ShowItemCaptionColon { get; set; } = true;
 
         protected override void OnInit(EventArgs e)
         {
@@ -452,7 +433,7 @@ namespace DevExpress.Web
             if (caption)
             {
                 writer.Write("<td style=\"padding-right:6px;white-space:nowrap;vertical-align:top\">");
-                writer.WriteEncodedText(item.Caption + (ShowItemCaptionColon ? ":" : ""));
+                writer.WriteEncodedText(item.Caption + ":");
                 writer.Write(top ? "</td></tr><tr>" : "</td>");
             }
             writer.Write("<td style=\"vertical-align:top\">");

@@ -485,3 +485,12 @@ namespace DevExpress.Web
 
     #endregion
 }
+
+namespace DevExpress.Web
+{
+    /// <summary>Set by the site's master page; nothing reads it here.</summary>
+    public static class AzureCompatibility
+    {
+        public static bool Enable { get; set; }
+    }
+}

@@ -32,7 +32,7 @@ namespace DevExpress.Web
 
     /// <summary>A button: a System.Web Button (LinkButton for RenderMode=Link or an image) that raises Click.</summary>
     [DefaultEvent("Click")]
-    public class ASPxButton : ASPxWebControl, IButtonControl
+    public class ASPxButton : ASPxWebControl
     {
         static readonly object EventClick = new object();
         readonly ButtonClientSideEvents clientSideEvents = new ButtonClientSideEvents();
@@ -46,9 +46,6 @@ namespace DevExpress.Web
         public bool UseSubmitBehavior { get { return (bool?)ViewState["UseSubmitBehavior"] ?? true; } set { ViewState["UseSubmitBehavior"] = value; } }
         public bool CausesValidation { get { return (bool?)ViewState["CausesValidation"] ?? true; } set { ViewState["CausesValidation"] = value; } }
         public string ValidationGroup { get { return (string)ViewState["ValidationGroup"] ?? ""; } set { ViewState["ValidationGroup"] = value; } }
-        public string CommandName { get { return (string)ViewState["CommandName"] ?? ""; } set { ViewState["CommandName"] = value; } }
-        public string CommandArgument { get { return (string)ViewState["CommandArgument"] ?? ""; } set { ViewState["CommandArgument"] = value; } }
-        public string PostBackUrl { get { return (string)ViewState["PostBackUrl"] ?? ""; } set { ViewState["PostBackUrl"] = value; } }
         public ButtonRenderMode RenderMode { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -57,7 +54,6 @@ namespace DevExpress.Web
         public CheckedButtonImageProperties Image { get { return image; } }
 
         public event EventHandler Click { add { Events.AddHandler(EventClick, value); } remove { Events.RemoveHandler(EventClick, value); } }
-        public event CommandEventHandler Command;
 
         protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
         protected override string ClientTypeName { get { return "Button"; } }
@@ -74,7 +70,6 @@ namespace DevExpress.Web
             {
                 var link = new LinkButton { ID = "B" };
                 link.Click += (s, e) => OnClick(e);
-                link.Command += (s, e) => Command?.Invoke(this, e);
                 button = link;
                 Controls.Add(link);
             }
@@ -82,7 +77,6 @@ namespace DevExpress.Web
             {
                 var b = new Button { ID = "B" };
                 b.Click += (s, e) => OnClick(e);
-                b.Command += (s, e) => Command?.Invoke(this, e);
                 button = b;
                 Controls.Add(b);
             }
@@ -101,9 +95,6 @@ namespace DevExpress.Web
             var ctl = (WebControl)button;
             button.CausesValidation = CausesValidation;
             button.ValidationGroup = ValidationGroup;
-            button.CommandName = CommandName;
-            button.CommandArgument = CommandArgument;
-            button.PostBackUrl = PostBackUrl;
             ctl.Enabled = Enabled;
             ctl.ToolTip = ToolTip;
             string onclick = "if(!dxStub.click('" + ClientID + "',event))return false;";
@@ -164,8 +155,6 @@ namespace DevExpress.Web
 
     public class ASPxMemo : ASPxTextBoxBase
     {
-        readonly TextBoxClientSideEvents clientSideEvents = new TextBoxClientSideEvents();
-
         public ASPxMemo()
         {
             input.TextMode = TextBoxMode.MultiLine;
@@ -173,10 +162,6 @@ namespace DevExpress.Web
 
         public int Rows { get { return input.Rows; } set { input.Rows = value; } }
         public int Columns { get { return input.Columns; } set { input.Columns = value; } }
-
-        [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public TextBoxClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
-        protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
 
         protected override void OnPreRender(EventArgs e)
         {
@@ -191,10 +176,7 @@ namespace DevExpress.Web
         public bool ShowIncrementButtons { get; set; } = true;
     }
 
-    public class SpinEditClientSideEvents : TextBoxClientSideEvents
-    {
-        public string NumberChanged { get; set; }
-    }
+    public class SpinEditClientSideEvents : TextBoxClientSideEvents { }
 
     /// <summary>A number editor: a TextBox of type number; Number is a decimal.</summary>
     public class ASPxSpinEdit : ASPxTextBoxBase
@@ -267,17 +249,11 @@ namespace DevExpress.Web
     /// <summary>A date editor: a TextBox of type date.</summary>
     public class ASPxDateEdit : ASPxTextBoxBase
     {
-        readonly TextBoxClientSideEvents clientSideEvents = new TextBoxClientSideEvents();
-
         public ASPxDateEdit()
         {
         }
 
         public string DisplayFormatString { get; set; }
-
-        [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public TextBoxClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
-        protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
 
         // Mono's TextBox writes no value for TextMode Date: the client turns the text input into a date input
         protected override void AddClientProperties(IDictionary<string, object> props)
@@ -327,10 +303,7 @@ namespace DevExpress.Web
 
     public delegate void ButtonEditClickEventHandler(object source, ButtonEditClickEventArgs e);
 
-    public class ButtonEditClientSideEvents : TextBoxClientSideEvents
-    {
-        public string ButtonClick { get; set; }
-    }
+    public class ButtonEditClientSideEvents : TextBoxClientSideEvents { }
 
     /// <summary>A text box with buttons: each EditButton is an ImageButton (or Button) raising ButtonClick.</summary>
     public class ASPxButtonEdit : ASPxTextBoxBase
@@ -403,7 +376,6 @@ namespace DevExpress.Web
         public string Text { get; set; }
         public object Value { get; set; }
         public string ImageUrl { get; set; }
-        public bool Selected { get; set; }
 
         public string ValueString
         {
@@ -456,11 +428,6 @@ namespace DevExpress.Web
         public bool ShowColon { get; set; } = true;
     }
 
-    public class ListEditClientSideEvents : EditClientSideEvents
-    {
-        public string SelectedIndexChanged { get; set; }
-    }
-
     public class ComboBoxClearButton
     {
         public ClearButtonDisplayMode DisplayMode { get; set; }
@@ -475,7 +442,6 @@ namespace DevExpress.Web
         protected readonly ListControl list;
         readonly ListEditItemCollection items = new ListEditItemCollection();
         readonly ListBoxColumnCollection columns = new ListBoxColumnCollection();
-        readonly ListEditClientSideEvents clientSideEvents = new ListEditClientSideEvents();
         bool itemsCopied;
         int pendingIndex = -1;
 
@@ -489,7 +455,6 @@ namespace DevExpress.Web
 
         protected internal override WebControl InputControl { get { return list; } }
         protected override string ClientTypeName { get { return "ListEdit"; } }
-        protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
 
         public string DataSourceID { get { return list.DataSourceID; } set { list.DataSourceID = value; } }
         public object DataSource { get { return list.DataSource; } set { list.DataSource = value; } }
@@ -498,9 +463,6 @@ namespace DevExpress.Web
         public string TextFormatString { get { return list.DataTextFormatString; } set { list.DataTextFormatString = value; } }
         public bool AutoPostBack { get; set; }
 
-        [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public ListEditClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
-
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public ListEditItemCollection Items { get { return items; } }
 
@@ -508,12 +470,9 @@ namespace DevExpress.Web
         public ListBoxColumnCollection Columns { get { return columns; } }
 
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler ValueChanged;
-
         protected virtual void OnSelectedIndexChanged(EventArgs e)
         {
             SelectedIndexChanged?.Invoke(this, e);
-            ValueChanged?.Invoke(this, e);
         }
 
         public int SelectedIndex
@@ -529,15 +488,6 @@ namespace DevExpress.Web
         }
 
         public string SelectedValue { get { return SelectedIndex < 0 ? "" : list.SelectedValue; } }
-
-        public ListEditItem SelectedItem
-        {
-            get
-            {
-                var li = list.SelectedItem;
-                return li == null || SelectedIndex < 0 ? null : new ListEditItem(li.Text, li.Value);
-            }
-        }
 
         public override object Value
         {
@@ -562,7 +512,7 @@ namespace DevExpress.Web
             if (Offset > 0)
                 list.Items.Add(new ListItem("", ""));
             foreach (var i in items)
-                list.Items.Add(new ListItem(i.Text ?? i.ValueString, i.ValueString ?? i.Text) { Selected = i.Selected });
+                list.Items.Add(new ListItem(i.Text ?? i.ValueString, i.ValueString ?? i.Text));
             list.AppendDataBoundItems = true;
             itemsCopied = true;
             if (pendingIndex >= 0 && pendingIndex + Offset < list.Items.Count)
@@ -622,7 +572,6 @@ namespace DevExpress.Web
         public ASPxListBox() : base(new ListBox()) { }
 
         public string Caption { get; set; }
-        public ListEditSelectionMode SelectionMode { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public EditorCaptionSettings CaptionSettings { get { return captionSettings; } }
@@ -632,7 +581,6 @@ namespace DevExpress.Web
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            ((ListBox)list).SelectionMode = SelectionMode == ListEditSelectionMode.Single ? ListSelectionMode.Single : ListSelectionMode.Multiple;
             if (!Width.IsEmpty) list.Style["width"] = "100%";
             if (!Height.IsEmpty) list.Style["height"] = "100%";
         }
@@ -652,65 +600,32 @@ namespace DevExpress.Web
         }
     }
 
-    public enum ListEditSelectionMode { Single, Multiple, CheckColumn }
-
     public class ASPxRadioButtonList : ASPxListEdit
     {
         public ASPxRadioButtonList() : base(new RadioButtonList()) { }
 
         public int RepeatColumns { get { return ((RadioButtonList)list).RepeatColumns; } set { ((RadioButtonList)list).RepeatColumns = value; } }
-        public RepeatDirection RepeatDirection { get { return ((RadioButtonList)list).RepeatDirection; } set { ((RadioButtonList)list).RepeatDirection = value; } }
-        public RepeatLayout RepeatLayout { get { return ((RadioButtonList)list).RepeatLayout; } set { ((RadioButtonList)list).RepeatLayout = value; } }
     }
 
     #endregion
 
     #region Check box, label, hyperlink
 
-    public class CheckBoxClientSideEvents : EditClientSideEvents
-    {
-        public string CheckedChanged { get; set; }
-    }
-
     public class ASPxCheckBox : ASPxEdit
     {
         readonly CheckBox box = new CheckBox { ID = "I" };
-        readonly CheckBoxClientSideEvents clientSideEvents = new CheckBoxClientSideEvents();
 
         public ASPxCheckBox()
         {
             Controls.Add(box);
-            box.CheckedChanged += (s, e) => { CheckedChanged?.Invoke(this, e); ValueChanged?.Invoke(this, e); };
         }
 
         protected internal override WebControl InputControl { get { return box; } }
         protected override string ClientTypeName { get { return "CheckBox"; } }
-        protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
-
-        [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public CheckBoxClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
 
         public bool Checked { get { return box.Checked; } set { box.Checked = value; } }
         public string Text { get { return box.Text; } set { box.Text = value; } }
-        public bool AutoPostBack { get; set; }
-        public bool ReadOnly { get; set; }
         public override object Value { get { return Checked; } set { Checked = value != null && Convert.ToBoolean(value); } }
-
-        public event EventHandler CheckedChanged;
-        public event EventHandler ValueChanged;
-
-        protected override void OnPreRender(EventArgs e)
-        {
-            base.OnPreRender(e);
-            box.Enabled = Enabled && !ReadOnly;
-        }
-
-        protected override void AddClientProperties(IDictionary<string, object> props)
-        {
-            base.AddClientProperties(props);
-            props["autoPostBack"] = AutoPostBack;
-            props["target"] = box.UniqueID;
-        }
     }
 
     /// <summary>A label: a span with the encoded text.</summary>
@@ -723,7 +638,6 @@ namespace DevExpress.Web
         [Bindable(true)]
         public object Value { get { return Text; } set { Text = Convert.ToString(value); } }
         public DefaultBoolean Wrap { get; set; }
-        public bool EncodeHtml { get; set; } = true;
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
@@ -734,10 +648,7 @@ namespace DevExpress.Web
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            if (EncodeHtml)
-                writer.WriteEncodedText(Text);
-            else
-                writer.Write(Text);
+            writer.WriteEncodedText(Text);
         }
     }
 

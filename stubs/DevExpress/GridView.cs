@@ -83,7 +83,7 @@ namespace DevExpress.Web
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public GridViewClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
 
-        public bool AutoGenerateColumns { get; set; }
+        public bool AutoGenerateColumns { get; set; } = true;
         public bool AutoCalculateCallbackColumnSummaryTotals { get; set; }
 
         public string Caption
@@ -181,6 +181,10 @@ namespace DevExpress.Web
             if (data != null)
                 foreach (var o in data)
                     list.Add(o);
+            // A grid without columns shows a text column per property of its rows.
+            if (columns.Count == 0 && AutoGenerateColumns && list.Count > 0)
+                foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(list[0]))
+                    columns.Add(new GridViewDataTextColumn { FieldName = p.Name });
             if (string.IsNullOrEmpty(DataSourceID))
                 SnapshotRows(list);
             return list;

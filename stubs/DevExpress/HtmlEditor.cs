@@ -39,8 +39,6 @@ namespace DevExpress.Web.ASPxHtmlEditor
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public HtmlEditorDialogSettings SettingsDialogs { get { return settingsDialogs; } }
 
-        public event EventHandler HtmlChanged;
-
         protected override string ClientTypeName { get { return "HtmlEditor"; } }
 
         protected override void AddClientProperties(IDictionary<string, object> props)
@@ -52,19 +50,12 @@ namespace DevExpress.Web.ASPxHtmlEditor
         bool IPostBackDataHandler.LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
             string posted = postCollection[postDataKey];
-            if (posted == null)
-                return false;
-            posted = Uri.UnescapeDataString(posted);
-            if (posted == Html)
-                return false;
-            Html = posted;
-            return true;
+            if (posted != null)
+                Html = Uri.UnescapeDataString(posted);
+            return false;
         }
 
-        void IPostBackDataHandler.RaisePostDataChangedEvent()
-        {
-            HtmlChanged?.Invoke(this, EventArgs.Empty);
-        }
+        void IPostBackDataHandler.RaisePostDataChangedEvent() { }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {

@@ -40,7 +40,6 @@ namespace DevExpress.Web
         public string ToolTip { get; set; }
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
-        public bool BeginGroup { get; set; }
         public bool EnableScrolling { get; set; }
         [Browsable(false)]
         public object DataItem { get; set; }
@@ -93,8 +92,6 @@ namespace DevExpress.Web
     public class MenuClientSideEvents : ClientSideEvents
     {
         public string ItemClick { get; set; }
-        public string PopUp { get; set; }
-        public string CloseUp { get; set; }
     }
 
     /// <summary>Menu base: items, client events, ItemClick on postback, binding to a hierarchical data source.</summary>
@@ -211,7 +208,7 @@ namespace DevExpress.Web
             for (int i = 0; i < list.Count; i++)
             {
                 var m = list[i];
-                result[i] = new object[] { m.Text, m.Name, m.NavigateUrl, m.Image.Url, m.Visible, m.EnableScrolling, Save(m.Items), m.Target, m.BeginGroup };
+                result[i] = new object[] { m.Text, m.Name, m.NavigateUrl, m.Image.Url, m.Visible, m.EnableScrolling, Save(m.Items), m.Target };
             }
             return result;
         }
@@ -220,7 +217,7 @@ namespace DevExpress.Web
         {
             foreach (object[] s in saved)
             {
-                var m = new MenuItem((string)s[0], (string)s[1]) { NavigateUrl = (string)s[2], Visible = (bool)s[4], EnableScrolling = (bool)s[5], Target = (string)s[7], BeginGroup = (bool)s[8] };
+                var m = new MenuItem((string)s[0], (string)s[1]) { NavigateUrl = (string)s[2], Visible = (bool)s[4], EnableScrolling = (bool)s[5], Target = (string)s[7] };
                 m.Image.Url = (string)s[3];
                 Load(m.Items, (object[])s[6]);
                 list.Add(m);

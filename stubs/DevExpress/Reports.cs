@@ -178,19 +178,12 @@ namespace DevExpress.XtraReports.Web
     public class ASPxDocumentViewer : ASPxWebControl
     {
         public XtraReport Report { get; set; }
-        public string ReportTypeName { get; set; }
 
         public event EventHandler BeforeRender;
 
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            if (Report == null && !string.IsNullOrEmpty(ReportTypeName))
-            {
-                var t = Type.GetType(ReportTypeName) ?? System.Web.Compilation.BuildManager.GetType(ReportTypeName, false);
-                if (t != null)
-                    Report = (XtraReport)Activator.CreateInstance(t);
-            }
             BeforeRender?.Invoke(this, EventArgs.Empty);
         }
 

@@ -17,7 +17,6 @@ namespace DevExpress.Web
     public class UploadControlValidationSettings
     {
         public string[] AllowedFileExtensions { get; set; } = new string[0];
-        public long MaxFileSize { get; set; }
         public string NotAllowedFileExtensionErrorText { get; set; } = "This file extension isn't allowed";
     }
 
@@ -66,8 +65,6 @@ namespace DevExpress.Web
     public class UploadControlClientSideEvents : ClientSideEvents
     {
         public string FileUploadComplete { get; set; }
-        public string FilesUploadComplete { get; set; }
-        public string TextChanged { get; set; }
     }
 
     public class ASPxUploadControl : ASPxWebControl, IPostBackDataHandler
@@ -113,8 +110,6 @@ namespace DevExpress.Web
             }
         }
 
-        public bool HasFile { get { return UploadedFiles[0].IsValid; } }
-
         bool Accepts(UploadedFile f)
         {
             var allowed = validationSettings.AllowedFileExtensions;
@@ -124,7 +119,7 @@ namespace DevExpress.Web
                 if (Array.FindIndex(allowed, a => string.Equals(a, ext, StringComparison.OrdinalIgnoreCase)) < 0)
                     return false;
             }
-            return validationSettings.MaxFileSize <= 0 || f.ContentLength <= validationSettings.MaxFileSize;
+            return true;
         }
 
         protected override void OnPreRender(EventArgs e)

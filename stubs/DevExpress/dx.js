@@ -239,7 +239,7 @@ var dxStub = window.dxStub || (function () {
     define("Upload", "Control", {
         initialize: function () {
             var o = this;
-            if (this.uploaded) inits.push({ RaiseEvent: function () { o.RaiseEvent("FileUploadComplete", o.uploaded); o.RaiseEvent("FilesUploadComplete", o.uploaded); } });
+            if (this.uploaded) inits.push({ RaiseEvent: function () { o.RaiseEvent("FileUploadComplete", o.uploaded); } });
         },
         Cancel: function () { },
         ClearText: function () { var i = this.GetInputElement(); if (i) i.value = ""; },
