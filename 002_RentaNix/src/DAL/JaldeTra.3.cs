@@ -235,7 +235,7 @@ namespace RentaNix.DAL
                 {
                     if (releaseline.QtyRel != 0)
                     {
-                        var polrelline = new PolRel { Release = release, PO = releaseline.PO, POLine = releaseline.POLine, QtyRel = releaseline.QtyRel, RelDate = DateTime.Now };
+                        var polrelline = new PolRel { Release = release, PO = releaseline.PO, POLine = releaseline.POLine, QtyRel = releaseline.QtyRel, RelDate = releaseline.RelDate };
                         context.PolRels.InsertOnSubmit(polrelline);
                     }
                 }
