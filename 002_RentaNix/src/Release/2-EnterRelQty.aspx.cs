@@ -13,6 +13,9 @@ namespace RentaNix.Release
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Session["Release"] == null)
+                Response.Redirect("1-SelectPO.aspx");
+
             lblMustHaveRel.Text = "";
 
             if (!IsPostBack)
