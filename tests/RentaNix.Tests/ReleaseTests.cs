@@ -1,0 +1,241 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
+using RentaNix.DAL;
+using Xunit;
+
+namespace RentaNix.Tests
+{
+    /// <summary>The PO release pages (PORelease/1-SelectPO, 2-EnterRelQty, 3-FinishRel) and the rules they rest on.</summary>
+    public class ReleaseTests
+    {
+        const string Main = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
+
+        [Fact]
+        public void SelectPOListsTheJobsPOsAndStartsTheNextRelease()
+        {
+            var (contact, job, po) = Setup();
+            var released = NewPO(job, 10);
+            Data.Insert(dc => dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 4, POLine = 1, QtyRel = 2 }));
+            var site = Site.SignedIn(contact.ContactID, "pw");
+            site.Get("/PORelease/1-SelectPO.aspx");
+
+            site.Post(new Dictionary<string, string> { [site.Field("txtJob$I")] = "NOSUCHJOB", [site.Field("btnSubmit$B")] = "Next" });
+            Assert.Contains("Invalid job", site.Html);
+
+            site.Post(new Dictionary<string, string> { [site.Field("txtJob$I")] = job.Job1.Trim(), [site.Field("btnSubmit$B")] = "Next" });
+            Assert.Contains(po.Po1.Trim(), site.Html);
+            Assert.DoesNotContain(released.Po1.Trim(), site.Html);
+            site.Post(new Dictionary<string, string> { [site.Field("chkShowUnreleased$I")] = "", [site.Field("btnSubmit$B")] = "Next" });
+            Assert.Contains(released.Po1.Trim(), site.Html);
+
+            site.Post(new Dictionary<string, string> { [site.Field("chkShowUnreleased$I")] = "on", [site.Field("btnSubmit$B")] = "Next" });
+            site.Post(new Dictionary<string, string>(), Main + "grdReleasePOs", "CUSTOM|Select|0");
+            Assert.EndsWith("/PORelease/2-EnterRelQty.aspx", site.Url.AbsolutePath);
+            Assert.Contains("Release: 5", site.Html);
+
+            site.Get("/PORelease/1-SelectPO.aspx");
+            Assert.EndsWith("/PORelease/2-EnterRelQty.aspx", site.Url.AbsolutePath);
+        }
+
+        [Fact]
+        public void EnterRelQtySavesTheGridAndSetsAll()
+        {
+            var (contact, job, po) = Setup();
+            var site = Start(contact, job);
+
+            site.Post(new Dictionary<string, string> { [site.Field("btnFinishRel$B")] = "Finish" });
+            Assert.Contains("You must release something", site.Html);
+
+            site.Post(new Dictionary<string, string> { [site.Field("grdRel$B$1$9")] = "3", [site.Field("grdRel$B$1$10")] = "2026-02-01" }, Main + "grdRel", "UPDATEEDIT");
+            Assert.Equal("3 2026-02-01", Cell(site, 1, 9) + " " + Cell(site, 1, 10));
+            site.Post(new Dictionary<string, string> { [site.Field("btnSetAll$B")] = "x" });
+            Assert.Equal("6 15", Cell(site, 1, 9) + " " + Cell(site, 2, 9));
+            site.Post(new Dictionary<string, string> { [site.Field("btnSetAll0$B")] = "x" });
+            Assert.Equal("0 0", Cell(site, 1, 9) + " " + Cell(site, 2, 9));
+        }
+
+        [Fact]
+        public void EnterRelQtyExportsPdfAndExcel()
+        {
+            var (contact, job, po) = Setup();
+            var site = Start(contact, job);
+
+            site.Post(new Dictionary<string, string> { [site.Field("btnPdfExport$B")] = "x" });
+            Assert.Equal("%PDF", Encoding.ASCII.GetString(site.Bytes, 0, 4));
+            site.Get("/PORelease/2-EnterRelQty.aspx");
+            site.Post(new Dictionary<string, string> { [site.Field("btnXlsxExport$B")] = "x" });
+            Assert.Equal("ReleasedItems.xlsx", site.Response.Content.Headers.ContentDisposition.FileName.Trim('"'));
+            Assert.Equal("PK", Encoding.ASCII.GetString(site.Bytes, 0, 2));
+        }
+
+        [Fact]
+        public void CancelDeletesTheReleaseAndLeadsBackToStepOne()
+        {
+            var (contact, job, po) = Setup();
+            var site = Start(contact, job);
+
+            site.Post(new Dictionary<string, string> { [site.Field("btnCancelYes$B")] = "Yes" });
+            Assert.Equal("1", site.Inputs()[site.Field("popCancelled")]);
+            site.Get("/PORelease/2-EnterRelQty.aspx");
+            Assert.EndsWith("/PORelease/1-SelectPO.aspx", site.Url.AbsolutePath);
+        }
+
+        [Fact]
+        public void FinishRelRecordsTheReleaseWithItsDocumentAndMailsIt()
+        {
+            var (contact, job, po) = Setup();
+            Data.Insert(dc => dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 1, POLine = 2, QtyRel = 5 }));
+            var smtp = new TcpListener(IPAddress.Loopback, 0);
+            smtp.Start();
+            var mail = Smtp(smtp);
+            Setting("UseSMTP", "TRUE", () => Setting("Port", ((IPEndPoint)smtp.LocalEndpoint).Port.ToString(), () => Setting("EmailAppendCo", "TRUE", () =>
+            {
+                var site = Start(contact, job);
+                var doc = Data.Id("ticket ", 14);
+                Assert.Contains(doc + " has been uploaded", Upload(site, doc + ".pdf"));
+                site.Post(new Dictionary<string, string> { [site.Field("grdRel$B$2$9")] = "5", [site.Field("grdRel$B$2$10")] = "2026-03-02" }, Main + "grdRel", "UPDATEEDIT");
+                site.Post(new Dictionary<string, string> { [site.Field("btnFinishRel$B")] = "Finish" });
+                Assert.EndsWith("/PORelease/3-FinishRel.aspx", site.Url.AbsolutePath);
+                Assert.Contains(doc, site.Html);
+
+                site.Post(new Dictionary<string, string> { [site.Field("ASPxFormLayout1_E1$I")] = "Call ahead", [site.Field("btnSubmitReq$B")] = "Yes" });
+                Assert.Equal("1", site.Inputs()[site.Field("popSubmitted")]);
+                Assert.DoesNotContain("Email error", site.Html);
+            })));
+            using (var dc = new IxvaDor())
+            {
+                Assert.Equal("Call ahead", dc.PORels.Single(r => r.PO == po.Po1).RelMsg);
+                var rel = dc.PolRels.Single(r => r.PO == po.Po1 && r.Release == 2);
+                Assert.Equal((2, 5.0, new DateTime(2026, 3, 2)), (rel.POLine, rel.QtyRel, rel.RelDate));
+                Assert.Equal(10.0, dc.POLines.Single(l => l.Po == po.Po1 && l.PoLine1 == 2).QtyRel);
+                Assert.Equal(2, dc.POs.Single(p => p.Po1 == po.Po1).Release);
+                Assert.Single(dc.Images.Where(i => i.ImgRef == po.Po1 && i.ImgType == "D"));
+            }
+            Assert.True(mail.Wait(10000));
+            Assert.Contains("RCPT TO:<purchasingRNX@localhost>", mail.Result);
+            Assert.Contains("released 5 on", mail.Result);
+            Assert.Contains("Notes: Call ahead", mail.Result);
+        }
+
+        [Fact]
+        public void NextReleaseNumberFollowsTheHighestRecordedRelease()
+        {
+            var (contact, job, po) = Setup();
+
+            Assert.Equal(1, JaldeTra.GetNextReleaseNumber(po.Po1));
+            Data.Insert(dc =>
+            {
+                dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 3, POLine = 1, QtyRel = 1 });
+                dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 1, POLine = 2, QtyRel = 1 });
+            });
+            Assert.Equal(4, JaldeTra.GetNextReleaseNumber(po.Po1));
+        }
+
+        [Fact]
+        public void InitialReleaseCarriesTheUnreleasedQuantity()
+        {
+            var (contact, job, po) = Setup();
+
+            JaldeTra.BuildInitialRelease(1, po.Po1.Trim());
+
+            var lines = JaldeTra.GetReleaseItems(1, po.Po1).OrderBy(l => l.POLine).ToList();
+            Assert.Equal("10/4/6 20/5/15", string.Join(" ", lines.Select(l => l.QtyOrd + "/" + l.QtyPrevRel + "/" + l.Unreleased)));
+            Assert.All(lines, l => Assert.Equal(0, l.QtyRel));
+        }
+
+        // A contact on a job with one open PO: line 1 ordered 10 (4 released), line 2 ordered 20 (5 released).
+        static (Contact, Job, PO) Setup()
+        {
+            var contact = Data.Contact();
+            Data.Request(contact.ContactID, contact.ContactName);
+            var job = Data.Job(contact: contact);
+            var po = NewPO(job, 4, 5);
+            return (contact, job, po);
+        }
+
+        static PO NewPO(Job job, params double[] qtyRel)
+        {
+            var po = new PO { Po1 = Data.Id("R", 8).PadLeft(12), Job = job.Job1, VendorName = "Acme Supply", Company = "RNX", Release = 0, EntDate = DateTime.Today };
+            Data.Insert(dc =>
+            {
+                dc.POs.InsertOnSubmit(po);
+                for (int i = 0; i < qtyRel.Length; i++)
+                    dc.POLines.InsertOnSubmit(new POLine { Po = po.Po1, PoLine1 = i + 1, ItemDesc = "WIDGET " + (i + 1), QtyOrd = 10 * (i + 1), QtyRel = qtyRel[i], CostCode = "100" });
+            });
+            return po;
+        }
+
+        // Signs in and selects the job's PO: step 2 of a new release.
+        static Site Start(Contact contact, Job job)
+        {
+            var site = Site.SignedIn(contact.ContactID, "pw");
+            site.Get("/PORelease/1-SelectPO.aspx");
+            site.Post(new Dictionary<string, string> { [site.Field("txtJob$I")] = job.Job1.Trim(), [site.Field("btnSubmit$B")] = "Next" });
+            site.Post(new Dictionary<string, string>(), Main + "grdReleasePOs", "CUSTOM|Select|0");
+            Assert.EndsWith("/PORelease/2-EnterRelQty.aspx", site.Url.AbsolutePath);
+            return site;
+        }
+
+        static string Cell(Site site, int line, int column)
+        {
+            return site.Inputs()[site.Field("grdRel$B$" + line + "$" + column)];
+        }
+
+        // Posts the form as multipart with a file in the upload control and the Upload button, as the browser does;
+        // returns the answer and loads the page again.
+        static string Upload(Site site, string fileName)
+        {
+            var client = (HttpClient)typeof(Site).GetField("client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(site);
+            var form = new MultipartFormDataContent();
+            foreach (var field in site.Inputs())
+                form.Add(new StringContent(field.Value), field.Key);
+            form.Add(new StringContent("Upload"), site.Field("btnUpload$B"));
+            form.Add(new ByteArrayContent(Encoding.ASCII.GetBytes("%PDF-1.4 ticket")), site.Field("ASPxUploadControl1$I"), fileName);
+            var html = client.PostAsync(site.Url, form).Result.Content.ReadAsStringAsync().Result;
+            site.Get(site.Url.PathAndQuery);
+            return html;
+        }
+
+        // Sets a PropBag setting (read into Application state at sign-in), runs the action, puts the old value back.
+        static void Setting(string name, string value, Action action)
+        {
+            string old = null;
+            Data.Insert(dc => { var p = dc.PropBags.Single(s => s.PropName == name); old = p.PropVal; p.PropVal = value; });
+            try { action(); } finally { Data.Insert(dc => dc.PropBags.Single(s => s.PropName == name).PropVal = old); }
+        }
+
+        // A one-message SMTP server: returns what the client sent.
+        static Task<string> Smtp(TcpListener listener)
+        {
+            return Task.Run(() =>
+            {
+                using (var client = listener.AcceptTcpClient())
+                {
+                    var reader = new StreamReader(client.GetStream());
+                    var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
+                    var received = new StringBuilder();
+                    bool data = false;
+                    writer.WriteLine("220 test");
+                    for (var line = reader.ReadLine(); line != null && !line.StartsWith("QUIT"); line = reader.ReadLine())
+                    {
+                        received.AppendLine(line);
+                        if (data && line != ".")
+                            continue;
+                        data = !data && line.StartsWith("DATA");
+                        writer.WriteLine(data ? "354 go" : "250 ok");
+                    }
+                    listener.Stop();
+                    return received.ToString();
+                }
+            });
+        }
+    }
+}
