@@ -620,6 +620,9 @@ namespace __ASP {
         private static object Create_ASP_main_master() {
             return new ASP.main_master();
         }
+        private static object Create_ASP_receiver_3_finishrcv_aspx() {
+            return new ASP.receiver_3_finishrcv_aspx();
+        }
     }
     #pragma warning restore 436
 }
