@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using System.Web.UI;
 using System.Web.UI.WebControls;
 
 namespace DevExpress.Web
@@ -52,7 +53,18 @@ namespace DevExpress.Web
     }
 
     /// <summary>A rendered grid data cell (a System.Web table cell).</summary>
-    public class GridViewTableDataCell : TableCell { }
+    public class GridViewTableDataCell : TableCell
+    {
+        /// <summary>A cell disabled in HtmlRowPrepared/HtmlDataCellPrepared disables its editors too (a disabled fieldset).</summary>
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            if (!IsEnabled)
+                writer.Write("<fieldset disabled=\"disabled\" style=\"border:0;margin:0;padding:0\">");
+            base.RenderContents(writer);
+            if (!IsEnabled)
+                writer.Write("</fieldset>");
+        }
+    }
 
     public class ASPxGridViewTableRowEventArgs : EventArgs
     {
