@@ -6,25 +6,22 @@ namespace RentaNix.DAL
     public static partial class UtilityDAL
     {
         /// <summary>
-        /// Keeps an uploaded document in the contact's cart images, named by the file name without extension
-        /// (the width of CartImage.ImgName); finishing a requisition or release stores the cart images as Image rows.
+        /// Keeps an uploaded document as a cart image of the contact; the Finish* methods attach the
+        /// contact's cart images to what they record.
         /// </summary>
         public static void ProcessUploadedImage(FileUploadCompleteEventArgs e, string contactID)
         {
             string name = Path.GetFileNameWithoutExtension(e.UploadedFile.FileName);
-            byte[] data;
-            using (var ms = new MemoryStream())
-            {
-                e.UploadedFile.PostedFile.InputStream.CopyTo(ms);
-                data = ms.ToArray();
-            }
+            Stream stream = e.UploadedFile.PostedFile.InputStream;
+            stream.Position = 0;
+            byte[] data = new BinaryReader(stream).ReadBytes((int)stream.Length);
 
-            JaldeTra.SaveCartImage(new CartImage
+            JaldeTra.SaveCartImage(new CartImage()
             {
                 ContactID = contactID,
                 ImgRef = contactID,
                 ImgName = name.Length > 35 ? name.Substring(0, 35) : name,
-                ImgData = new System.Data.Linq.Binary(data)
+                ImgData = data
             });
         }
     }

@@ -626,6 +626,9 @@ namespace __ASP {
         private static object Create_ASP_porelease_3_finishrel_aspx() {
             return new ASP.porelease_3_finishrel_aspx();
         }
+        private static object Create_ASP_receiver_3_finishrcv_aspx() {
+            return new ASP.receiver_3_finishrcv_aspx();
+        }
     }
     #pragma warning restore 436
 }
