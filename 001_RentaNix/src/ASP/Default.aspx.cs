@@ -620,6 +620,15 @@ namespace __ASP {
         private static object Create_ASP_main_master() {
             return new ASP.main_master();
         }
+        private static object Create_ASP_materialreturn_viewcart_aspx() {
+            return new ASP.materialreturn_viewcart_aspx();
+        }
+        private static object Create_ASP_materialreturn_finishreturn_aspx() {
+            return new ASP.materialreturn_finishreturn_aspx();
+        }
+        private static object Create_ASP_materialreturn_enterjob_aspx() {
+            return new ASP.materialreturn_enterjob_aspx();
+        }
     }
     #pragma warning restore 436
 }
