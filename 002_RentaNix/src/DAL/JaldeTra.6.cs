@@ -284,7 +284,7 @@ namespace RentaNix.DAL
         }
 
         public static void UpdateReturnItem(ReturnItem returnItem) {
-            if (returnItem.QtyOrd == 0)
+            if (returnItem.QtyRet == 0)
                 return;
 
             var contactID = HttpContext.Current.Session["ApexUser"].ToString();
