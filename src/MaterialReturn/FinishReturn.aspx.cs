@@ -115,7 +115,8 @@ namespace RentaNix.MaterialReturn
             body.AppendLine();
             foreach (var line in lines)
             {
-                body.AppendLine(string.Format("{0,8}  {1}  P/O {2} line {3}  {4}", line.QtyRet, line.ItemDesc, line.PO?.Trim(), line.POLine, line.ItemNotes));
+                var from = line.PO == null ? "" : string.Format("  P/O {0} line {1}", line.PO.Trim(), line.POLine);
+                body.AppendLine(string.Format("{0,8}  {1}{2}  {3}", line.QtyRet, line.ItemDesc, from, line.ItemNotes));
             }
             message.Body = new TextPart("plain") { Text = body.ToString() };
 
