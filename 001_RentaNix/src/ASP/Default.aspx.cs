@@ -628,6 +628,7 @@ namespace __ASP {
         }
         private static object Create_ASP_materialreturn_enterjob_aspx() {
             return new ASP.materialreturn_enterjob_aspx();
+        }
         private static object Create_ASP_receiver_3_finishrcv_aspx() {
             return new ASP.receiver_3_finishrcv_aspx();
         }
