@@ -625,6 +625,14 @@ namespace __ASP {
         }
         private static object Create_ASP_porelease_3_finishrel_aspx() {
             return new ASP.porelease_3_finishrel_aspx();
+        private static object Create_ASP_materialreturn_viewcart_aspx() {
+            return new ASP.materialreturn_viewcart_aspx();
+        }
+        private static object Create_ASP_materialreturn_finishreturn_aspx() {
+            return new ASP.materialreturn_finishreturn_aspx();
+        }
+        private static object Create_ASP_materialreturn_enterjob_aspx() {
+            return new ASP.materialreturn_enterjob_aspx();
         }
         private static object Create_ASP_receiver_3_finishrcv_aspx() {
             return new ASP.receiver_3_finishrcv_aspx();
