@@ -625,6 +625,7 @@ namespace __ASP {
         }
         private static object Create_ASP_porelease_3_finishrel_aspx() {
             return new ASP.porelease_3_finishrel_aspx();
+        }
         private static object Create_ASP_materialreturn_viewcart_aspx() {
             return new ASP.materialreturn_viewcart_aspx();
         }
