@@ -41,6 +41,7 @@ namespace DevExpress.XtraReports.UI
         public string Name { get; set; }
         public virtual string Text { get; set; }
         public bool Visible { get; set; } = true;
+        public string NavigateUrl { get; set; }
     }
 
     public class XRLabel : XRControl { }
@@ -93,8 +94,12 @@ namespace DevExpress.XtraReports.UI
             foreach (var c in GetControls())
                 if (c.Visible && !string.IsNullOrEmpty(c.Text))
                 {
-                    writer.Write("<div>");
+                    writer.Write("<div style=\"white-space:pre-line\">");
+                    if (!string.IsNullOrEmpty(c.NavigateUrl))
+                        writer.Write("<a href=\"" + HttpUtility.HtmlAttributeEncode(c.NavigateUrl) + "\">");
                     writer.WriteEncodedText(c.Text);
+                    if (!string.IsNullOrEmpty(c.NavigateUrl))
+                        writer.Write("</a>");
                     writer.Write("</div>");
                 }
             foreach (var p in parameters)
