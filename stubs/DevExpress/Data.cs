@@ -15,10 +15,33 @@ namespace DevExpress.Data
 
 namespace DevExpress.Data.Linq
 {
-    /// <summary>Declared by a page but never placed in markup; holds the LINQ context and table names only.</summary>
-    public class LinqServerModeDataSource : Control
+    using System;
+    using System.Collections;
+    using System.Linq;
+    using System.Web.Compilation;
+    using System.Web.UI.WebControls;
+
+    /// <summary>A data source over a table of a LINQ context (ContextTypeName, TableName): selects every row; the
+    /// grid filters, sorts and pages them.</summary>
+    public class LinqServerModeDataSource : DataSourceControl
     {
         public string ContextTypeName { get; set; }
         public string TableName { get; set; }
+
+        protected override DataSourceView GetView(string viewName) { return new TableView(this); }
+
+        class TableView : DataSourceView
+        {
+            readonly LinqServerModeDataSource owner;
+
+            public TableView(LinqServerModeDataSource owner) : base(owner, "DefaultView") { this.owner = owner; }
+
+            protected override IEnumerable ExecuteSelect(DataSourceSelectArguments arguments)
+            {
+                var type = BuildManager.GetType(owner.ContextTypeName, true);
+                using (var context = (IDisposable)Activator.CreateInstance(type))
+                    return ((IEnumerable)type.GetProperty(owner.TableName).GetValue(context, null)).Cast<object>().ToList();
+            }
+        }
     }
 }
