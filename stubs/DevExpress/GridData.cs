@@ -163,9 +163,9 @@ namespace DevExpress.Web
             return v is bool b && b;
         }
 
-        public static GridCriteria Parse(string text)
+        public static GridCriteria Parse(string text, Func<object, string, object> field = null)
         {
-            var p = new Parser(text ?? "");
+            var p = new Parser(text ?? "") { Field = field ?? GridData.GetField };
             var c = p.ParseOr();
             p.SkipBlanks();
             if (!p.AtEnd)
@@ -203,6 +203,7 @@ namespace DevExpress.Web
         {
             readonly string s;
             public int Pos;
+            public Func<object, string, object> Field;
 
             public Parser(string s) { this.s = s; }
 
@@ -389,7 +390,7 @@ namespace DevExpress.Web
                     if (end < 0) throw new FormatException("Unclosed [ in criteria: " + s);
                     var name = s.Substring(Pos + 1, end - Pos - 1);
                     Pos = end + 1;
-                    return new Fn(i => GridData.GetField(i, name));
+                    return new Fn(i => Field(i, name));
                 }
                 if (ch == '\'')
                 {
@@ -449,7 +450,7 @@ namespace DevExpress.Web
                         return Function(name, args);
                     }
                     // A bare name is a field (unbound expressions such as Mfg+Item).
-                    return new Fn(i => GridData.GetField(i, name));
+                    return new Fn(i => Field(i, name));
                 }
                 throw new FormatException("Unexpected '" + ch + "' in criteria: " + s);
             }

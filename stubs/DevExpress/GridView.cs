@@ -241,7 +241,7 @@ namespace DevExpress.Web
             IEnumerable<object> result = rows;
             if (!string.IsNullOrEmpty(FilterExpression))
             {
-                var criteria = GridCriteria.Parse(FilterExpression);
+                var criteria = GridCriteria.Parse(FilterExpression, GetItemValue);
                 result = result.Where(criteria.Matches);
             }
             var filterRow = FilterRowValues;
