@@ -59,9 +59,22 @@ namespace DevExpress.Web
         /// <summary>Extra properties of the client object (element ids and state).</summary>
         protected virtual void AddClientProperties(IDictionary<string, object> props) { }
 
+        // A callback of the real controls keeps the page's client objects and their cp* properties; here it is a
+        // postback, so JSProperties are kept in view state.
+        protected override void LoadViewState(object savedState)
+        {
+            base.LoadViewState(savedState);
+            if (ViewState["JSP"] is System.Collections.Hashtable saved)
+                foreach (System.Collections.DictionaryEntry p in saved)
+                    if (!jsProperties.ContainsKey((string)p.Key))
+                        jsProperties[(string)p.Key] = p.Value;
+        }
+
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
+            if (jsProperties.Count > 0)
+                ViewState["JSP"] = new System.Collections.Hashtable(jsProperties);
             DxScript.Register(Page);
             if (Page != null)
                 Page.ClientScript.GetPostBackEventReference(this, "");
