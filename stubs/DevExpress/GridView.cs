@@ -288,9 +288,21 @@ namespace DevExpress.Web
             }
         }
 
+        /// <summary>The column the rows are grouped by (group panel), or null.</summary>
+        GridViewDataColumn GroupColumn
+        {
+            get { return ViewState["GRP"] is int g && g < columns.Count ? columns[g] as GridViewDataColumn : null; }
+        }
+
         List<object> SortRows(List<object> rows)
         {
             var sorted = DataColumns.Where(c => c.SortIndex >= 0 && c.SortOrder != DevExpress.Data.ColumnSortOrder.None).OrderBy(c => c.SortIndex).ToList();
+            var group = GroupColumn;
+            if (group != null)
+            {
+                sorted.Remove(group);
+                sorted.Insert(0, group);
+            }
             if (sorted.Count == 0)
                 return rows;
             IOrderedEnumerable<object> q = null;
@@ -1029,6 +1041,10 @@ namespace DevExpress.Web
                     ViewState["PS"] = number > 0 ? number : int.MaxValue;
                     PageIndex = 0;
                     break;
+                case "GROUP":
+                    ViewState["GRP"] = number >= 0 ? (object)number : null;
+                    PageIndex = 0;
+                    break;
                 case "FILTERROW":
                 case "SEARCH":
                     PageIndex = 0;
@@ -1128,9 +1144,25 @@ namespace DevExpress.Web
                 AddEditRows(t, visible, detail, null, -1);
 
             var rows = Rows;
+            var group = GroupColumn;
+            string lastGroup = null;
             foreach (int i in PageRange)
             {
                 var row = rows[i];
+                if (group != null)
+                {
+                    // a group row before the first row of each group value: "Job: A (3 items)"
+                    var text = group.FormatValue(GetItemValue(row, group.FieldName), this);
+                    if (text != lastGroup)
+                    {
+                        int n = rows.Count(r => group.FormatValue(GetItemValue(r, group.FieldName), this) == text);
+                        var gr = new GridViewTableRow();
+                        gr.Cells.Add(new TableCell { ColumnSpan = Math.Max(1, span), Text = HttpUtility.HtmlEncode(group.HeaderText + ": " + text + " (" + n + " items)") });
+                        gr.Style["background-color"] = "#F4F4F4";
+                        t.Rows.Add(gr);
+                    }
+                    lastGroup = text;
+                }
                 var key = KeyOf(row);
                 bool editing = EditingKey != null && KeyText(EditingKey) == KeyText(key);
                 if (editing && !IsBatch)
@@ -1452,6 +1484,14 @@ namespace DevExpress.Web
             }
             bool top = settingsPager.Position == PagerPosition.Top || settingsPager.Position == PagerPosition.TopAndBottom;
             bool bottom = settingsPager.Position == PagerPosition.Bottom || settingsPager.Position == PagerPosition.TopAndBottom;
+            if (settings.ShowGroupPanel)
+            {
+                var group = GroupColumn;
+                writer.Write("<div class=\"dxgvGroupPanel\" style=\"padding:4px\">Group by: <select onchange=\"dxStub.get('" + ClientID + "').cmd('GROUP|'+this.value)\"><option value=\"-1\"></option>");
+                foreach (var c in VisibleColumns.OfType<GridViewDataColumn>())
+                    writer.Write("<option value=\"" + columns.IndexOf(c) + "\"" + (c == group ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(c.HeaderText) + "</option>");
+                writer.Write("</select></div>");
+            }
             if (top)
                 RenderPagerBar(writer);
             table.RenderControl(writer);
