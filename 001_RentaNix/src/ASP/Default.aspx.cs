@@ -620,6 +620,9 @@ namespace __ASP {
         private static object Create_ASP_main_master() {
             return new ASP.main_master();
         }
+        private static object Create_ASP_find_posearch_aspx() {
+            return new ASP.find_posearch_aspx();
+        }
     }
     #pragma warning restore 436
 }

@@ -53,7 +53,7 @@ namespace RentaNix
             Session["print_qty"] = 1;
             // The Redirect overload without a flag ends the response here, so nothing after this
             // line would run.
-            Response.Redirect("~/find/findrsview.aspx?qkfindkey=" + tbReq.Text);
+            Response.Redirect("~/find/polinesearch.aspx?qkfindby=req&qkfindkey=" + tbReq.Text);
         }
     }
 }

@@ -41,6 +41,9 @@ namespace RentaNix.Find
                         }
                     }
                 }
+                // The home page's quick-find boxes: the lines of one P/O, or with qkfindby=req of one requisition.
+                if (!string.IsNullOrEmpty(Request["qkfindkey"]))
+                    ASPxGridView1.FilterExpression = "Trim([" + (Request["qkfindby"] == "req" ? "Requisition" : "PO") + "]) = '" + Request["qkfindkey"].Trim().Replace("'", "''") + "'";
             }
 
         }
