@@ -1,6 +1,5 @@
-using System.Configuration;
-using System.Data;
 using System.Data.SqlClient;
+using System.Data;
 using System.Web;
 
 public class GetImage : System.Web.IHttpHandler
