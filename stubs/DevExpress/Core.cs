@@ -441,8 +441,6 @@ namespace DevExpress.Web
         public string Click { get; set; }
     }
 
-    public class EditClientSideEvents : ClientSideEvents { }
-
     public class TextEditClientSideEvents : ClientSideEvents
     {
         public string KeyDown { get; set; }
@@ -499,4 +497,13 @@ namespace DevExpress.Web
     public enum ErrorDisplayMode { ImageWithTooltip, ImageWithText, Text, None }
 
     #endregion
+}
+
+namespace DevExpress.Web
+{
+    /// <summary>Set by the site's master page; nothing reads it here.</summary>
+    public static class AzureCompatibility
+    {
+        public static bool Enable { get; set; }
+    }
 }

@@ -623,6 +623,9 @@ namespace __ASP {
         private static object Create_ASP_find_posearch_aspx() {
             return new ASP.find_posearch_aspx();
         }
+        private static object Create_ASP_receiver_3_finishrcv_aspx() {
+            return new ASP.receiver_3_finishrcv_aspx();
+        }
     }
     #pragma warning restore 436
 }
