@@ -794,6 +794,9 @@ namespace DevExpress.Web
         void SaveEditRow()
         {
             bool isNew = IsNewRowEditing;
+            // Selected before an insert too, as the real grid binds before it handles a callback
+            // (a detail grid's BeforePerformDataSelect sets up what its data source's Inserting reads).
+            _ = Rows;
             var row = isNew ? null : FindRowByKey(EditingKey);
             if (!isNew && row == null)
             {
@@ -1128,10 +1131,12 @@ namespace DevExpress.Web
             t.Rows.Add(HeaderRow(visible, detail));
             if (settings.ShowFilterRow)
                 t.Rows.Add(FilterRow(visible, detail));
+            // The rows first: their select raises BeforePerformDataSelect, which a detail grid's page code
+            // uses to set up the new row's editors (combo data sources).
+            var rows = Rows;
             if (IsNewRowEditing)
                 AddEditRows(t, visible, detail, null, -1);
 
-            var rows = Rows;
             foreach (int i in PageRange)
             {
                 var row = rows[i];
