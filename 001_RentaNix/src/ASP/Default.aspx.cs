@@ -620,6 +620,9 @@ namespace __ASP {
         private static object Create_ASP_main_master() {
             return new ASP.main_master();
         }
+        private static object Create_ASP_labor_enterjob_aspx() {
+            return new ASP.labor_enterjob_aspx();
+        }
     }
     #pragma warning restore 436
 }
