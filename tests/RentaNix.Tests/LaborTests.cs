@@ -12,22 +12,6 @@ namespace RentaNix.Tests
     {
         static readonly Dictionary<string, string> none = new Dictionary<string, string>();
 
-        /// <summary>A job of the contact with two phases, each with its cost codes.</summary>
-        static Job PhasedJob(Contact contact)
-        {
-            var job = Data.Job(contact: contact);
-            using (var dc = new LaborDataDataContext())
-            {
-                foreach (var phase in new[] { "01", "02" })
-                {
-                    dc.JobPhases.InsertOnSubmit(new JobPhase { Job = job.Job1, Phase = phase, Description = "Area " + phase });
-                    dc.JobPhCcds.InsertOnSubmit(new JobPhCcd { Job = job.Job1, Phase = phase, CostCode = phase + "-100", Description = "Framing" });
-                }
-                dc.SubmitChanges();
-            }
-            return job;
-        }
-
         static Site EnterJob(Contact contact, string job)
         {
             var site = Site.SignedIn(contact.ContactID, "pw");
@@ -57,7 +41,17 @@ namespace RentaNix.Tests
         public void LaborRowWithADetailLineIsAddedAndDeleted()
         {
             var contact = Data.Contact();
-            var job = PhasedJob(contact);
+            var job = Data.Job(contact: contact);
+            using (var dc = new LaborDataDataContext())
+            {
+                // Two phases (areas) of the job, each with its cost code.
+                foreach (var phase in new[] { "01", "02" })
+                {
+                    dc.JobPhases.InsertOnSubmit(new JobPhase { Job = job.Job1, Phase = phase, Description = "Area " + phase });
+                    dc.JobPhCcds.InsertOnSubmit(new JobPhCcd { Job = job.Job1, Phase = phase, CostCode = phase + "-100", Description = "Framing" });
+                }
+                dc.SubmitChanges();
+            }
             var site = EnterJob(contact, job.Job1.Trim());
             var grid = site.Field("gvLabor$FRP").Replace("$FRP", "");
 
