@@ -641,6 +641,9 @@ namespace __ASP {
         private static object Create_ASP_receiver_3_finishrcv_aspx() {
             return new ASP.receiver_3_finishrcv_aspx();
         }
+        private static object Create_ASP_labor_enterjob_aspx() {
+            return new ASP.labor_enterjob_aspx();
+        }
     }
     #pragma warning restore 436
 }
