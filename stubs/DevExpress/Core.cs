@@ -428,7 +428,9 @@ namespace DevExpress.Web
         public string Click { get; set; }
     }
 
-    public class TextEditClientSideEvents : ClientSideEvents
+    public class EditClientSideEvents : ClientSideEvents { }
+
+    public class TextEditClientSideEvents : EditClientSideEvents
     {
         public string KeyDown { get; set; }
     }
