@@ -620,6 +620,18 @@ namespace __ASP {
         private static object Create_ASP_main_master() {
             return new ASP.main_master();
         }
+        private static object Create_ASP_requisition_finishreq_aspx() {
+            return new ASP.requisition_finishreq_aspx();
+        }
+        private static object Create_ASP_requisition_additem_aspx() {
+            return new ASP.requisition_additem_aspx();
+        }
+        private static object Create_ASP_requisition_itemhistory_aspx() {
+            return new ASP.requisition_itemhistory_aspx();
+        }
+        private static object Create_ASP_requisition_enterjob_aspx() {
+            return new ASP.requisition_enterjob_aspx();
+        }
     }
     #pragma warning restore 436
 }

@@ -255,7 +255,7 @@
             @__ctrl.Caption = "Saved Requisitions";
             @__ctrl.AutoGenerateColumns = false;
             ((DevExpress.Web.ASPxDataWebControlBase)(@__ctrl)).DataSourceID = "odsStashedCarts";
-            ((DevExpress.Web.ASPxGridBase)(@__ctrl)).KeyFieldName = "StashCartID";
+            ((DevExpress.Web.ASPxGridBase)(@__ctrl)).KeyFieldName = "CartStashID";
             ((DevExpress.Web.ASPxGridBase)(@__ctrl)).EnableCallBacks = false;
             this.@__BuildControl__control5(@__ctrl.ClientSideEvents);
             this.@__BuildControl__control6(@__ctrl.Columns);

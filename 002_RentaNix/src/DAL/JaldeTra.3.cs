@@ -374,13 +374,13 @@ namespace RentaNix.DAL
             }
         }
 
-        public static void StashCart(string contactID, string stashDesc)
+        public static long StashCart(string contactID, string stashDesc)
         {
             using (IxvaDor context = new IxvaDor())
             {
                 Cart cart = context.Carts.Where(s => s.ContactID == contactID).SingleOrDefault();
                 if (cart == null)
-                    return;
+                    return 0;
 
                 CartStash cartstash = new CartStash
                 {
@@ -431,6 +431,7 @@ namespace RentaNix.DAL
                 context.CartStashes.InsertOnSubmit(cartstash);
 
                 context.SubmitChanges();
+                return cartstash.CartStashID;
             }
         }
         public static void UnStashCart(string contactID, long cartStashID, int addDays)

@@ -9,7 +9,7 @@ using System.Web.UI;
 
 namespace RentaNix.Requisition
 {
-    public partial class AddItem : System.Web.UI.Page
+    public partial class AddItem : BasePage
     {
         private readonly HashSet<string> cutsheetList = (HashSet<string>)HttpContext.Current.Application["CutsheetList"];
         private int _UpdateCounter;

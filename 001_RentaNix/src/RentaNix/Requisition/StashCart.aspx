@@ -46,7 +46,7 @@
                     <dx:LayoutItem Caption="">
                         <LayoutItemNestedControlCollection>
                             <dx:LayoutItemNestedControlContainer runat="server">
-                                <dx:ASPxGridView ID="grdStashedCarts" runat="server" Caption="Saved Requisitions" AutoGenerateColumns="False" DataSourceID="odsStashedCarts" KeyFieldName="StashCartID" EnableCallBacks="False" OnCustomButtonCallback="grdStashedCarts_CustomButtonCallback">
+                                <dx:ASPxGridView ID="grdStashedCarts" runat="server" Caption="Saved Requisitions" AutoGenerateColumns="False" DataSourceID="odsStashedCarts" KeyFieldName="CartStashID" EnableCallBacks="False" OnCustomButtonCallback="grdStashedCarts_CustomButtonCallback">
                                     <SettingsDataSecurity AllowEdit="False" AllowDelete="False" AllowInsert="False" />
                                     <SettingsText Title="Saved requisitions" EmptyDataRow="You have no saved requisitions" />
                                     <Columns>

@@ -14,6 +14,12 @@ namespace RentaNix.Requisition
         /// </summary>
         public override void PageLoad()
         {
+            if (Session["submitStatusMsg"] != null)
+            {
+                lblSubmitInfo.Text = (string)Session["submitStatusMsg"];
+                Session["submitStatusMsg"] = null;
+                popSubmitted.ShowOnPageLoad = true;
+            }
         }
 
         #endregion
@@ -39,9 +45,8 @@ namespace RentaNix.Requisition
             ASPxGridView gridView = (ASPxGridView)sender;
 
             // Only the row's key is read. The delete and rebind act on that ID alone.
-            int stashCartID = Convert.ToInt32(gridView.GetRowValues(e.VisibleIndex, "StashCartID"));
-            JaldeTra dal = new JaldeTra(this.Username);
-            dal.DeleteStashedCart(stashCartID);
+            int stashCartID = Convert.ToInt32(gridView.GetRowValues(e.VisibleIndex, "CartStashID"));
+            JaldeTra.DeleteStashedCartbyID(stashCartID);
 
             // Rebinding refreshes the grid so the deleted row no longer appears.
             gridView.DataBind();
@@ -60,32 +65,29 @@ namespace RentaNix.Requisition
             bool sendApprovalEmail = chkSendApprovalEmail.Checked;
             int newItemID = 0;
 
-            JaldeTra dal = new JaldeTra(this.Username);
             // A non-blank name adds a new saved requisition; a blank name instead replaces the one
             // in the grid's focused row.
             if (desc.Length > 0)
             {
-                newItemID = dal.AddStashedCart(this.UserType, this.Username, desc, "");
+                newItemID = (int)JaldeTra.StashCart(this.Username, desc);
             }
             else
             {
-                DropDownList selectedItem = (DropDownList)grdStashedCarts.FindRowCellTemplateControl(grdStashedCarts.FocusedRowIndex, null, "StashCartID");
-                // If no control is found, newItemID stays 0, so a requested approval email falls
+                object selectedItem = grdStashedCarts.GetRowValues(grdStashedCarts.FocusedRowIndex, "CartStashID");
+                // If no row is focused, newItemID stays 0, so a requested approval email falls
                 // through to the error popup below.
                 if (selectedItem != null)
                 {
-                    newItemID = Convert.ToInt32(selectedItem.SelectedValue);
-                    dal.UpdateStashedCart(newItemID);
+                    newItemID = (int)JaldeTra.UpdateStashedCart(this.Username, Convert.ToInt64(selectedItem));
                 }
             }
 
             if (sendApprovalEmail)
             {
                 // Zero means nothing was added or selected, so there is no requisition to email
-                // about.
-                if (newItemID != 0)
+                // about; a mail that fails shows the error popup as well.
+                if (newItemID != 0 && DataAccess.SendRequisitionApprovalEmail(this.Page, newItemID, this.Username, "Stash"))
                 {
-                    DataAccess.SendRequisitionApprovalEmail(this.Page, newItemID, this.UserID, "Stash");
                     // The message goes in Session because the redirect below discards this page's
                     // state.
                     Session["submitStatusMsg"] = "Your approval request email has been processed.";

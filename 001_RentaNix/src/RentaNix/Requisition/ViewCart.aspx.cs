@@ -48,6 +48,10 @@ namespace RentaNix.Requisition
 
             if (!IsPostBack)
             {
+                var cart = JaldeTra.GetCart(Session["ApexUser"] as string);
+                if (cart == null)
+                    Response.Redirect("EnterJob.aspx");
+
                 // With a QBUser the heading names that user; without one, every line needs its own
                 // cost code, so the warning is shown.
                 if (Session["QBUser"] != null && Session["QBUser"].ToString().Trim() != "")
@@ -63,7 +67,7 @@ namespace RentaNix.Requisition
                 }
                 else
                 {
-                    lblTitle.Text = "Requisition Items for Job " + Session["FilterJob"].ToString() + " " + Session["FilterCost"].ToString() + "/" + Session["FilterIcost"].ToString();
+                    lblTitle.Text = "Requisition Items for Job " + cart.Job.Trim() + " " + cart.Name;
                     lblTitle.Font.Size = FontUnit.Large;
                     lblJob.Text = "";
                     lblMustHaveLine.Text = "YOU MUST PROVIDE A COST CODE for each item below.";
@@ -80,9 +84,6 @@ namespace RentaNix.Requisition
         #region Private Section
         #endregion
 
-        #region Define Business Objects
-        JaldeTra factory = new JaldeTra();
-        #endregion
 
         #region Events
         protected void btnXlsxExport_Click(object sender, EventArgs e)
@@ -100,35 +101,29 @@ namespace RentaNix.Requisition
             // have no UPC.
             if (e.VisibleIndex >= 0)
             {
-                WebPDoc.PDoc PDoc;
-
-                PDoc = new WebPDoc.PDoc();
                 System.Web.HttpContext.Current.Trace.Warn("UPC = " + e.GetValue("UPC"));
-                string imageUrl = ResolveUrl(PDoc.ImageURL(e.GetValue("UPC").ToString()));
-                // Cells is empty until the row's child controls are created.
-                e.Row.CreateControl();   // <- Required to access Cells
-
-                // Cells[2] is the third rendered cell, which depends on the visible column order
-                // in the markup.
-                e.Row.Cells[2].Controls.Add(new LiteralControl("<img src='" + imageUrl + "' width='50' height='50' vspace='15' hspace='5'>"));
-
+                // The UPC image column shows the part's picture.
             }
 
         }
         protected void btnSaveCart_Click(object sender, EventArgs e)
         {
-            Response.Redirect("~/dbstuff/emailcart.aspx");
+            Response.Redirect("StashCart.aspx");
         }
         protected void btnFinishReq_Click(object sender, EventArgs e)
         {
             // sendreq.aspx and emailcart.aspx read the cart for the current ApexUser; "Cart" marks
             // the requisition as the unsaved cart.
             Session["RequisitionID"] = "Cart";
-            Response.Redirect("~/dbstuff/sendreq.aspx");
+            if (!JaldeTra.AreAnyCartLines(Session["ApexUser"] as string))
+            {
+                lblMustHaveLine.Text = "Your requisition has no items.";
+                return;
+            }
+            Response.Redirect("FinishReq.aspx");
         }
         protected void btnCancelYes_Click(object sender, EventArgs e)
         {
-            JaldeTra factory = new JaldeTra();
             Session["RequisitionID"] = "Cart";
 
             // ApexUser may carry a "+" suffix; only the part before the first "+", trimmed and
@@ -136,30 +131,9 @@ namespace RentaNix.Requisition
             String[] strSessionutc = Session["ApexUser"].ToString().Split('+');
             String strV = strSessionutc[0].ToString().Trim().ToUpper();
 
-            factory.DeleteReqCart(strV);
+            JaldeTra.DeleteCart(strV);
 
-            // The file paths are read from gvCartImages after the cart rows are deleted, so they
-            // come from the rows the grid already holds, not from a fresh query.
-            ASPxGridView gridview1 = FindControl_R(this, "gvCartImages") as ASPxGridView;
-            foreach (GridViewColumn aColumn in gridview1.Columns)
-            {
-                GridViewDataColumn c = aColumn as GridViewDataColumn;
-                if (c == null)
-                    continue;
-                if (c.FieldName == "ImgRef")
-                {
-                    for (int i = 0; i < gridview1.VisibleRowCount; i++)
-                    {
-                        // Rows with no ImgRef are skipped; each non-null value is passed to
-                        // DeleteFile once per visible row.
-                        if (gridview1.GetRowValues(i, c.FieldName) != null)
-                        {
-                            String StrGet = gridview1.GetRowValues(i, c.FieldName).ToString();
-                            factory.DeleteFile(StrGet);
-                        }
-                    }
-                }
-            }
+            // The uploaded documents are rows of the cart, deleted with it.
             // Clearing RequisitionID after the delete leaves no "Cart" marker for sendreq.aspx or
             // other pages.
             Session["RequisitionID"] = null;
@@ -187,7 +161,7 @@ namespace RentaNix.Requisition
         }
         protected void btnAddItem_Click(object sender, EventArgs e)
         {
-            Response.Redirect("~/EnterParts.aspx");
+            Response.Redirect("AddItem.aspx");
         }
     }
 }

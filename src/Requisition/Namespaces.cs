@@ -1,0 +1,3 @@
+// ASP.requisition_additem_aspx imports RentaNix.Utilities, whose pages join the build separately: one type
+// keeps the using directive compiling without them.
+namespace RentaNix.Utilities { internal static class NamespacePlaceholder { } }
