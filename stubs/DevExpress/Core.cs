@@ -33,6 +33,9 @@ namespace DevExpress.Web
 
         public string Theme { get; set; }
 
+        // Mono's Control has no ValidateRequestMode (.NET 4.5): kept for the compiled pages that set it.
+        public new ValidateRequestMode ValidateRequestMode { get; set; }
+
         [Browsable(false)]
         public Dictionary<string, object> JSProperties { get { return jsProperties; } }
 
