@@ -362,11 +362,6 @@ namespace RentaNix.DAL
                 foreach (var cartline in context.CartLines.Where(s => s.ContactID == contactID).ToList())
                     JaldeTra.DeleteCartLine(cartline);
 
-                foreach (var cartimage in context.CartImages)
-                {
-                    context.CartImages.DeleteOnSubmit(cartimage);
-                }
-
                 Cart cart = context.Carts.Where(s => s.ContactID == contactID).SingleOrDefault();
                 context.Carts.DeleteOnSubmit(cart);
 
