@@ -1,0 +1,222 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using RentaNix.DAL;
+using Xunit;
+
+namespace RentaNix.Tests
+{
+    /// <summary>The requisition pages (EnterJob, AddItem, ItemHistory, ViewCart, StashCart, FinishReq) over HTTP, and the rules they rest on.</summary>
+    public class RequisitionTests
+    {
+        const string Main = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
+        const string Grid = Main + "ASPxSplitter1$gvItemSearch";
+        const string Form = Main + "ASPxFormLayout1$";
+
+        /// <summary>A contact with a job of their own and an approver, signed in, a catalog item named by a fresh word, the cart started on EnterJob.</summary>
+        static (Site site, Contact contact, Job job, string word) Start()
+        {
+            var contact = Data.Contact();
+            var job = Data.Job(contact: contact);
+            var word = Data.Id("W", 8);
+            Data.Insert(dc =>
+            {
+                dc.Contacts.Attach(contact);
+                contact.ApprovalEmail = "boss@localhost";
+                dc.CoCats.InsertOnSubmit(new CoCat { Cat = Data.Id("Q", 12), Mfg = "SQD", Item = word.Substring(3), ItemDesc = "CABLE " + word });
+            });
+            var site = Site.SignedIn(contact.ContactID, "pw");
+            site.Get("/Requisition/EnterJob.aspx");
+            site.Post(new Dictionary<string, string> { [Main + "txtJob$I"] = job.Job1.Trim(), [Main + "btnSubmit$B"] = "Next ->" });
+            return (site, contact, job, word);
+        }
+
+        static List<CartLine> Lines(string contactID)
+        {
+            Data.Request(contactID);
+            return JaldeTra.GetCartLines(contactID).ToList();
+        }
+
+        static void AddFromSearch(Site site, string word, string qty)
+        {
+            site.Post(new Dictionary<string, string> { [Main + "ASPxSplitter1$btnSearch$I"] = word, [Main + "ASPxSplitter1$btnSearch$B0.x"] = "1", [Main + "ASPxSplitter1$btnSearch$B0.y"] = "1" });
+            site.Post(new Dictionary<string, string> { [Grid + "$B$0$5"] = qty, [Grid + "$B$0$6"] = "north wall" }, Grid, "UPDATEEDIT");
+        }
+
+        [Fact]
+        public void EnterJobStartsACartOnlyForAPermittedJob()
+        {
+            var contact = Data.Contact();
+            var site = Site.SignedIn(contact.ContactID, "pw");
+            site.Get("/Requisition/EnterJob.aspx");
+            site.Post(new Dictionary<string, string> { [Main + "txtJob$I"] = Data.Job().Job1.Trim(), [Main + "btnSubmit$B"] = "Next ->" });
+            Assert.EndsWith("/EnterJob.aspx", site.Url.AbsolutePath);
+            Assert.Contains("Invalid job", site.Html);
+
+            var (started, _, job, _) = Start();
+            Assert.EndsWith("/AddItem.aspx", started.Url.AbsolutePath);
+            Assert.Contains("Job " + job.Job1 + ", Test job", started.Html);
+        }
+
+        [Fact]
+        public void AddItemPutsSearchedAndQuickAddedItemsInTheCartAndShowsHistory()
+        {
+            var (site, contact, _, word) = Start();
+            var po = Data.Id("P", 8).PadLeft(12);
+            Data.Insert(dc =>
+            {
+                dc.POs.InsertOnSubmit(new PO { Po1 = po, Vendor = "ACME", VendorName = "Acme Electric", EntDate = new DateTime(2026, 1, 5) });
+                dc.POLines.InsertOnSubmit(new POLine { Po = po, PoLine1 = 1, ItemDesc = "CABLE " + word, QtyOrd = 250, UM = "FT", Price = 0.2m, Ext = 50m });
+            });
+
+            AddFromSearch(site, word, "3");
+            Assert.Contains("View Cart (1)", site.Html);
+            site.Post(new Dictionary<string, string>(), Grid, "CUSTOM|cbHistory|0");
+            site.Post(new Dictionary<string, string>
+            {
+                [Main + "popQuickAdd$frmQuickAdd$txtItemDesc$I"] = "CLAW HAMMER",
+                [Main + "popQuickAdd$frmQuickAdd$spinQuantity$I"] = "2",
+                [Main + "popQuickAdd$frmQuickAdd$btnAddToReq$B"] = "Add"
+            });
+            Assert.Contains("CLAW HAMMER (2) added to cart.", site.Html);
+
+            var lines = Lines(contact.ContactID).OrderBy(l => l.ID).ToList();
+            Assert.Equal(new[] { "CABLE " + word, "CLAW HAMMER" }, lines.Select(l => l.ItemDesc));
+            Assert.Equal(3, lines[0].QtyOrd);
+            Assert.Equal("north wall", lines[0].ItemNotes);
+
+            site.Get("/Requisition/ItemHistory.aspx");
+            Assert.Contains("Purchase history for CABLE " + word, site.Html);
+            Assert.Contains("Acme Electric", site.Html);
+        }
+
+        [Fact]
+        public void ViewCartEditsLinesFinishesOnlyWithLinesAndCancels()
+        {
+            var (site, contact, _, word) = Start();
+            site.Get("/Requisition/ViewCart.aspx");
+            site.Post(new Dictionary<string, string>(), Main + "btnFinishReq$B");
+            Assert.EndsWith("/ViewCart.aspx", site.Url.AbsolutePath);
+            Assert.Contains("Your requisition has no items.", site.Html);
+
+            site.Get("/Requisition/AddItem.aspx");
+            AddFromSearch(site, word, "3");
+            site.Get("/Requisition/ViewCart.aspx");
+            site.Post(new Dictionary<string, string>(), Main + "grdReq", "STARTEDIT|0");
+            site.Post(new Dictionary<string, string> { [Main + "grdReq$E7"] = "7" }, Main + "grdReq", "UPDATEEDIT");
+            var line = Lines(contact.ContactID).Single();
+            Assert.Equal(7, line.QtyOrd);
+            Assert.Equal("CABLE " + word, line.ItemDesc);
+
+            site.Post(new Dictionary<string, string>(), Main + "btnFinishReq$B");
+            Assert.EndsWith("/FinishReq.aspx", site.Url.AbsolutePath);
+
+            site.Get("/Requisition/ViewCart.aspx");
+            site.Post(new Dictionary<string, string>(), Main + "ASPxPopupControl1$btnCancelYes$B");
+            Assert.Contains("Your requisition has been cancelled as requested.", site.Html);
+            Assert.Null(JaldeTra.GetCart(contact.ContactID));
+        }
+
+        [Fact]
+        public void StashCartSavesTheCartAndEnterJobBringsItBackInPlaceOfTheCart()
+        {
+            var (site, contact, _, word) = Start();
+            AddFromSearch(site, word, "4");
+            site.Get("/Requisition/StashCart.aspx");
+            site.Post(new Dictionary<string, string> { [Form + "tbDescription$I"] = "Wire run", [Form + "btnSubmit$B"] = "Add to my Saved Requisitions" });
+            Assert.EndsWith("/StashCart.aspx", site.Url.AbsolutePath);
+            Assert.Contains("Your approval request email has been processed.", site.Html);
+
+            site.Get("/Requisition/AddItem.aspx");
+            site.Post(new Dictionary<string, string>
+            {
+                [Main + "popQuickAdd$frmQuickAdd$txtItemDesc$I"] = "NAILS",
+                [Main + "popQuickAdd$frmQuickAdd$btnAddToReq$B"] = "Add"
+            });
+            site.Get("/Requisition/EnterJob.aspx");
+            Assert.Contains("Wire run", site.Html);
+            site.Post(new Dictionary<string, string>(), Main + "grdStashedCarts", "CUSTOM|SelectButton|0");
+
+            Assert.EndsWith("/ViewCart.aspx", site.Url.AbsolutePath);
+            var line = Lines(contact.ContactID).Single();
+            Assert.Equal("CABLE " + word, line.ItemDesc);
+            Assert.Equal(4, line.QtyOrd);
+
+            site.Get("/Requisition/EnterJob.aspx");
+            site.Post(new Dictionary<string, string>(), Main + "grdStashedCarts", "CUSTOM|DeleteButton|0");
+            Assert.Empty(JaldeTra.GetStashedCarts(contact.ContactID));
+        }
+
+        [Fact]
+        public void FinishReqBuildsOnePOAndClearsTheCart()
+        {
+            var (site, contact, job, word) = Start();
+            AddFromSearch(site, word, "5");
+            Data.Request(contact.ContactID);
+            JaldeTra.StashCart(contact.ContactID, "Kept");
+            site.Get("/Requisition/EnterJob.aspx");
+            site.Post(new Dictionary<string, string>(), Main + "grdStashedCarts", "CUSTOM|SelectButton|0");
+
+            site.Get("/Requisition/FinishReq.aspx");
+            Assert.Contains("value=\"Springfield\"", site.Html);
+            site.Post(new Dictionary<string, string>
+            {
+                [Form + "ASPxFormLayout1_E17$I"] = "WO-7",
+                [Form + "chkDeleteStashedCart$I"] = "on",
+                [Main + "popConfirmSubmit$btnSubmitReq$B"] = "Yes"
+            });
+            var req = int.Parse(System.Text.RegularExpressions.Regex.Match(site.Html, "Your requisition (\\d+) has been submitted").Groups[1].Value);
+            site.Post(new Dictionary<string, string> { [Main + "popConfirmSubmit$btnSubmitReq$B"] = "Yes" });
+            Assert.EndsWith("/EnterJob.aspx", site.Url.AbsolutePath);
+
+            using var dc = new IxvaDor();
+            var po = dc.POs.Single(p => p.Po1 == req.ToString().PadLeft(12));
+            Assert.Equal((job.Job1, "WO-7", contact.ContactID, "R"), (po.Job, po.WorkOrd, po.ContactID, po.POStatus));
+            Assert.Equal(5, dc.POLines.Single(l => l.Po == po.Po1).QtyOrd);
+            Assert.Single(dc.POs.Where(p => p.ContactID == contact.ContactID));
+            Assert.Null(JaldeTra.GetCart(contact.ContactID));
+            Assert.Empty(JaldeTra.GetStashedCarts(contact.ContactID));
+        }
+
+        [Fact]
+        public void SaveCartRefusesAJobTheContactMayNotUse()
+        {
+            var contact = Data.Contact();
+            Data.Request(contact.ContactID);
+            var ex = Assert.Throws<Exception>(() => JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = Data.Job().Job1 }));
+            Assert.Equal("Invalid job.", ex.Message);
+        }
+
+        [Fact]
+        public void BuildReqPOTakesTheNextNumbersInTurn()
+        {
+            var contact = Data.Contact();
+            var job = Data.Job(contact: contact);
+            Data.Request(contact.ContactID);
+            var reqs = new List<int>();
+            for (int i = 0; i < 2; i++)
+            {
+                JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1 });
+                reqs.Add(JaldeTra.BuildReqPO(contact.ContactID));
+                JaldeTra.DeleteCart(contact.ContactID);
+            }
+            Assert.Equal(reqs[0] + 1, reqs[1]);
+        }
+
+        [Fact]
+        public void DeleteCartKeepsOtherContactsDocuments()
+        {
+            var contact = Data.Contact();
+            var job = Data.Job(contact: contact);
+            Data.Request(contact.ContactID);
+            JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1 });
+            var other = Data.Contact();
+            var name = Data.Id("D", 12);
+            Data.Insert(dc => dc.CartImages.InsertOnSubmit(new CartImage { ContactID = other.ContactID, ImgRef = other.ContactID, ImgName = name }));
+
+            JaldeTra.DeleteCart(contact.ContactID);
+
+            Assert.Single(JaldeTra.GetCartImages(other.ContactID));
+        }
+    }
+}
