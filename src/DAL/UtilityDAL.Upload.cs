@@ -1,4 +1,3 @@
-using System.Data.Linq;
 using System.IO;
 using DevExpress.Web;
 
@@ -7,20 +6,22 @@ namespace RentaNix.DAL
     public static partial class UtilityDAL
     {
         /// <summary>
-        /// Keeps an uploaded document with the contact's cart (CartImage); finishing the requisition or release
-        /// stores it as an Image of the P/O. Named by the file name without its extension.
+        /// Keeps an uploaded document as a cart image of the contact; the Finish* methods attach the
+        /// contact's cart images to what they record.
         /// </summary>
         public static void ProcessUploadedImage(FileUploadCompleteEventArgs e, string contactID)
         {
-            var name = Path.GetFileNameWithoutExtension(e.UploadedFile.FileName);
-            var data = new BinaryReader(e.UploadedFile.PostedFile.InputStream).ReadBytes((int)e.UploadedFile.ContentLength);
+            string name = Path.GetFileNameWithoutExtension(e.UploadedFile.FileName);
+            Stream stream = e.UploadedFile.PostedFile.InputStream;
+            stream.Position = 0;
+            byte[] data = new BinaryReader(stream).ReadBytes((int)stream.Length);
 
-            JaldeTra.SaveCartImage(new CartImage
+            JaldeTra.SaveCartImage(new CartImage()
             {
                 ContactID = contactID,
                 ImgRef = contactID,
                 ImgName = name.Length > 35 ? name.Substring(0, 35) : name,
-                ImgData = new Binary(data)
+                ImgData = data
             });
         }
     }

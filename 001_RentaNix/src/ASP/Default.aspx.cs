@@ -632,6 +632,15 @@ namespace __ASP {
         private static object Create_ASP_requisition_enterjob_aspx() {
             return new ASP.requisition_enterjob_aspx();
         }
+        private static object Create_ASP_porelease_1_selectpo_aspx() {
+            return new ASP.porelease_1_selectpo_aspx();
+        }
+        private static object Create_ASP_porelease_3_finishrel_aspx() {
+            return new ASP.porelease_3_finishrel_aspx();
+        }
+        private static object Create_ASP_receiver_3_finishrcv_aspx() {
+            return new ASP.receiver_3_finishrcv_aspx();
+        }
     }
     #pragma warning restore 436
 }
