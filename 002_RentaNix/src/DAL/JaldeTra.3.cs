@@ -362,11 +362,6 @@ namespace RentaNix.DAL
                 foreach (var cartline in context.CartLines.Where(s => s.ContactID == contactID).ToList())
                     JaldeTra.DeleteCartLine(cartline);
 
-                foreach (var cartimage in context.CartImages)
-                {
-                    context.CartImages.DeleteOnSubmit(cartimage);
-                }
-
                 Cart cart = context.Carts.Where(s => s.ContactID == contactID).SingleOrDefault();
                 context.Carts.DeleteOnSubmit(cart);
 
@@ -374,13 +369,13 @@ namespace RentaNix.DAL
             }
         }
 
-        public static void StashCart(string contactID, string stashDesc)
+        public static long StashCart(string contactID, string stashDesc)
         {
             using (IxvaDor context = new IxvaDor())
             {
                 Cart cart = context.Carts.Where(s => s.ContactID == contactID).SingleOrDefault();
                 if (cart == null)
-                    return;
+                    return 0;
 
                 CartStash cartstash = new CartStash
                 {
@@ -431,6 +426,7 @@ namespace RentaNix.DAL
                 context.CartStashes.InsertOnSubmit(cartstash);
 
                 context.SubmitChanges();
+                return cartstash.CartStashID;
             }
         }
         public static void UnStashCart(string contactID, long cartStashID, int addDays)
