@@ -428,6 +428,8 @@ namespace DevExpress.Web
         public string Click { get; set; }
     }
 
+    public class EditClientSideEvents : ClientSideEvents { }
+
     public class TextEditClientSideEvents : ClientSideEvents
     {
         public string KeyDown { get; set; }
