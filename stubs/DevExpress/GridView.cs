@@ -83,7 +83,7 @@ namespace DevExpress.Web
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public GridViewClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
 
-        public bool AutoGenerateColumns { get; set; }
+        public bool AutoGenerateColumns { get; set; } = true;
         public bool AutoCalculateCallbackColumnSummaryTotals { get; set; }
 
         public string Caption
@@ -181,6 +181,8 @@ namespace DevExpress.Web
             if (data != null)
                 foreach (var o in data)
                     list.Add(o);
+            if (list.Count > 0)
+                GenerateColumns(TypeDescriptor.GetProperties(list[0]).Cast<PropertyDescriptor>().Select(d => d.Name));
             if (string.IsNullOrEmpty(DataSourceID))
                 SnapshotRows(list);
             return list;
@@ -202,12 +204,21 @@ namespace DevExpress.Web
             ViewState["ROWS"] = new Pair(fields.ToArray(), rows);
         }
 
+        // Without columns in the markup the grid shows a text column per field of the rows.
+        void GenerateColumns(IEnumerable<string> fields)
+        {
+            if (AutoGenerateColumns && columns.Count == 0)
+                foreach (var f in fields)
+                    columns.Add(new GridViewDataTextColumn { FieldName = f });
+        }
+
         List<object> RestoreRows()
         {
             var list = new List<object>();
             if (ViewState["ROWS"] is Pair p)
             {
                 var fields = (string[])p.First;
+                GenerateColumns(fields);
                 foreach (object[] values in (ArrayList)p.Second)
                 {
                     var h = new Hashtable(StringComparer.OrdinalIgnoreCase);
@@ -1117,6 +1128,7 @@ namespace DevExpress.Web
             t.Style["border-collapse"] = "collapse";
             if (!Width.IsEmpty)
                 t.Width = Unit.Percentage(100);
+            var rows = Rows;
             var visible = VisibleColumns;
             bool detail = settingsDetail.ShowDetailRow && templates.DetailRow != null;
             int span = visible.Count + (detail ? 1 : 0);
@@ -1127,7 +1139,6 @@ namespace DevExpress.Web
             if (IsNewRowEditing)
                 AddEditRows(t, visible, detail, null, -1);
 
-            var rows = Rows;
             foreach (int i in PageRange)
             {
                 var row = rows[i];
