@@ -181,8 +181,10 @@ namespace DevExpress.Web
             if (data != null)
                 foreach (var o in data)
                     list.Add(o);
-            if (list.Count > 0)
-                GenerateColumns(TypeDescriptor.GetProperties(list[0]).Cast<PropertyDescriptor>().Select(d => d.Name));
+            // A grid without columns shows a text column per property of its rows.
+            if (columns.Count == 0 && AutoGenerateColumns && list.Count > 0)
+                foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(list[0]))
+                    columns.Add(new GridViewDataTextColumn { FieldName = p.Name });
             if (string.IsNullOrEmpty(DataSourceID))
                 SnapshotRows(list);
             return list;
@@ -204,21 +206,15 @@ namespace DevExpress.Web
             ViewState["ROWS"] = new Pair(fields.ToArray(), rows);
         }
 
-        // Without columns in the markup the grid shows a text column per field of the rows.
-        void GenerateColumns(IEnumerable<string> fields)
-        {
-            if (AutoGenerateColumns && columns.Count == 0)
-                foreach (var f in fields)
-                    columns.Add(new GridViewDataTextColumn { FieldName = f });
-        }
-
         List<object> RestoreRows()
         {
             var list = new List<object>();
             if (ViewState["ROWS"] is Pair p)
             {
                 var fields = (string[])p.First;
-                GenerateColumns(fields);
+                if (columns.Count == 0 && AutoGenerateColumns)
+                    foreach (var f in fields)
+                        columns.Add(new GridViewDataTextColumn { FieldName = f });
                 foreach (object[] values in (ArrayList)p.Second)
                 {
                     var h = new Hashtable(StringComparer.OrdinalIgnoreCase);
