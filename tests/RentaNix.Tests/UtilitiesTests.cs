@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using RentaNix.DAL;
 using Xunit;
@@ -14,6 +15,7 @@ namespace RentaNix.Tests
     public class UtilitiesTests
     {
         const string Main = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
+        const string Grid = Main + "ASPxGridView1";
 
         static Site Open(string page, Site site = null)
         {
@@ -27,6 +29,112 @@ namespace RentaNix.Tests
             var site = Open(page);
             site.Post(new Dictionary<string, string> { [Main + button + "$B"] = "x" });
             return site;
+        }
+
+        // A grid command (New, Edit, Update, Delete, Search) with the editors' values (E<column>, SP the search text).
+        static void Command(Site site, string command, params string[] fields)
+        {
+            var form = new Dictionary<string, string>();
+            for (int i = 0; i < fields.Length; i += 2)
+                form[Grid + "$" + fields[i]] = fields[i + 1];
+            site.Post(form, Grid, command);
+        }
+
+        static string RowIndex(Site site, string value)
+        {
+            return Regex.Match(site.Html, "data-vi=\"(\\d+)\"((?!</tr>).)*?data-v=\"" + value + "\"", RegexOptions.Singleline).Groups[1].Value;
+        }
+
+        [Fact]
+        public void SynonymsAreAddedEditedAndDeletedInUpperCase()
+        {
+            var word = Data.Id("w").ToLower();
+            var site = Open("MaintainAbbrev.aspx");
+            Command(site, "ADDNEW");
+            Command(site, "UPDATEEDIT", "E2", word, "E3", "pipe");
+            using (var dc = new IxvaDor())
+                Assert.Equal("PIPE", dc.DescAbrvs.Single(d => d.SrchWord == word.ToUpper()).Abrv);
+
+            Command(site, "SEARCH", "SP", word);
+            Command(site, "STARTEDIT|0");
+            Command(site, "UPDATEEDIT", "E3", "tube");
+            Assert.Contains("data-v=\"TUBE\"", site.Html);
+            Command(site, "DELETE|0");
+            using (var dc = new IxvaDor())
+                Assert.False(dc.DescAbrvs.Any(d => d.SrchWord == word.ToUpper()));
+        }
+
+        [Fact]
+        public void SearchWordWithABlankIsRefusedAndMarked()
+        {
+            var word = Data.Id("w");
+            var site = Open("MaintainAbbrev.aspx");
+            Command(site, "ADDNEW");
+            Command(site, "UPDATEEDIT", "E2", word + " X", "E3", "Y");
+            Assert.Contains("The search word cannot contain a blank.", site.Html);
+
+            Data.Insert(dc => dc.DescAbrvs.InsertOnSubmit(new DescAbrv { SrchWord = word + " X", Abrv = "Y" }));
+            Open("MaintainAbbrev.aspx", site);
+            Command(site, "SEARCH", "SP", word);
+            Assert.Matches("data-vi=\"0\" style=\"color:Red;\"", site.Html);
+            using (var dc = new IxvaDor())
+                Assert.Equal(1, dc.DescAbrvs.Count(d => d.SrchWord.StartsWith(word)));
+        }
+
+        [Fact]
+        public void SynonymsWidenTheItemSearch()
+        {
+            var contact = Data.Contact();
+            Data.Request(contact.ContactID);
+            JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = Data.Job(contact: contact).Job1, EntDate = DateTime.Today });
+            var word = Data.Id("W");
+            var synonym = Data.Id("S");
+            Data.Insert(dc => dc.CoCats.InsertOnSubmit(new CoCat { Cat = Data.Id("Q"), ItemDesc = "BLUE " + synonym }));
+            Assert.Empty(JaldeTra.GetReqItems(contact.ContactID, new[] { word }));
+
+            Data.Insert(dc => dc.DescAbrvs.InsertOnSubmit(new DescAbrv { SrchWord = word, Abrv = synonym }));
+            Assert.Equal("BLUE " + synonym, Assert.Single(JaldeTra.GetReqItems(contact.ContactID, new[] { word })).ItemDesc);
+            Assert.Single(JaldeTra.GetReqItems(contact.ContactID, new[] { synonym }));
+        }
+
+        [Fact]
+        public void SettingsAreAddedEditedAndDeleted()
+        {
+            var name = Data.Id("T");
+            var site = Open("MaintainSystem.aspx");
+            Command(site, "ADDNEW");
+            Command(site, "UPDATEEDIT", "E1", name, "E2", "one");
+            Command(site, "STARTEDIT|" + RowIndex(site, name));
+            Command(site, "UPDATEEDIT", "E2", "two");
+            using (var dc = new IxvaDor())
+                Assert.Equal("two", dc.PropBags.Single(p => p.PropName == name).PropVal);
+
+            Command(site, "DELETE|" + RowIndex(site, name));
+            Assert.DoesNotContain(name, site.Html);
+            using (var dc = new IxvaDor())
+                Assert.False(dc.PropBags.Any(p => p.PropName == name));
+        }
+
+        [Fact]
+        public void ChangedSettingReachesTheApplicationAtTheNextSession()
+        {
+            var address = Data.Id("r").ToLower() + "@example.test";
+            string old;
+            using (var dc = new IxvaDor())
+                old = dc.PropBags.Single(p => p.PropName == "MailToRcv").PropVal;
+            var site = Open("MaintainSystem.aspx");
+            try
+            {
+                Command(site, "STARTEDIT|" + RowIndex(site, "MailToRcv"));
+                Command(site, "UPDATEEDIT", "E2", address);
+                Assert.DoesNotContain(address, Open("TestEmail.aspx", site).Html);
+                Assert.Contains(">" + address + "</td>", Open("TestEmail.aspx").Html);
+            }
+            finally
+            {
+                Setting("MailToRcv", old);
+                Site.SignedIn();
+            }
         }
 
         [Fact]
@@ -73,13 +181,13 @@ namespace RentaNix.Tests
         public async Task TestEmailIsSentToTheSettingsSmtpServer()
         {
             var to = Data.Id("t").ToLower() + "@example.test";
-            var site = Open("TestEmail.aspx");
-            Assert.Contains(">2525</td>", site.Html);
-
-            var listener = new TcpListener(IPAddress.Loopback, 2525);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
+            var port = Setting("Port", ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
             try
             {
+                var site = Open("TestEmail.aspx");
+                Assert.Contains(">" + ((IPEndPoint)listener.LocalEndpoint).Port + "</td>", site.Html);
                 var mail = Task.Run(() => ReceiveMail(listener));
                 site.Post(new Dictionary<string, string> { [Main + "txtEmailTo$I"] = to, [Main + "btnSend$B"] = "Send Email" });
 
@@ -91,7 +199,22 @@ namespace RentaNix.Tests
             finally
             {
                 listener.Stop();
+                Setting("Port", port);
+                Site.SignedIn();
             }
+        }
+
+        // Sets a PropBag setting (the site's Application values take it at the next session); returns the old value.
+        static string Setting(string name, string value)
+        {
+            string old = null;
+            Data.Insert(dc =>
+            {
+                var setting = dc.PropBags.Single(p => p.PropName == name);
+                old = setting.PropVal;
+                setting.PropVal = value;
+            });
+            return old;
         }
 
         // Takes one mail as a plain SMTP server would and returns the whole conversation from the client.
