@@ -248,7 +248,7 @@ namespace DevExpress.Web
             IEnumerable<object> result = rows;
             if (!string.IsNullOrEmpty(FilterExpression))
             {
-                var criteria = GridCriteria.Parse(FilterExpression);
+                var criteria = GridCriteria.Parse(FilterExpression, GetItemValue);
                 result = result.Where(criteria.Matches);
             }
             var filterRow = FilterRowValues;
@@ -295,9 +295,21 @@ namespace DevExpress.Web
             }
         }
 
+        /// <summary>The column the rows are grouped by (group panel), or null.</summary>
+        GridViewDataColumn GroupColumn
+        {
+            get { return ViewState["GRP"] is int g && g < columns.Count ? columns[g] as GridViewDataColumn : null; }
+        }
+
         List<object> SortRows(List<object> rows)
         {
             var sorted = DataColumns.Where(c => c.SortIndex >= 0 && c.SortOrder != DevExpress.Data.ColumnSortOrder.None).OrderBy(c => c.SortIndex).ToList();
+            var group = GroupColumn;
+            if (group != null)
+            {
+                sorted.Remove(group);
+                sorted.Insert(0, group);
+            }
             if (sorted.Count == 0)
                 return rows;
             IOrderedEnumerable<object> q = null;
@@ -797,6 +809,9 @@ namespace DevExpress.Web
         void SaveEditRow()
         {
             bool isNew = IsNewRowEditing;
+            // Selected before an insert too, as the real grid binds before it handles a callback
+            // (a detail grid's BeforePerformDataSelect sets up what its data source's Inserting reads).
+            _ = Rows;
             var row = isNew ? null : FindRowByKey(EditingKey);
             if (!isNew && row == null)
             {
@@ -1036,6 +1051,10 @@ namespace DevExpress.Web
                     ViewState["PS"] = number > 0 ? number : int.MaxValue;
                     PageIndex = 0;
                     break;
+                case "GROUP":
+                    ViewState["GRP"] = number >= 0 ? (object)number : null;
+                    PageIndex = 0;
+                    break;
                 case "FILTERROW":
                 case "SEARCH":
                     PageIndex = 0;
@@ -1124,6 +1143,9 @@ namespace DevExpress.Web
             t.Style["border-collapse"] = "collapse";
             if (!Width.IsEmpty)
                 t.Width = Unit.Percentage(100);
+            // The rows first: their select raises BeforePerformDataSelect, which a detail grid's page code
+            // uses to set up the new row's editors (combo data sources),
+            // and a grid without columns generates them from its rows.
             var rows = Rows;
             var visible = VisibleColumns;
             bool detail = settingsDetail.ShowDetailRow && templates.DetailRow != null;
@@ -1135,9 +1157,25 @@ namespace DevExpress.Web
             if (IsNewRowEditing)
                 AddEditRows(t, visible, detail, null, -1);
 
+            var group = GroupColumn;
+            string lastGroup = null;
             foreach (int i in PageRange)
             {
                 var row = rows[i];
+                if (group != null)
+                {
+                    // a group row before the first row of each group value: "Job: A (3 items)"
+                    var text = group.FormatValue(GetItemValue(row, group.FieldName), this);
+                    if (text != lastGroup)
+                    {
+                        int n = rows.Count(r => group.FormatValue(GetItemValue(r, group.FieldName), this) == text);
+                        var gr = new GridViewTableRow();
+                        gr.Cells.Add(new TableCell { ColumnSpan = Math.Max(1, span), Text = HttpUtility.HtmlEncode(group.HeaderText + ": " + text + " (" + n + " items)") });
+                        gr.Style["background-color"] = "#F4F4F4";
+                        t.Rows.Add(gr);
+                    }
+                    lastGroup = text;
+                }
                 var key = KeyOf(row);
                 bool editing = EditingKey != null && KeyText(EditingKey) == KeyText(key);
                 if (editing && !IsBatch)
@@ -1459,6 +1497,14 @@ namespace DevExpress.Web
             }
             bool top = settingsPager.Position == PagerPosition.Top || settingsPager.Position == PagerPosition.TopAndBottom;
             bool bottom = settingsPager.Position == PagerPosition.Bottom || settingsPager.Position == PagerPosition.TopAndBottom;
+            if (settings.ShowGroupPanel)
+            {
+                var group = GroupColumn;
+                writer.Write("<div class=\"dxgvGroupPanel\" style=\"padding:4px\">Group by: <select onchange=\"dxStub.get('" + ClientID + "').cmd('GROUP|'+this.value)\"><option value=\"-1\"></option>");
+                foreach (var c in VisibleColumns.OfType<GridViewDataColumn>())
+                    writer.Write("<option value=\"" + columns.IndexOf(c) + "\"" + (c == group ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(c.HeaderText) + "</option>");
+                writer.Write("</select></div>");
+            }
             if (top)
                 RenderPagerBar(writer);
             table.RenderControl(writer);
