@@ -212,6 +212,9 @@ namespace DevExpress.Web
             if (ViewState["ROWS"] is Pair p)
             {
                 var fields = (string[])p.First;
+                if (columns.Count == 0 && AutoGenerateColumns)
+                    foreach (var f in fields)
+                        columns.Add(new GridViewDataTextColumn { FieldName = f });
                 foreach (object[] values in (ArrayList)p.Second)
                 {
                     var h = new Hashtable(StringComparer.OrdinalIgnoreCase);
@@ -1140,6 +1143,10 @@ namespace DevExpress.Web
             t.Style["border-collapse"] = "collapse";
             if (!Width.IsEmpty)
                 t.Width = Unit.Percentage(100);
+            // The rows first: their select raises BeforePerformDataSelect, which a detail grid's page code
+            // uses to set up the new row's editors (combo data sources),
+            // and a grid without columns generates them from its rows.
+            var rows = Rows;
             var visible = VisibleColumns;
             bool detail = settingsDetail.ShowDetailRow && templates.DetailRow != null;
             int span = visible.Count + (detail ? 1 : 0);
@@ -1147,9 +1154,6 @@ namespace DevExpress.Web
             t.Rows.Add(HeaderRow(visible, detail));
             if (settings.ShowFilterRow)
                 t.Rows.Add(FilterRow(visible, detail));
-            // The rows first: their select raises BeforePerformDataSelect, which a detail grid's page code
-            // uses to set up the new row's editors (combo data sources).
-            var rows = Rows;
             if (IsNewRowEditing)
                 AddEditRows(t, visible, detail, null, -1);
 

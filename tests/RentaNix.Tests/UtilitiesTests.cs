@@ -1,0 +1,293 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using RentaNix.DAL;
+using Xunit;
+
+namespace RentaNix.Tests
+{
+    /// <summary>The admin pages under ~/Utilities, over HTTP against the running site.</summary>
+    public class UtilitiesTests
+    {
+        const string Main = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
+        const string Grid = Main + "ASPxGridView1";
+
+        static Site Open(string page, Site site = null)
+        {
+            site = site ?? Site.SignedIn();
+            site.Get("/Utilities/" + page);
+            return site;
+        }
+
+        static Site Click(string page, string button)
+        {
+            var site = Open(page);
+            site.Post(new Dictionary<string, string> { [Main + button + "$B"] = "x" });
+            return site;
+        }
+
+        // A grid command (New, Edit, Update, Delete, Search) with the editors' values (E<column>, SP the search text).
+        static void Command(Site site, string command, params string[] fields)
+        {
+            var form = new Dictionary<string, string>();
+            for (int i = 0; i < fields.Length; i += 2)
+                form[Grid + "$" + fields[i]] = fields[i + 1];
+            site.Post(form, Grid, command);
+        }
+
+        static string RowIndex(Site site, string value)
+        {
+            return Regex.Match(site.Html, "data-vi=\"(\\d+)\"((?!</tr>).)*?data-v=\"" + value + "\"", RegexOptions.Singleline).Groups[1].Value;
+        }
+
+        [Fact]
+        public void SynonymsAreAddedEditedAndDeletedInUpperCase()
+        {
+            var word = Data.Id("w").ToLower();
+            var site = Open("MaintainAbbrev.aspx");
+            Command(site, "ADDNEW");
+            Command(site, "UPDATEEDIT", "E2", word, "E3", "pipe");
+            using (var dc = new IxvaDor())
+                Assert.Equal("PIPE", dc.DescAbrvs.Single(d => d.SrchWord == word.ToUpper()).Abrv);
+
+            Command(site, "SEARCH", "SP", word);
+            Command(site, "STARTEDIT|0");
+            Command(site, "UPDATEEDIT", "E3", "tube");
+            Assert.Contains("data-v=\"TUBE\"", site.Html);
+            Command(site, "DELETE|0");
+            using (var dc = new IxvaDor())
+                Assert.False(dc.DescAbrvs.Any(d => d.SrchWord == word.ToUpper()));
+        }
+
+        [Fact]
+        public void SearchWordWithABlankIsRefusedAndMarked()
+        {
+            var word = Data.Id("w");
+            var site = Open("MaintainAbbrev.aspx");
+            Command(site, "ADDNEW");
+            Command(site, "UPDATEEDIT", "E2", word + " X", "E3", "Y");
+            Assert.Contains("The search word cannot contain a blank.", site.Html);
+
+            Data.Insert(dc => dc.DescAbrvs.InsertOnSubmit(new DescAbrv { SrchWord = word + " X", Abrv = "Y" }));
+            Open("MaintainAbbrev.aspx", site);
+            Command(site, "SEARCH", "SP", word);
+            Assert.Matches("data-vi=\"0\" style=\"color:Red;\"", site.Html);
+            using (var dc = new IxvaDor())
+                Assert.Equal(1, dc.DescAbrvs.Count(d => d.SrchWord.StartsWith(word)));
+        }
+
+        [Fact]
+        public void SynonymsWidenTheItemSearch()
+        {
+            var contact = Data.Contact();
+            Data.Request(contact.ContactID);
+            JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = Data.Job(contact: contact).Job1, EntDate = DateTime.Today });
+            var word = Data.Id("W");
+            var synonym = Data.Id("S");
+            Data.Insert(dc => dc.CoCats.InsertOnSubmit(new CoCat { Cat = Data.Id("Q"), ItemDesc = "BLUE " + synonym }));
+            Assert.Empty(JaldeTra.GetReqItems(contact.ContactID, new[] { word }));
+
+            Data.Insert(dc => dc.DescAbrvs.InsertOnSubmit(new DescAbrv { SrchWord = word, Abrv = synonym }));
+            Assert.Equal("BLUE " + synonym, Assert.Single(JaldeTra.GetReqItems(contact.ContactID, new[] { word })).ItemDesc);
+            Assert.Single(JaldeTra.GetReqItems(contact.ContactID, new[] { synonym }));
+        }
+
+        [Fact]
+        public void SettingsAreAddedEditedAndDeleted()
+        {
+            var name = Data.Id("T");
+            var site = Open("MaintainSystem.aspx");
+            Command(site, "ADDNEW");
+            Command(site, "UPDATEEDIT", "E1", name, "E2", "one");
+            Command(site, "STARTEDIT|" + RowIndex(site, name));
+            Command(site, "UPDATEEDIT", "E2", "two");
+            using (var dc = new IxvaDor())
+                Assert.Equal("two", dc.PropBags.Single(p => p.PropName == name).PropVal);
+
+            Command(site, "DELETE|" + RowIndex(site, name));
+            Assert.DoesNotContain(name, site.Html);
+            using (var dc = new IxvaDor())
+                Assert.False(dc.PropBags.Any(p => p.PropName == name));
+        }
+
+        [Fact]
+        public void ChangedSettingReachesTheApplicationAtTheNextSession()
+        {
+            var address = Data.Id("r").ToLower() + "@example.test";
+            string old;
+            using (var dc = new IxvaDor())
+                old = dc.PropBags.Single(p => p.PropName == "MailToRcv").PropVal;
+            var site = Open("MaintainSystem.aspx");
+            try
+            {
+                Command(site, "STARTEDIT|" + RowIndex(site, "MailToRcv"));
+                Command(site, "UPDATEEDIT", "E2", address);
+                Assert.DoesNotContain(address, Open("TestEmail.aspx", site).Html);
+                Assert.Contains(">" + address + "</td>", Open("TestEmail.aspx").Html);
+            }
+            finally
+            {
+                Setting("MailToRcv", old);
+                Site.SignedIn();
+            }
+        }
+
+        [Fact]
+        public void NonAdminIsSentHome()
+        {
+            var contact = Data.Contact();
+            var site = Site.SignedIn(contact.ContactID, "pw");
+            foreach (var page in new[] { "MaintainAbbrev.aspx", "MaintainUserNotes.aspx", "TestEmail.aspx", "UpdateDBItemCostCodes.aspx" })
+            {
+                Open(page, site);
+                Assert.EndsWith("/Default.aspx", site.Url.AbsolutePath);
+            }
+        }
+
+        [Fact]
+        public void SqlPageRunsTheSqlOnlyWithItsPassword()
+        {
+            var cat = Data.Id("Q");
+            var site = Open("PKTest.aspx");
+            var insert = "INSERT INTO CoCat (Cat, ItemDesc) VALUES ('" + cat + "', 'X')";
+            site.Post(new Dictionary<string, string> { ["tbPW"] = "wrong", ["tbData"] = insert, ["btnSubmit"] = "Test" });
+            site.Post(new Dictionary<string, string> { ["tbPW"] = "YOUR_SQL_PAGE_PASSWORD", ["tbData"] = "SELECT COUNT(*) AS Found FROM CoCat WHERE Cat = '" + cat + "'", ["btnSubmit"] = "Test" });
+            Assert.Contains("<th scope=\"col\">Found</th>", site.Html);
+            Assert.Contains("<td>0</td>", site.Html);
+
+            site.Post(new Dictionary<string, string> { ["tbPW"] = "YOUR_SQL_PAGE_PASSWORD", ["tbData"] = insert, ["btnSubmit"] = "Test" });
+            using (var dc = new IxvaDor())
+                Assert.Equal("X", dc.CoCats.Single(c => c.Cat == cat).ItemDesc);
+        }
+
+        [Fact]
+        public void UserNotesAreSavedAndShownOnTheHomePage()
+        {
+            var note = "<p>Yard closed " + Data.Id("") + "</p>";
+            var site = Open("MaintainUserNotes.aspx");
+            site.Post(new Dictionary<string, string> { [Main + "edtUserNotes"] = Uri.EscapeDataString(note), [Main + "btnSaveUserNotes$B"] = "Save User Notes" });
+
+            Assert.EndsWith("/Default.aspx", site.Url.AbsolutePath);
+            Assert.Contains(note, site.Html);
+            Assert.Equal(note, JaldeTra.GetUserNotes());
+        }
+
+        [Fact]
+        public async Task TestEmailIsSentToTheSettingsSmtpServer()
+        {
+            var to = Data.Id("t").ToLower() + "@example.test";
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = Setting("Port", ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
+            try
+            {
+                var site = Open("TestEmail.aspx");
+                Assert.Contains(">" + ((IPEndPoint)listener.LocalEndpoint).Port + "</td>", site.Html);
+                var mail = Task.Run(() => ReceiveMail(listener));
+                site.Post(new Dictionary<string, string> { [Main + "txtEmailTo$I"] = to, [Main + "btnSend$B"] = "Send Email" });
+
+                Assert.Contains("Email Sent.", site.Html);
+                var log = await mail;
+                Assert.Contains("RCPT TO:<" + to + ">", log);
+                Assert.Contains("Subject: Apex Build Test Message", log);
+            }
+            finally
+            {
+                listener.Stop();
+                Setting("Port", port);
+                Site.SignedIn();
+            }
+        }
+
+        // Sets a PropBag setting (the site's Application values take it at the next session); returns the old value.
+        static string Setting(string name, string value)
+        {
+            string old = null;
+            Data.Insert(dc =>
+            {
+                var setting = dc.PropBags.Single(p => p.PropName == name);
+                old = setting.PropVal;
+                setting.PropVal = value;
+            });
+            return old;
+        }
+
+        // Takes one mail as a plain SMTP server would and returns the whole conversation from the client.
+        static string ReceiveMail(TcpListener listener)
+        {
+            using (var client = listener.AcceptTcpClient())
+            using (var stream = client.GetStream())
+            {
+                var reader = new StreamReader(stream);
+                var writer = new StreamWriter(stream) { AutoFlush = true, NewLine = "\r\n" };
+                var log = new System.Text.StringBuilder();
+                writer.WriteLine("220 localhost");
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    log.AppendLine(line);
+                    var verb = line.Split(' ')[0].ToUpper();
+                    if (verb == "DATA")
+                    {
+                        writer.WriteLine("354 go on");
+                        while ((line = reader.ReadLine()) != null && line != ".")
+                            log.AppendLine(line);
+                    }
+                    writer.WriteLine(verb == "QUIT" ? "221 bye" : "250 ok");
+                    if (verb == "QUIT")
+                        break;
+                }
+                return log.ToString();
+            }
+        }
+
+        [Fact]
+        public void CatalogDescriptionsAreCopiedFromTheDbItems()
+        {
+            var mfg = Data.Id("M", 6);
+            Data.Insert(dc =>
+            {
+                dc.Pfms.InsertOnSubmit(new Pfms { Mfg = mfg, Item = "00001", ItemDesc = "PIPE 2IN PVC" });
+                dc.Pfms.InsertOnSubmit(new Pfms { Mfg = mfg, Item = "00002", ItemDesc = "" });
+                dc.CoCats.InsertOnSubmit(new CoCat { Cat = mfg + "A", Mfg = mfg, Item = "00001", ItemDesc = "old" });
+                dc.CoCats.InsertOnSubmit(new CoCat { Cat = mfg + "B", Mfg = mfg, Item = "00002", ItemDesc = "kept" });
+                dc.CoCats.InsertOnSubmit(new CoCat { Cat = mfg + "C", ItemDesc = "no upc" });
+            });
+
+            var site = Click("UpdateCatalogDescriptions.aspx", "btnUpdateDescriptions");
+
+            Assert.Matches("Process complete, [1-9][0-9]* dbItems updated.", site.Html);
+            using (var dc = new IxvaDor())
+                Assert.Equal(new[] { "PIPE 2IN PVC", "kept", "no upc" }, dc.CoCats.Where(c => c.Cat.StartsWith(mfg)).OrderBy(c => c.Cat).Select(c => c.ItemDesc).ToArray());
+            Assert.Equal(0, UtilityDAL.UpdateCatalogDescriptions());
+        }
+
+        [Fact]
+        public void EmptyDbItemCostCodesComeFromTheCommodityCode()
+        {
+            var mfg = Data.Id("M", 6);
+            var comm = Data.Id("K", 4);
+            Data.Insert(dc =>
+            {
+                dc.Comcosts.InsertOnSubmit(new Comcost { Schedule = "S1", CostCode = "222", CommCd = comm });
+                dc.Pfms.InsertOnSubmit(new Pfms { Mfg = mfg, Item = "00001", CommCd = comm });
+                dc.Pfms.InsertOnSubmit(new Pfms { Mfg = mfg, Item = "00002", CommCd = comm, CostCode = "111" });
+                dc.Pfms.InsertOnSubmit(new Pfms { Mfg = mfg, Item = "00003", CommCd = Data.Id("K", 4) });
+                dc.Pfms.InsertOnSubmit(new Pfms { Mfg = mfg, Item = "00004", CommCd = comm });
+                for (int i = 1; i <= 3; i++)
+                    dc.CoCats.InsertOnSubmit(new CoCat { Cat = mfg + i, Mfg = mfg, Item = "0000" + i });
+            });
+
+            var site = Click("UpdateDBItemCostCodes.aspx", "btnUpdateCostCodes");
+
+            Assert.Matches("Process complete, [1-9][0-9]* dbItems updated.", site.Html);
+            using (var dc = new IxvaDor())
+                Assert.Equal(new[] { "222", "111", null, null }, dc.Pfms.Where(p => p.Mfg == mfg).OrderBy(p => p.Item).Select(p => p.CostCode).ToArray());
+        }
+    }
+}
