@@ -76,7 +76,7 @@ namespace RentaNix.DAL
             Send(page, message);
         }
 
-        private static MimeMessage NewMessage(Page page, string to)
+        internal static MimeMessage NewMessage(Page page, string to)
         {
             var message = new MimeMessage();
             message.From.Add(new MailboxAddress("Apex Build", (string)page.Application["MailFrom"]));
@@ -84,7 +84,7 @@ namespace RentaNix.DAL
             return message;
         }
 
-        private static void Send(Page page, MimeMessage message)
+        internal static void Send(Page page, MimeMessage message)
         {
             var app = page.Application;
             if (((app["UseSMTP"] as string) ?? "").ToUpper() != "TRUE")

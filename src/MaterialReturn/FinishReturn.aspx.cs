@@ -96,9 +96,7 @@ namespace RentaNix.MaterialReturn
         // The return to purchasing (MailTo); the contact gets a copy when "Send me a copy" is ticked.
         private void EmailReturn(int requisition, ReturnCart rc, System.Collections.Generic.List<ReturnCartLine> lines)
         {
-            var message = new MimeMessage();
-            message.From.Add(new MailboxAddress("Apex Build", (string)Application["MailFrom"]));
-            message.To.Add(new MailboxAddress((string)Application["MailTo"], (string)Application["MailTo"]));
+            var message = DataAccess.NewMessage(this, (string)Application["MailTo"]);
             var contactEmail = Session["ContactEmail"] as string;
             if (chkSendEmail.Checked && !string.IsNullOrEmpty(contactEmail))
             {
@@ -120,18 +118,7 @@ namespace RentaNix.MaterialReturn
             }
             message.Body = new TextPart("plain") { Text = body.ToString() };
 
-            using (var client = new MailKit.Net.Smtp.SmtpClient())
-            {
-                client.Connect((string)Application["Host"], int.Parse((string)Application["Port"]), bool.Parse((string)Application["UseTLS"]) ? MailKit.Security.SecureSocketOptions.StartTls : MailKit.Security.SecureSocketOptions.Auto);
-
-                if (!String.IsNullOrEmpty((string)Application["EmailUser"]))
-                {
-                    client.Authenticate((string)Application["EmailUser"], (string)Application["EmailPassword"]);
-                }
-
-                client.Send(message);
-                client.Disconnect(true);
-            }
+            DataAccess.Send(this, message);
         }
     }
 }

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using System.Reflection;
 using System.Web;
 using System.Web.SessionState;
@@ -103,6 +107,41 @@ namespace RentaNix.Tests
                     dc.JobContacts.InsertOnSubmit(new JobContact { Job = job.Job1, ContactID = contact.ContactID });
             });
             return job;
+        }
+
+        /// <summary>Sets a PropBag setting (Application state takes it at the next sign-in); with an action, puts the old value back after it.</summary>
+        public static void Setting(string name, string value, Action action = null)
+        {
+            string old = null;
+            Insert(dc => { var p = dc.PropBags.Single(s => s.PropName == name); old = p.PropVal; p.PropVal = value; });
+            if (action != null)
+                try { action(); } finally { Setting(name, old); }
+        }
+
+        /// <summary>A one-message SMTP server on the listener: returns the commands and the message it received.</summary>
+        public static Task<string> Smtp(TcpListener listener)
+        {
+            return Task.Run(() =>
+            {
+                using (var client = listener.AcceptTcpClient())
+                {
+                    var reader = new StreamReader(client.GetStream());
+                    var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
+                    var received = new StringBuilder();
+                    var data = false;
+                    writer.WriteLine("220 test");
+                    for (var line = reader.ReadLine(); line != null && !line.StartsWith("QUIT"); line = reader.ReadLine())
+                    {
+                        received.AppendLine(line);
+                        if (data && line != ".")
+                            continue;
+                        data = !data && line.StartsWith("DATA");
+                        writer.WriteLine(data ? "354 go" : "250 ok");
+                    }
+                    listener.Stop();
+                    return received.ToString();
+                }
+            });
         }
 
         public static void Insert(Action<IxvaDor> add)

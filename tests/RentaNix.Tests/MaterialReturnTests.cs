@@ -133,9 +133,9 @@ namespace RentaNix.Tests
             });
             var smtp = new TcpListener(IPAddress.Loopback, 0);
             smtp.Start();
-            var mail = Smtp(smtp);
+            var mail = Data.Smtp(smtp);
             var port = ((IPEndPoint)smtp.LocalEndpoint).Port.ToString();
-            Setting("UseSMTP", "TRUE", () => Setting("Port", port, () =>
+            Data.Setting("UseSMTP", "TRUE", () => Data.Setting("Port", port, () =>
             {
                 var site = Start(contact, job);
                 var grid = site.Field("gvItemSearch$B$0$8").Replace("$B$0$8", "");
@@ -170,43 +170,6 @@ namespace RentaNix.Tests
             JaldeTra.UpdateReturnItem(new ReturnItem { ItemDesc = "BOLT", QtyOrd = 0, QtyRet = 2 });
 
             Assert.Equal("BOLT:2", Lines(contact.ContactID).Select(l => l.ItemDesc + ":" + l.QtyRet).Single());
-        }
-
-        // Sets a PropBag setting (read into Application state at sign-in); with an action, puts the old value back after it.
-        static void Setting(string name, string value, Action action = null)
-        {
-            string old = null;
-            Data.Insert(dc => { var p = dc.PropBags.Single(s => s.PropName == name); old = p.PropVal; p.PropVal = value; });
-            if (action != null)
-                try { action(); } finally { Setting(name, old); }
-        }
-
-        // A one-message SMTP server: returns the commands and message it received.
-        static Task<string> Smtp(TcpListener listener)
-        {
-            return Task.Run(() =>
-            {
-                using (var client = listener.AcceptTcpClient())
-                {
-                    var reader = new StreamReader(client.GetStream());
-                    var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
-                    var received = new StringBuilder();
-                    var data = false;
-                    writer.WriteLine("220 test");
-                    for (var line = reader.ReadLine(); line != null; line = reader.ReadLine())
-                    {
-                        received.AppendLine(line);
-                        if (data && line != ".")
-                            continue;
-                        data = !data && line.StartsWith("DATA");
-                        if (line.StartsWith("QUIT"))
-                            break;
-                        writer.WriteLine(data ? "354 go" : "250 ok");
-                    }
-                    listener.Stop();
-                    return received.ToString();
-                }
-            });
         }
     }
 }

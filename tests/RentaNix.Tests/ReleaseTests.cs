@@ -95,8 +95,8 @@ namespace RentaNix.Tests
             Data.Insert(dc => dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 1, POLine = 2, QtyRel = 5 }));
             var smtp = new TcpListener(IPAddress.Loopback, 0);
             smtp.Start();
-            var mail = Smtp(smtp);
-            Setting("UseSMTP", "TRUE", () => Setting("Port", ((IPEndPoint)smtp.LocalEndpoint).Port.ToString(), () => Setting("EmailAppendCo", "TRUE", () =>
+            var mail = Data.Smtp(smtp);
+            Data.Setting("UseSMTP", "TRUE", () => Data.Setting("Port", ((IPEndPoint)smtp.LocalEndpoint).Port.ToString(), () => Data.Setting("EmailAppendCo", "TRUE", () =>
             {
                 var site = Start(contact, job);
                 var doc = Data.Id("ticket ", 14);
@@ -202,40 +202,6 @@ namespace RentaNix.Tests
             var html = client.PostAsync(site.Url, form).Result.Content.ReadAsStringAsync().Result;
             site.Get(site.Url.PathAndQuery);
             return html;
-        }
-
-        // Sets a PropBag setting (read into Application state at sign-in), runs the action, puts the old value back.
-        static void Setting(string name, string value, Action action)
-        {
-            string old = null;
-            Data.Insert(dc => { var p = dc.PropBags.Single(s => s.PropName == name); old = p.PropVal; p.PropVal = value; });
-            try { action(); } finally { Data.Insert(dc => dc.PropBags.Single(s => s.PropName == name).PropVal = old); }
-        }
-
-        // A one-message SMTP server: returns what the client sent.
-        static Task<string> Smtp(TcpListener listener)
-        {
-            return Task.Run(() =>
-            {
-                using (var client = listener.AcceptTcpClient())
-                {
-                    var reader = new StreamReader(client.GetStream());
-                    var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
-                    var received = new StringBuilder();
-                    bool data = false;
-                    writer.WriteLine("220 test");
-                    for (var line = reader.ReadLine(); line != null && !line.StartsWith("QUIT"); line = reader.ReadLine())
-                    {
-                        received.AppendLine(line);
-                        if (data && line != ".")
-                            continue;
-                        data = !data && line.StartsWith("DATA");
-                        writer.WriteLine(data ? "354 go" : "250 ok");
-                    }
-                    listener.Stop();
-                    return received.ToString();
-                }
-            });
         }
     }
 }

@@ -132,7 +132,7 @@ namespace RentaNix.Tests
             }
             finally
             {
-                Setting("MailToRcv", old);
+                Data.Setting("MailToRcv", old);
                 Site.SignedIn();
             }
         }
@@ -178,72 +178,24 @@ namespace RentaNix.Tests
         }
 
         [Fact]
-        public async Task TestEmailIsSentToTheSettingsSmtpServer()
+        public void TestEmailIsSentToTheSettingsSmtpServer()
         {
             var to = Data.Id("t").ToLower() + "@example.test";
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            var port = Setting("Port", ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
-            try
+            var mail = Data.Smtp(listener);
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            Data.Setting("Port", port.ToString(), () =>
             {
                 var site = Open("TestEmail.aspx");
-                Assert.Contains(">" + ((IPEndPoint)listener.LocalEndpoint).Port + "</td>", site.Html);
-                var mail = Task.Run(() => ReceiveMail(listener));
+                Assert.Contains(">" + port + "</td>", site.Html);
                 site.Post(new Dictionary<string, string> { [Main + "txtEmailTo$I"] = to, [Main + "btnSend$B"] = "Send Email" });
 
                 Assert.Contains("Email Sent.", site.Html);
-                var log = await mail;
-                Assert.Contains("RCPT TO:<" + to + ">", log);
-                Assert.Contains("Subject: Apex Build Test Message", log);
-            }
-            finally
-            {
-                listener.Stop();
-                Setting("Port", port);
-                Site.SignedIn();
-            }
-        }
-
-        // Sets a PropBag setting (the site's Application values take it at the next session); returns the old value.
-        static string Setting(string name, string value)
-        {
-            string old = null;
-            Data.Insert(dc =>
-            {
-                var setting = dc.PropBags.Single(p => p.PropName == name);
-                old = setting.PropVal;
-                setting.PropVal = value;
+                Assert.True(mail.Wait(10000));
+                Assert.Contains("RCPT TO:<" + to + ">", mail.Result);
+                Assert.Contains("Subject: Apex Build Test Message", mail.Result);
             });
-            return old;
-        }
-
-        // Takes one mail as a plain SMTP server would and returns the whole conversation from the client.
-        static string ReceiveMail(TcpListener listener)
-        {
-            using (var client = listener.AcceptTcpClient())
-            using (var stream = client.GetStream())
-            {
-                var reader = new StreamReader(stream);
-                var writer = new StreamWriter(stream) { AutoFlush = true, NewLine = "\r\n" };
-                var log = new System.Text.StringBuilder();
-                writer.WriteLine("220 localhost");
-                string line;
-                while ((line = reader.ReadLine()) != null)
-                {
-                    log.AppendLine(line);
-                    var verb = line.Split(' ')[0].ToUpper();
-                    if (verb == "DATA")
-                    {
-                        writer.WriteLine("354 go on");
-                        while ((line = reader.ReadLine()) != null && line != ".")
-                            log.AppendLine(line);
-                    }
-                    writer.WriteLine(verb == "QUIT" ? "221 bye" : "250 ok");
-                    if (verb == "QUIT")
-                        break;
-                }
-                return log.ToString();
-            }
         }
 
         [Fact]
