@@ -608,8 +608,10 @@ namespace DevExpress.Web
                 else
                     css["flex"] = "1 1 auto";
                 if (!p.MinSize.IsEmpty) css["min-" + dim] = p.MinSize.ToString();
-                if (!p.MaxSize.IsEmpty) css["max-" + dim] = p.MaxSize.ToString();
-                css["overflow"] = p.ScrollBars == ScrollBars.None ? "hidden" : "auto";
+                // A pane that sizes to its content shows all of it: the pages' missing resource literals
+                // (closing tags among them) can leave the next panes inside it.
+                if (!p.MaxSize.IsEmpty && !(vertical && p.AutoHeight)) css["max-" + dim] = p.MaxSize.ToString();
+                css["overflow"] = vertical && p.AutoHeight ? "visible" : p.ScrollBars == ScrollBars.None ? "hidden" : "auto";
                 css["box-sizing"] = "border-box";
                 styles.Pane.FillExtra(css);
                 p.PaneStyle.FillExtra(css);

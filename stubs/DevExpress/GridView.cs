@@ -1141,6 +1141,9 @@ namespace DevExpress.Web
             Controls.Add(t);
             t.Attributes["class"] = "dxgvTable";
             t.Style["border-collapse"] = "collapse";
+            // its own text colour, as the grid theme has, not the colour of the pane it stands in
+            t.Style["color"] = ForeColor.IsEmpty ? "#000" : System.Drawing.ColorTranslator.ToHtml(ForeColor);
+            t.Style["background-color"] = "#fff";
             if (!Width.IsEmpty)
                 t.Width = Unit.Percentage(100);
             // The rows first: their select raises BeforePerformDataSelect, which a detail grid's page code
