@@ -90,12 +90,17 @@ namespace RentaNix.DAL
             if (((app["UseSMTP"] as string) ?? "").ToUpper() != "TRUE")
                 return;
 
+            Send((string)app["Host"], int.Parse((string)app["Port"]), bool.Parse((string)app["UseTLS"]),
+                (string)app["EmailUser"], (string)app["EmailPassword"], message);
+        }
+
+        internal static void Send(string host, int port, bool useTls, string user, string password, MimeMessage message)
+        {
             using (var client = new MailKit.Net.Smtp.SmtpClient())
             {
-                client.Connect((string)app["Host"], int.Parse((string)app["Port"]),
-                    bool.Parse((string)app["UseTLS"]) ? MailKit.Security.SecureSocketOptions.StartTls : MailKit.Security.SecureSocketOptions.Auto);
-                if (!string.IsNullOrEmpty((string)app["EmailUser"]))
-                    client.Authenticate((string)app["EmailUser"], (string)app["EmailPassword"]);
+                client.Connect(host, port, useTls ? MailKit.Security.SecureSocketOptions.StartTls : MailKit.Security.SecureSocketOptions.Auto);
+                if (!string.IsNullOrEmpty(user))
+                    client.Authenticate(user, password);
                 client.Send(message);
                 client.Disconnect(true);
             }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -9,7 +8,7 @@ namespace RentaNix.Release
 {
     /// <summary>
     /// The mail that tells purchasing of a field release of a PO: the PO, the released lines, the release notes
-    /// and whether documents were uploaded. Sent with MailKit like Utilities/TestEmail.
+    /// and whether documents were uploaded. Sent through DataAccess.Send.
     /// </summary>
     public class SendRel
     {
@@ -54,18 +53,7 @@ namespace RentaNix.Release
 
             message.Body = new TextPart("plain") { Text = body.ToString() };
 
-            using (var client = new MailKit.Net.Smtp.SmtpClient())
-            {
-                client.Connect(host, port, usetls ? MailKit.Security.SecureSocketOptions.StartTls : MailKit.Security.SecureSocketOptions.Auto);
-
-                if (!String.IsNullOrEmpty(user))
-                {
-                    client.Authenticate(user, password);
-                }
-
-                client.Send(message);
-                client.Disconnect(true);
-            }
+            DataAccess.Send(host, port, usetls, user, password, message);
         }
     }
 }

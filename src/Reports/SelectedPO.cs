@@ -5,7 +5,3 @@ namespace RentaNix.Reports
         public string PO { get; set; }
     }
 }
-
-namespace RentaNix.Commands
-{
-}

@@ -5,8 +5,8 @@ using System.Web.UI;
 namespace RentaNix
 {
     /// <summary>
-    /// Base of the site's pages. The other names a page derives from (WebUIBase, PageRoot, ApexPage,
-    /// Root.AppPage) are this class.
+    /// Base of the site's pages. The other names a page derives from (PageRoot, ApexPage, Root.AppPage)
+    /// are this class.
     /// </summary>
     public class BasePage : Page
     {
@@ -53,10 +53,6 @@ namespace RentaNix
         #endregion
     }
 
-    public class WebUIBase : BasePage
-    {
-    }
-
     public class PageRoot : BasePage
     {
     }
@@ -71,8 +67,4 @@ namespace Root
     public class AppPage : RentaNix.BasePage
     {
     }
-}
-
-namespace RentaNix.DALFunc
-{
 }

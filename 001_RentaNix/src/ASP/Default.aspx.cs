@@ -620,6 +620,21 @@ namespace __ASP {
         private static object Create_ASP_main_master() {
             return new ASP.main_master();
         }
+        private static object Create_ASP_materialreturn_viewcart_aspx() {
+            return new ASP.materialreturn_viewcart_aspx();
+        }
+        private static object Create_ASP_materialreturn_finishreturn_aspx() {
+            return new ASP.materialreturn_finishreturn_aspx();
+        }
+        private static object Create_ASP_materialreturn_enterjob_aspx() {
+            return new ASP.materialreturn_enterjob_aspx();
+        }
+        private static object Create_ASP_porelease_1_selectpo_aspx() {
+            return new ASP.porelease_1_selectpo_aspx();
+        }
+        private static object Create_ASP_porelease_3_finishrel_aspx() {
+            return new ASP.porelease_3_finishrel_aspx();
+        }
         private static object Create_ASP_requisition_finishreq_aspx() {
             return new ASP.requisition_finishreq_aspx();
         }
@@ -632,26 +647,11 @@ namespace __ASP {
         private static object Create_ASP_requisition_enterjob_aspx() {
             return new ASP.requisition_enterjob_aspx();
         }
-        private static object Create_ASP_porelease_1_selectpo_aspx() {
-            return new ASP.porelease_1_selectpo_aspx();
-        }
-        private static object Create_ASP_porelease_3_finishrel_aspx() {
-            return new ASP.porelease_3_finishrel_aspx();
-        }
-        private static object Create_ASP_materialreturn_viewcart_aspx() {
-            return new ASP.materialreturn_viewcart_aspx();
-        }
-        private static object Create_ASP_materialreturn_finishreturn_aspx() {
-            return new ASP.materialreturn_finishreturn_aspx();
-        }
-        private static object Create_ASP_materialreturn_enterjob_aspx() {
-            return new ASP.materialreturn_enterjob_aspx();
+        private static object Create_ASP_receiver_3_finishrcv_aspx() {
+            return new ASP.receiver_3_finishrcv_aspx();
         }
         private static object Create_ASP_find_posearch_aspx() {
             return new ASP.find_posearch_aspx();
-        }
-        private static object Create_ASP_receiver_3_finishrcv_aspx() {
-            return new ASP.receiver_3_finishrcv_aspx();
         }
         private static object Create_ASP_labor_enterjob_aspx() {
             return new ASP.labor_enterjob_aspx();
