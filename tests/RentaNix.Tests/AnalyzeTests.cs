@@ -7,8 +7,6 @@ namespace RentaNix.Tests
     /// <summary>The Analyze report pages (Cost To Complete, Material), over HTTP against the running site.</summary>
     public class AnalyzeTests
     {
-        const string Main = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
-
         /// <summary>A job (budget 1000) with a P/O of each of two new vendors: A's two lines on one cost code, B's one on another.</summary>
         static (Job job, Vendor a, Vendor b, string codeA, string codeB) JobWithTwoVendors()
         {
@@ -35,9 +33,9 @@ namespace RentaNix.Tests
         static string Report(Site site, string page, string job, string vendor = null)
         {
             site.Get("/Analyze/" + page);
-            var fields = new Dictionary<string, string> { [Main + "txtJob$I"] = job, [Main + "btnSubmit$B"] = "Create Report" };
+            var fields = new Dictionary<string, string> { [Site.Main + "txtJob$I"] = job, [Site.Main + "btnSubmit$B"] = "Create Report" };
             if (vendor != null)
-                fields[Main + "cboVendor$I"] = vendor;
+                fields[Site.Main + "cboVendor$I"] = vendor;
             return site.Post(fields);
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
@@ -118,9 +119,12 @@ namespace RentaNix.Tests
                 try { action(); } finally { Setting(name, old); }
         }
 
-        /// <summary>A one-message SMTP server on the listener: returns the commands and the message it received.</summary>
-        public static Task<string> Smtp(TcpListener listener)
+        /// <summary>A one-message SMTP server on a free local port: returns the commands and the message it received.</summary>
+        public static Task<string> Smtp(out int port)
         {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            port = ((IPEndPoint)listener.LocalEndpoint).Port;
             return Task.Run(() =>
             {
                 using (var client = listener.AcceptTcpClient())

@@ -13,8 +13,6 @@ namespace RentaNix.Tests
     /// <summary>The Find pages (jobs, P/Os, P/O lines, vendors, the P/O document) over HTTP, and the rules they rest on.</summary>
     public class FindTests
     {
-        const string Main = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
-
         /// <summary>A P/O of the job made by the contact: one line, a message and an attached PDF.</summary>
         static string PO(Job job, Contact contact, string mfg = "11111", string item = "22222")
         {
@@ -30,11 +28,6 @@ namespace RentaNix.Tests
             return po;
         }
 
-        static Site SignedIn(Contact contact)
-        {
-            return Site.SignedIn(contact.ContactID, "pw");
-        }
-
         [Fact]
         public void JobSearchListsPermittedJobsFiltersAndPages()
         {
@@ -42,7 +35,7 @@ namespace RentaNix.Tests
             var a = Data.Job(contact: contact);
             var b = Data.Job(contact: contact);
             var other = Data.Job();
-            var site = SignedIn(contact);
+            var site = Site.SignedIn(contact.ContactID, "pw");
 
             site.Get("/Find/JobSearch.aspx");
             Assert.Contains(a.Job1.Trim(), site.Html);
@@ -65,7 +58,7 @@ namespace RentaNix.Tests
             var job = Data.Job(contact: contact);
             var po = PO(job, contact);
             var hidden = PO(Data.Job(), contact);
-            var site = SignedIn(contact);
+            var site = Site.SignedIn(contact.ContactID, "pw");
 
             site.Get("/Find/POSearch.aspx");
             Assert.Contains("href=\"/Find/ShowPO.aspx?PO=" + po + "\"", site.Html);
@@ -73,7 +66,7 @@ namespace RentaNix.Tests
             Assert.Contains("Po Net", site.Html);
 
             var group = Regex.Match(site.Html, "<option value=\"(\\d+)\">Job</option>").Groups[1].Value;
-            site.Post(new Dictionary<string, string>(), Main + "ASPxGridView1", "GROUP|" + group);
+            site.Post(new Dictionary<string, string>(), Site.Main + "ASPxGridView1", "GROUP|" + group);
             Assert.Contains("Job: " + job.Job1.Trim() + " (1 items)", site.Html);
         }
 
@@ -84,28 +77,28 @@ namespace RentaNix.Tests
             var job = Data.Job(contact: contact);
             var mine = PO(job, contact);
             var admins = PO(job, new Contact { ContactID = "admin" });
-            var site = SignedIn(contact);
+            var site = Site.SignedIn(contact.ContactID, "pw");
             site.Get("/Find/POFullSearch.aspx");
 
-            site.Post(new Dictionary<string, string> { [Main + "ASPxRadioButtonList1$I"] = "0" }, Main + "ASPxRadioButtonList1$I");
+            site.Post(new Dictionary<string, string> { [Site.Main + "ASPxRadioButtonList1$I"] = "0" }, Site.Main + "ASPxRadioButtonList1$I");
             Assert.Contains("PO=" + mine, site.Html);
             Assert.DoesNotContain(admins, site.Html);
 
             var criteria = "Contains([POTrimmed], '" + admins.Substring(1) + "')";
-            site.Post(new Dictionary<string, string> { [Main + "PORoundPanel$POFilterControl$X"] = criteria }, Main + "POGrid", "APPLYFILTER|" + criteria);
+            site.Post(new Dictionary<string, string> { [Site.Main + "PORoundPanel$POFilterControl$X"] = criteria }, Site.Main + "POGrid", "APPLYFILTER|" + criteria);
             Assert.Contains("PO=" + admins, site.Html);
             Assert.DoesNotContain("PO=" + mine, site.Html);
 
-            site.Post(new Dictionary<string, string> { [Main + "PORoundPanel$POFilterControl$X"] = "" }, Main + "POGrid", "APPLYFILTER|");
+            site.Post(new Dictionary<string, string> { [Site.Main + "PORoundPanel$POFilterControl$X"] = "" }, Site.Main + "POGrid", "APPLYFILTER|");
             Assert.Contains("PO=" + mine, site.Html);
 
-            site.Post(new Dictionary<string, string> { [Main + "btnPrint$B"] = "Print this page of P/Os" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "btnPrint$B"] = "Print this page of P/Os" });
             Assert.EndsWith("/Find/ShowPO.aspx?PO=selected", site.Url.PathAndQuery);
             Assert.Contains("Purchase Order " + mine, site.Html);
             Assert.Contains("Purchase Order " + admins, site.Html);
 
             site.Get("/Find/POFullSearch.aspx");
-            site.Post(new Dictionary<string, string> { [Main + "ASPxRadioButtonList1$I"] = "1" }, Main + "ASPxRadioButtonList1$I");
+            site.Post(new Dictionary<string, string> { [Site.Main + "ASPxRadioButtonList1$I"] = "1" }, Site.Main + "ASPxRadioButtonList1$I");
             Assert.Contains("WIRE " + mine, site.Html);
             Assert.DoesNotContain("WIRE " + admins, site.Html);
         }
@@ -124,7 +117,7 @@ namespace RentaNix.Tests
                 web = web.Parent;
             Directory.CreateDirectory(Path.Combine(web.FullName, "web", "PartImages"));
             File.WriteAllText(Path.Combine(web.FullName, "web", "PartImages", mfg + "00001.pdf"), "%PDF");
-            var site = SignedIn(contact);
+            var site = Site.SignedIn(contact.ContactID, "pw");
 
             site.Get("/Find/POLineSearch.aspx");
             Assert.Contains("WIRE " + withSheet, site.Html);
@@ -144,15 +137,15 @@ namespace RentaNix.Tests
             string requisition;
             using (var dc = new IxvaDor())
                 requisition = dc.POs.Single(p => p.Po1 == other.PadLeft(12)).Requisition;
-            var site = SignedIn(contact);
+            var site = Site.SignedIn(contact.ContactID, "pw");
 
-            site.Post(new Dictionary<string, string> { [Main + "tbOrder$I"] = po, [Main + "btnQuickFindOrder$B"] = "Find" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "tbOrder$I"] = po, [Site.Main + "btnQuickFindOrder$B"] = "Find" });
             Assert.EndsWith("/Find/POLineSearch.aspx", site.Url.AbsolutePath);
             Assert.Contains("WIRE " + po, site.Html);
             Assert.DoesNotContain("WIRE " + other, site.Html);
 
             site.Get("/Default.aspx");
-            site.Post(new Dictionary<string, string> { [Main + "tbReq$I"] = requisition, [Main + "btnQuickFindReq$B"] = "Find" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "tbReq$I"] = requisition, [Site.Main + "btnQuickFindReq$B"] = "Find" });
             Assert.Contains("WIRE " + other, site.Html);
             Assert.DoesNotContain("WIRE " + po, site.Html);
         }
@@ -163,7 +156,7 @@ namespace RentaNix.Tests
             var contact = Data.Contact();
             var po = PO(Data.Job(contact: contact), contact);
             var hidden = PO(Data.Job(), contact);
-            var site = SignedIn(contact);
+            var site = Site.SignedIn(contact.ContactID, "pw");
 
             site.Get("/Find/ShowPO.aspx?PO=" + po);
             Assert.Contains("Purchase Order " + po, site.Html);
@@ -181,7 +174,7 @@ namespace RentaNix.Tests
         {
             var contact = Data.Contact();
             var po = PO(Data.Job(contact: contact), contact);
-            var site = SignedIn(contact);
+            var site = Site.SignedIn(contact.ContactID, "pw");
             site.Get("/Find/ShowPO.aspx?PO=" + po);
             var link = System.Net.WebUtility.HtmlDecode(Regex.Match(site.Html, "href=\"(/GetImage\\.axd[^\"]*)\"").Groups[1].Value);
 
@@ -213,13 +206,13 @@ namespace RentaNix.Tests
         {
             var contact = Data.Contact();
             PO(Data.Job(contact: contact), contact);
-            var first = SignedIn(contact);
+            var first = Site.SignedIn(contact.ContactID, "pw");
             first.Get("/Find/POFullSearch.aspx");
-            first.Post(new Dictionary<string, string> { [Main + "ASPxRadioButtonList1$I"] = "0" }, Main + "ASPxRadioButtonList1$I");
-            first.Post(new Dictionary<string, string> { [Main + "btnPrint$B"] = "Print this page of P/Os" });
+            first.Post(new Dictionary<string, string> { [Site.Main + "ASPxRadioButtonList1$I"] = "0" }, Site.Main + "ASPxRadioButtonList1$I");
+            first.Post(new Dictionary<string, string> { [Site.Main + "btnPrint$B"] = "Print this page of P/Os" });
             Assert.Contains("Purchase Order", first.Html);
 
-            var second = SignedIn(contact);
+            var second = Site.SignedIn(contact.ContactID, "pw");
             second.Get("/Find/ShowPO.aspx?PO=selected");
             Assert.Contains("No P/Os found", second.Html);
         }

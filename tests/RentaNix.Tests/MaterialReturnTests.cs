@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using RentaNix.DAL;
@@ -14,8 +12,6 @@ namespace RentaNix.Tests
     /// <summary>The material return pages (EnterJob, AddItem, ViewCart, FinishReturn) over HTTP, and their DAL rules.</summary>
     public class MaterialReturnTests
     {
-        const string M = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
-
         // A contact with a job whose P/O has a line of 10 (invoiced) and a line of 0 ordered.
         static (Contact contact, Job job, string po) Setup()
         {
@@ -37,7 +33,7 @@ namespace RentaNix.Tests
         {
             var site = Site.SignedIn(contact.ContactID, "pw");
             site.Get("/MaterialReturn/EnterJob.aspx");
-            site.Post(new Dictionary<string, string> { [M + "txtJob$I"] = job.Job1.Trim(), [M + "btnSubmit$B"] = "Next" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "txtJob$I"] = job.Job1.Trim(), [Site.Main + "btnSubmit$B"] = "Next" });
             return site;
         }
 
@@ -54,11 +50,11 @@ namespace RentaNix.Tests
             var site = Site.SignedIn(contact.ContactID, "pw");
             site.Get("/MaterialReturn/EnterJob.aspx");
 
-            site.Post(new Dictionary<string, string> { [M + "txtJob$I"] = Data.Job().Job1.Trim(), [M + "btnSubmit$B"] = "Next" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "txtJob$I"] = Data.Job().Job1.Trim(), [Site.Main + "btnSubmit$B"] = "Next" });
             Assert.Contains("Invalid job", site.Html);
             Assert.Null(JaldeTra.GetReturnCart(contact.ContactID));
 
-            site.Post(new Dictionary<string, string> { [M + "txtJob$I"] = job.Job1.Trim(), [M + "btnSubmit$B"] = "Next" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "txtJob$I"] = job.Job1.Trim(), [Site.Main + "btnSubmit$B"] = "Next" });
             Assert.EndsWith("/MaterialReturn/AddItem.aspx", site.Url.AbsolutePath);
             var cart = JaldeTra.GetReturnCart(contact.ContactID);
             Assert.Equal(job.Job1, cart.Job);
@@ -95,7 +91,7 @@ namespace RentaNix.Tests
             var (contact, job, po) = Setup();
             var site = Start(contact, job);
             site.Get("/MaterialReturn/ViewCart.aspx");
-            site.Post(new Dictionary<string, string> { [M + "btnFinishReturn$B"] = "Finish" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "btnFinishReturn$B"] = "Finish" });
             Assert.Contains("You must add at least one item to return", site.Html);
 
             site.Get("/MaterialReturn/AddItem.aspx");
@@ -104,18 +100,18 @@ namespace RentaNix.Tests
             site.Get("/MaterialReturn/ViewCart.aspx");
             Assert.Contains("INV" + po.Trim(), site.Html);
 
-            site.Post(new Dictionary<string, string>(), M + "grdRet", "STARTEDIT|0");
-            site.Post(new Dictionary<string, string> { [site.Field("grdRet$E3")] = "7" }, M + "grdRet", "UPDATEEDIT");
+            site.Post(new Dictionary<string, string>(), Site.Main + "grdRet", "STARTEDIT|0");
+            site.Post(new Dictionary<string, string> { [site.Field("grdRet$E3")] = "7" }, Site.Main + "grdRet", "UPDATEEDIT");
             Assert.Equal("COPPER PIPE:7", Lines(contact.ContactID).Select(l => l.ItemDesc + ":" + l.QtyRet).Single());
-            site.Post(new Dictionary<string, string> { [M + "btnXlsxExport$B"] = "" }, M + "btnXlsxExport$B");
+            site.Post(new Dictionary<string, string> { [Site.Main + "btnXlsxExport$B"] = "" }, Site.Main + "btnXlsxExport$B");
             Assert.Equal("PK", Encoding.ASCII.GetString(site.Bytes, 0, 2));
 
             site.Get("/MaterialReturn/ViewCart.aspx");
-            site.Post(new Dictionary<string, string> { [M + "btnFinishReturn$B"] = "Finish" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "btnFinishReturn$B"] = "Finish" });
             Assert.EndsWith("/MaterialReturn/FinishReturn.aspx", site.Url.AbsolutePath);
 
             site.Get("/MaterialReturn/ViewCart.aspx");
-            site.Post(new Dictionary<string, string>(), M + "grdRet", "DELETE|0");
+            site.Post(new Dictionary<string, string>(), Site.Main + "grdRet", "DELETE|0");
             Assert.Empty(Lines(contact.ContactID));
             site.Post(new Dictionary<string, string> { [site.Field("btnCancelYes$B")] = "Yes" });
             Assert.Null(JaldeTra.GetReturnCart(contact.ContactID));
@@ -131,11 +127,8 @@ namespace RentaNix.Tests
                 dc.PODescs.InsertOnSubmit(new PODesc { PODesc1 = desc });
                 dc.Contacts.Single(c => c.ContactID == contact.ContactID).ContactEmail = "me@localhost";
             });
-            var smtp = new TcpListener(IPAddress.Loopback, 0);
-            smtp.Start();
-            var mail = Data.Smtp(smtp);
-            var port = ((IPEndPoint)smtp.LocalEndpoint).Port.ToString();
-            Data.Setting("UseSMTP", "TRUE", () => Data.Setting("Port", port, () =>
+            var mail = Data.Smtp(out int port);
+            Data.Setting("UseSMTP", "TRUE", () => Data.Setting("Port", port.ToString(), () =>
             {
                 var site = Start(contact, job);
                 var grid = site.Field("gvItemSearch$B$0$8").Replace("$B$0$8", "");

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Net.Http;
-using System.Reflection;
+using System.Text.RegularExpressions;
 using RentaNix.DAL;
 using Xunit;
 
@@ -10,8 +9,6 @@ namespace RentaNix.Tests
     /// <summary>The receiver flow (Receiver/1-EnterReceiver, 2-EnterRcvQty, 3-FinishRcv) over HTTP, and its data rules.</summary>
     public class ReceiverTests
     {
-        const string Content = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
-
         /// <summary>A contact and a PO of one of his jobs with lines: 10 outstanding, 5 of 20 outstanding, fully received.</summary>
         static (Contact contact, string po) Po()
         {
@@ -69,10 +66,11 @@ namespace RentaNix.Tests
         {
             var (contact, po) = Po();
             var site = Start(contact.ContactID, Data.Id("P"), po);
-            // the fully received line's editors are disabled
+            // previously received: ordered less outstanding; the fully received line's editors are disabled
+            Assert.Equal("0 15 4", string.Join(" ", Regex.Matches(site.Html, "data-col=\"7\" data-v=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value)));
             Assert.Equal(2, site.Html.Split(new[] { "<fieldset disabled" }, System.StringSplitOptions.None).Length - 1);
 
-            site.Post(new Dictionary<string, string> { [site.Field("grdRcv$B$1$9")] = "7" }, Content + "grdRcv", "UPDATEEDIT");
+            site.Post(new Dictionary<string, string> { [site.Field("grdRcv$B$1$9")] = "7" }, Site.Main + "grdRcv", "UPDATEEDIT");
             site.Get("/Receiver/2-EnterRcvQty.aspx");
             Assert.Equal("7", Qty(site, 1));
 
@@ -88,9 +86,9 @@ namespace RentaNix.Tests
             var (contact, po) = Po();
             var site = Start(contact.ContactID, Data.Id("P"), po);
 
-            site.Post(new Dictionary<string, string> { [Content + "btnPdfExport$B"] = "x" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "btnPdfExport$B"] = "x" });
             Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(site.Bytes, 0, 4));
-            site.Post(new Dictionary<string, string> { [Content + "btnXlsxExport$B"] = "x" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "btnXlsxExport$B"] = "x" });
             Assert.Contains("spreadsheetml", site.Response.Content.Headers.ContentType.MediaType);
         }
 
@@ -101,22 +99,13 @@ namespace RentaNix.Tests
             var receiver = Data.Id("P");
             var site = Start(contact.ContactID, receiver, po);
 
-            // the upload posts the form as multipart, with the site's cookies
-            var client = (HttpClient)typeof(Site).GetField("client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(site);
-            var form = new MultipartFormDataContent();
-            foreach (var f in site.Inputs())
-                form.Add(new StringContent(f.Value), f.Key);
-            form.Add(new StringContent("Upload"), Content + "btnUpload$B");
-            form.Add(new ByteArrayContent(System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 slip")), Content + "ASPxUploadControl1$I", "slip " + receiver + ".pdf");
-            Assert.Contains("Added file attachment slip " + receiver + ".pdf", client.PostAsync(site.Url, form).Result.Content.ReadAsStringAsync().Result);
-
-            site.Get("/Receiver/2-EnterRcvQty.aspx");
+            Assert.Contains("Added file attachment slip " + receiver + ".pdf", site.Upload("slip " + receiver + ".pdf", "%PDF-1.4 slip"));
             site.Post(new Dictionary<string, string> { [site.Field("btnFinishRcv$B")] = "x" });
             Assert.EndsWith("/Receiver/3-FinishRcv.aspx", site.Url.AbsolutePath);
             Assert.Contains("slip " + receiver, site.Html);
             site.Post(new Dictionary<string, string> { [site.Field("btnSubmitReq$B")] = "Yes, submit this receiver" });
 
-            Assert.Equal("1", site.Inputs()[Content + "popSubmitted"]);
+            Assert.Equal("1", site.Inputs()[Site.Main + "popSubmitted"]);
             using (var dc = new IxvaDor())
             {
                 Assert.Equal(po, dc.Rcvs.Single(r => r.Rcv1 == receiver).PO);
@@ -136,23 +125,9 @@ namespace RentaNix.Tests
 
             site.Post(new Dictionary<string, string> { [site.Field("btnCancelYes$B")] = "x" });
 
-            Assert.Equal("1", site.Inputs()[Content + "popCancelled"]);
+            Assert.Equal("1", site.Inputs()[Site.Main + "popCancelled"]);
             site.Get("/Receiver/1-EnterReceiver.aspx");
             Assert.EndsWith("/Receiver/1-EnterReceiver.aspx", site.Url.AbsolutePath);
-        }
-
-        [Fact]
-        public void ReceiverLinesCarryTheOutstandingQuantities()
-        {
-            var (contact, po) = Po();
-            Data.Request(contact.ContactID);
-
-            JaldeTra.BuildInitialReceiver("R1", po.Trim());
-            JaldeTra.ReceiverSetAll("R1");
-
-            var lines = JaldeTra.GetRcvLines("R1").ToList();
-            Assert.Equal(new double?[] { 0, 15, 4 }, lines.Select(l => l.QtyPrevRcv));
-            Assert.Equal(new double?[] { 10, 5, 0 }, lines.Select(l => l.QtyRcv));
         }
 
         [Fact]

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Http;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using RentaNix.DAL;
 using Xunit;
@@ -16,14 +13,16 @@ namespace RentaNix.Tests
     /// <summary>The PO release pages (PORelease/1-SelectPO, 2-EnterRelQty, 3-FinishRel) and the rules they rest on.</summary>
     public class ReleaseTests
     {
-        const string Main = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
-
         [Fact]
         public void SelectPOListsTheJobsPOsAndStartsTheNextRelease()
         {
             var (contact, job, po) = Setup();
             var released = NewPO(job, 10);
-            Data.Insert(dc => dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 4, POLine = 1, QtyRel = 2 }));
+            Data.Insert(dc =>
+            {
+                dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 4, POLine = 1, QtyRel = 2 });
+                dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 1, POLine = 2, QtyRel = 1 });
+            });
             var site = Site.SignedIn(contact.ContactID, "pw");
             site.Get("/PORelease/1-SelectPO.aspx");
 
@@ -37,7 +36,7 @@ namespace RentaNix.Tests
             Assert.Contains(released.Po1.Trim(), site.Html);
 
             site.Post(new Dictionary<string, string> { [site.Field("chkShowUnreleased$I")] = "on", [site.Field("btnSubmit$B")] = "Next" });
-            site.Post(new Dictionary<string, string>(), Main + "grdReleasePOs", "CUSTOM|Select|0");
+            site.Post(new Dictionary<string, string>(), Site.Main + "grdReleasePOs", "CUSTOM|Select|0");
             Assert.EndsWith("/PORelease/2-EnterRelQty.aspx", site.Url.AbsolutePath);
             Assert.Contains("Release: 5", site.Html);
 
@@ -50,11 +49,13 @@ namespace RentaNix.Tests
         {
             var (contact, job, po) = Setup();
             var site = Start(contact, job);
+            Assert.Contains("Release: 1", site.Html);
+            Assert.Equal("10 4 6 20 5 15", string.Join(" ", Regex.Matches(site.Html, "data-col=\"[678]\" data-v=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value)));
 
             site.Post(new Dictionary<string, string> { [site.Field("btnFinishRel$B")] = "Finish" });
             Assert.Contains("You must release something", site.Html);
 
-            site.Post(new Dictionary<string, string> { [site.Field("grdRel$B$1$9")] = "3", [site.Field("grdRel$B$1$10")] = "2026-02-01" }, Main + "grdRel", "UPDATEEDIT");
+            site.Post(new Dictionary<string, string> { [site.Field("grdRel$B$1$9")] = "3", [site.Field("grdRel$B$1$10")] = "2026-02-01" }, Site.Main + "grdRel", "UPDATEEDIT");
             Assert.Equal("3 2026-02-01", Cell(site, 1, 9) + " " + Cell(site, 1, 10));
             site.Post(new Dictionary<string, string> { [site.Field("btnSetAll$B")] = "x" });
             Assert.Equal("6 15", Cell(site, 1, 9) + " " + Cell(site, 2, 9));
@@ -93,15 +94,13 @@ namespace RentaNix.Tests
         {
             var (contact, job, po) = Setup();
             Data.Insert(dc => dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 1, POLine = 2, QtyRel = 5 }));
-            var smtp = new TcpListener(IPAddress.Loopback, 0);
-            smtp.Start();
-            var mail = Data.Smtp(smtp);
-            Data.Setting("UseSMTP", "TRUE", () => Data.Setting("Port", ((IPEndPoint)smtp.LocalEndpoint).Port.ToString(), () => Data.Setting("EmailAppendCo", "TRUE", () =>
+            var mail = Data.Smtp(out int port);
+            Data.Setting("UseSMTP", "TRUE", () => Data.Setting("Port", port.ToString(), () => Data.Setting("EmailAppendCo", "TRUE", () =>
             {
                 var site = Start(contact, job);
                 var doc = Data.Id("ticket ", 14);
-                Assert.Contains(doc + " has been uploaded", Upload(site, doc + ".pdf"));
-                site.Post(new Dictionary<string, string> { [site.Field("grdRel$B$2$9")] = "5", [site.Field("grdRel$B$2$10")] = "2026-03-02" }, Main + "grdRel", "UPDATEEDIT");
+                Assert.Contains(doc + " has been uploaded", site.Upload(doc + ".pdf", "%PDF-1.4 ticket"));
+                site.Post(new Dictionary<string, string> { [site.Field("grdRel$B$2$9")] = "5", [site.Field("grdRel$B$2$10")] = "2026-03-02" }, Site.Main + "grdRel", "UPDATEEDIT");
                 site.Post(new Dictionary<string, string> { [site.Field("btnFinishRel$B")] = "Finish" });
                 Assert.EndsWith("/PORelease/3-FinishRel.aspx", site.Url.AbsolutePath);
                 Assert.Contains(doc, site.Html);
@@ -123,32 +122,6 @@ namespace RentaNix.Tests
             Assert.Contains("RCPT TO:<purchasingRNX@localhost>", mail.Result);
             Assert.Contains("released 5 on", mail.Result);
             Assert.Contains("Notes: Call ahead", mail.Result);
-        }
-
-        [Fact]
-        public void NextReleaseNumberFollowsTheHighestRecordedRelease()
-        {
-            var (contact, job, po) = Setup();
-
-            Assert.Equal(1, JaldeTra.GetNextReleaseNumber(po.Po1));
-            Data.Insert(dc =>
-            {
-                dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 3, POLine = 1, QtyRel = 1 });
-                dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 1, POLine = 2, QtyRel = 1 });
-            });
-            Assert.Equal(4, JaldeTra.GetNextReleaseNumber(po.Po1));
-        }
-
-        [Fact]
-        public void InitialReleaseCarriesTheUnreleasedQuantity()
-        {
-            var (contact, job, po) = Setup();
-
-            JaldeTra.BuildInitialRelease(1, po.Po1.Trim());
-
-            var lines = JaldeTra.GetReleaseItems(1, po.Po1).OrderBy(l => l.POLine).ToList();
-            Assert.Equal("10/4/6 20/5/15", string.Join(" ", lines.Select(l => l.QtyOrd + "/" + l.QtyPrevRel + "/" + l.Unreleased)));
-            Assert.All(lines, l => Assert.Equal(0, l.QtyRel));
         }
 
         // A contact on a job with one open PO: line 1 ordered 10 (4 released), line 2 ordered 20 (5 released).
@@ -179,7 +152,7 @@ namespace RentaNix.Tests
             var site = Site.SignedIn(contact.ContactID, "pw");
             site.Get("/PORelease/1-SelectPO.aspx");
             site.Post(new Dictionary<string, string> { [site.Field("txtJob$I")] = job.Job1.Trim(), [site.Field("btnSubmit$B")] = "Next" });
-            site.Post(new Dictionary<string, string>(), Main + "grdReleasePOs", "CUSTOM|Select|0");
+            site.Post(new Dictionary<string, string>(), Site.Main + "grdReleasePOs", "CUSTOM|Select|0");
             Assert.EndsWith("/PORelease/2-EnterRelQty.aspx", site.Url.AbsolutePath);
             return site;
         }
@@ -187,21 +160,6 @@ namespace RentaNix.Tests
         static string Cell(Site site, int line, int column)
         {
             return site.Inputs()[site.Field("grdRel$B$" + line + "$" + column)];
-        }
-
-        // Posts the form as multipart with a file in the upload control and the Upload button, as the browser does;
-        // returns the answer and loads the page again.
-        static string Upload(Site site, string fileName)
-        {
-            var client = (HttpClient)typeof(Site).GetField("client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(site);
-            var form = new MultipartFormDataContent();
-            foreach (var field in site.Inputs())
-                form.Add(new StringContent(field.Value), field.Key);
-            form.Add(new StringContent("Upload"), site.Field("btnUpload$B"));
-            form.Add(new ByteArrayContent(Encoding.ASCII.GetBytes("%PDF-1.4 ticket")), site.Field("ASPxUploadControl1$I"), fileName);
-            var html = client.PostAsync(site.Url, form).Result.Content.ReadAsStringAsync().Result;
-            site.Get(site.Url.PathAndQuery);
-            return html;
         }
     }
 }

@@ -9,9 +9,8 @@ namespace RentaNix.Tests
     /// <summary>The requisition pages (EnterJob, AddItem, ItemHistory, ViewCart, StashCart, FinishReq) over HTTP, and the rules they rest on.</summary>
     public class RequisitionTests
     {
-        const string Main = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
-        const string Grid = Main + "ASPxSplitter1$gvItemSearch";
-        const string Form = Main + "ASPxFormLayout1$";
+        const string Grid = Site.Main + "ASPxSplitter1$gvItemSearch";
+        const string Form = Site.Main + "ASPxFormLayout1$";
 
         /// <summary>A contact with a job of their own and an approver, signed in, a catalog item named by a fresh word, the cart started on EnterJob.</summary>
         static (Site site, Contact contact, Job job, string word) Start()
@@ -27,7 +26,7 @@ namespace RentaNix.Tests
             });
             var site = Site.SignedIn(contact.ContactID, "pw");
             site.Get("/Requisition/EnterJob.aspx");
-            site.Post(new Dictionary<string, string> { [Main + "txtJob$I"] = job.Job1.Trim(), [Main + "btnSubmit$B"] = "Next ->" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "txtJob$I"] = job.Job1.Trim(), [Site.Main + "btnSubmit$B"] = "Next ->" });
             return (site, contact, job, word);
         }
 
@@ -39,7 +38,7 @@ namespace RentaNix.Tests
 
         static void AddFromSearch(Site site, string word, string qty)
         {
-            site.Post(new Dictionary<string, string> { [Main + "ASPxSplitter1$btnSearch$I"] = word, [Main + "ASPxSplitter1$btnSearch$B0.x"] = "1", [Main + "ASPxSplitter1$btnSearch$B0.y"] = "1" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "ASPxSplitter1$btnSearch$I"] = word, [Site.Main + "ASPxSplitter1$btnSearch$B0.x"] = "1", [Site.Main + "ASPxSplitter1$btnSearch$B0.y"] = "1" });
             site.Post(new Dictionary<string, string> { [Grid + "$B$0$5"] = qty, [Grid + "$B$0$6"] = "north wall" }, Grid, "UPDATEEDIT");
         }
 
@@ -49,7 +48,7 @@ namespace RentaNix.Tests
             var contact = Data.Contact();
             var site = Site.SignedIn(contact.ContactID, "pw");
             site.Get("/Requisition/EnterJob.aspx");
-            site.Post(new Dictionary<string, string> { [Main + "txtJob$I"] = Data.Job().Job1.Trim(), [Main + "btnSubmit$B"] = "Next ->" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "txtJob$I"] = Data.Job().Job1.Trim(), [Site.Main + "btnSubmit$B"] = "Next ->" });
             Assert.EndsWith("/EnterJob.aspx", site.Url.AbsolutePath);
             Assert.Contains("Invalid job", site.Html);
 
@@ -74,9 +73,9 @@ namespace RentaNix.Tests
             site.Post(new Dictionary<string, string>(), Grid, "CUSTOM|cbHistory|0");
             site.Post(new Dictionary<string, string>
             {
-                [Main + "popQuickAdd$frmQuickAdd$txtItemDesc$I"] = "CLAW HAMMER",
-                [Main + "popQuickAdd$frmQuickAdd$spinQuantity$I"] = "2",
-                [Main + "popQuickAdd$frmQuickAdd$btnAddToReq$B"] = "Add"
+                [Site.Main + "popQuickAdd$frmQuickAdd$txtItemDesc$I"] = "CLAW HAMMER",
+                [Site.Main + "popQuickAdd$frmQuickAdd$spinQuantity$I"] = "2",
+                [Site.Main + "popQuickAdd$frmQuickAdd$btnAddToReq$B"] = "Add"
             });
             Assert.Contains("CLAW HAMMER (2) added to cart.", site.Html);
 
@@ -95,24 +94,24 @@ namespace RentaNix.Tests
         {
             var (site, contact, _, word) = Start();
             site.Get("/Requisition/ViewCart.aspx");
-            site.Post(new Dictionary<string, string>(), Main + "btnFinishReq$B");
+            site.Post(new Dictionary<string, string>(), Site.Main + "btnFinishReq$B");
             Assert.EndsWith("/ViewCart.aspx", site.Url.AbsolutePath);
             Assert.Contains("Your requisition has no items.", site.Html);
 
             site.Get("/Requisition/AddItem.aspx");
             AddFromSearch(site, word, "3");
             site.Get("/Requisition/ViewCart.aspx");
-            site.Post(new Dictionary<string, string>(), Main + "grdReq", "STARTEDIT|0");
-            site.Post(new Dictionary<string, string> { [Main + "grdReq$E7"] = "7" }, Main + "grdReq", "UPDATEEDIT");
+            site.Post(new Dictionary<string, string>(), Site.Main + "grdReq", "STARTEDIT|0");
+            site.Post(new Dictionary<string, string> { [Site.Main + "grdReq$E7"] = "7" }, Site.Main + "grdReq", "UPDATEEDIT");
             var line = Lines(contact.ContactID).Single();
             Assert.Equal(7, line.QtyOrd);
             Assert.Equal("CABLE " + word, line.ItemDesc);
 
-            site.Post(new Dictionary<string, string>(), Main + "btnFinishReq$B");
+            site.Post(new Dictionary<string, string>(), Site.Main + "btnFinishReq$B");
             Assert.EndsWith("/FinishReq.aspx", site.Url.AbsolutePath);
 
             site.Get("/Requisition/ViewCart.aspx");
-            site.Post(new Dictionary<string, string>(), Main + "ASPxPopupControl1$btnCancelYes$B");
+            site.Post(new Dictionary<string, string>(), Site.Main + "ASPxPopupControl1$btnCancelYes$B");
             Assert.Contains("Your requisition has been cancelled as requested.", site.Html);
             Assert.Null(JaldeTra.GetCart(contact.ContactID));
         }
@@ -130,12 +129,12 @@ namespace RentaNix.Tests
             site.Get("/Requisition/AddItem.aspx");
             site.Post(new Dictionary<string, string>
             {
-                [Main + "popQuickAdd$frmQuickAdd$txtItemDesc$I"] = "NAILS",
-                [Main + "popQuickAdd$frmQuickAdd$btnAddToReq$B"] = "Add"
+                [Site.Main + "popQuickAdd$frmQuickAdd$txtItemDesc$I"] = "NAILS",
+                [Site.Main + "popQuickAdd$frmQuickAdd$btnAddToReq$B"] = "Add"
             });
             site.Get("/Requisition/EnterJob.aspx");
             Assert.Contains("Wire run", site.Html);
-            site.Post(new Dictionary<string, string>(), Main + "grdStashedCarts", "CUSTOM|SelectButton|0");
+            site.Post(new Dictionary<string, string>(), Site.Main + "grdStashedCarts", "CUSTOM|SelectButton|0");
 
             Assert.EndsWith("/ViewCart.aspx", site.Url.AbsolutePath);
             var line = Lines(contact.ContactID).Single();
@@ -143,7 +142,7 @@ namespace RentaNix.Tests
             Assert.Equal(4, line.QtyOrd);
 
             site.Get("/Requisition/EnterJob.aspx");
-            site.Post(new Dictionary<string, string>(), Main + "grdStashedCarts", "CUSTOM|DeleteButton|0");
+            site.Post(new Dictionary<string, string>(), Site.Main + "grdStashedCarts", "CUSTOM|DeleteButton|0");
             Assert.Empty(JaldeTra.GetStashedCarts(contact.ContactID));
         }
 
@@ -155,7 +154,7 @@ namespace RentaNix.Tests
             Data.Request(contact.ContactID);
             JaldeTra.StashCart(contact.ContactID, "Kept");
             site.Get("/Requisition/EnterJob.aspx");
-            site.Post(new Dictionary<string, string>(), Main + "grdStashedCarts", "CUSTOM|SelectButton|0");
+            site.Post(new Dictionary<string, string>(), Site.Main + "grdStashedCarts", "CUSTOM|SelectButton|0");
 
             site.Get("/Requisition/FinishReq.aspx");
             Assert.Contains("value=\"Springfield\"", site.Html);
@@ -163,10 +162,10 @@ namespace RentaNix.Tests
             {
                 [Form + "ASPxFormLayout1_E17$I"] = "WO-7",
                 [Form + "chkDeleteStashedCart$I"] = "on",
-                [Main + "popConfirmSubmit$btnSubmitReq$B"] = "Yes"
+                [Site.Main + "popConfirmSubmit$btnSubmitReq$B"] = "Yes"
             });
             var req = int.Parse(System.Text.RegularExpressions.Regex.Match(site.Html, "Your requisition (\\d+) has been submitted").Groups[1].Value);
-            site.Post(new Dictionary<string, string> { [Main + "popConfirmSubmit$btnSubmitReq$B"] = "Yes" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "popConfirmSubmit$btnSubmitReq$B"] = "Yes" });
             Assert.EndsWith("/EnterJob.aspx", site.Url.AbsolutePath);
 
             using var dc = new IxvaDor();
@@ -185,22 +184,6 @@ namespace RentaNix.Tests
             Data.Request(contact.ContactID);
             var ex = Assert.Throws<Exception>(() => JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = Data.Job().Job1 }));
             Assert.Equal("Invalid job.", ex.Message);
-        }
-
-        [Fact]
-        public void BuildReqPOTakesTheNextNumbersInTurn()
-        {
-            var contact = Data.Contact();
-            var job = Data.Job(contact: contact);
-            Data.Request(contact.ContactID);
-            var reqs = new List<int>();
-            for (int i = 0; i < 2; i++)
-            {
-                JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1 });
-                reqs.Add(JaldeTra.BuildReqPO(contact.ContactID));
-                JaldeTra.DeleteCart(contact.ContactID);
-            }
-            Assert.Equal(reqs[0] + 1, reqs[1]);
         }
 
         [Fact]

@@ -15,6 +15,9 @@ namespace RentaNix.Tests
     {
         public static string Root = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("SITE_PORT") ?? "8080");
 
+        /// <summary>The name prefix of the content pages' controls (inside Main.master's splitter).</summary>
+        public const string Main = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
+
         readonly HttpClient client;
         public string Html { get; private set; } = "";
         public Uri Url { get; private set; }
@@ -59,6 +62,22 @@ namespace RentaNix.Tests
             var action = Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"", RegexOptions.IgnoreCase).Groups[1].Value;
             var target = action == "" ? Url : new Uri(Url, WebUtility.HtmlDecode(action));
             return Send(new HttpRequestMessage(HttpMethod.Post, target) { Content = new FormUrlEncodedContent(form) });
+        }
+
+        /// <summary>
+        /// Posts the last page's form as multipart, as the browser does, with a file in its ASPxUploadControl1 and its
+        /// btnUpload button; returns the answer and loads the page again.
+        /// </summary>
+        public string Upload(string fileName, string content)
+        {
+            var form = new MultipartFormDataContent();
+            foreach (var field in Inputs())
+                form.Add(new StringContent(field.Value), field.Key);
+            form.Add(new StringContent("Upload"), Field("btnUpload$B"));
+            form.Add(new ByteArrayContent(System.Text.Encoding.ASCII.GetBytes(content)), Field("ASPxUploadControl1$I"), fileName);
+            var html = client.PostAsync(Url, form).Result.Content.ReadAsStringAsync().Result;
+            Get(Url.PathAndQuery);
+            return html;
         }
 
         /// <summary>Name → value of the form's inputs (text, hidden, checked boxes), selects and text areas.</summary>

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using RentaNix.DAL;
@@ -14,8 +12,7 @@ namespace RentaNix.Tests
     /// <summary>The admin pages under ~/Utilities, over HTTP against the running site.</summary>
     public class UtilitiesTests
     {
-        const string Main = "ctl00$ctl00$ASPxSplitter1$Content$ContentSplitter$MainContent$";
-        const string Grid = Main + "ASPxGridView1";
+        const string Grid = Site.Main + "ASPxGridView1";
 
         static Site Open(string page, Site site = null)
         {
@@ -27,7 +24,7 @@ namespace RentaNix.Tests
         static Site Click(string page, string button)
         {
             var site = Open(page);
-            site.Post(new Dictionary<string, string> { [Main + button + "$B"] = "x" });
+            site.Post(new Dictionary<string, string> { [Site.Main + button + "$B"] = "x" });
             return site;
         }
 
@@ -170,7 +167,7 @@ namespace RentaNix.Tests
         {
             var note = "<p>Yard closed " + Data.Id("") + "</p>";
             var site = Open("MaintainUserNotes.aspx");
-            site.Post(new Dictionary<string, string> { [Main + "edtUserNotes"] = Uri.EscapeDataString(note), [Main + "btnSaveUserNotes$B"] = "Save User Notes" });
+            site.Post(new Dictionary<string, string> { [Site.Main + "edtUserNotes"] = Uri.EscapeDataString(note), [Site.Main + "btnSaveUserNotes$B"] = "Save User Notes" });
 
             Assert.EndsWith("/Default.aspx", site.Url.AbsolutePath);
             Assert.Contains(note, site.Html);
@@ -181,15 +178,12 @@ namespace RentaNix.Tests
         public void TestEmailIsSentToTheSettingsSmtpServer()
         {
             var to = Data.Id("t").ToLower() + "@example.test";
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var mail = Data.Smtp(listener);
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            var mail = Data.Smtp(out int port);
             Data.Setting("Port", port.ToString(), () =>
             {
                 var site = Open("TestEmail.aspx");
                 Assert.Contains(">" + port + "</td>", site.Html);
-                site.Post(new Dictionary<string, string> { [Main + "txtEmailTo$I"] = to, [Main + "btnSend$B"] = "Send Email" });
+                site.Post(new Dictionary<string, string> { [Site.Main + "txtEmailTo$I"] = to, [Site.Main + "btnSend$B"] = "Send Email" });
 
                 Assert.Contains("Email Sent.", site.Html);
                 Assert.True(mail.Wait(10000));
