@@ -2,6 +2,7 @@
 // and each control writes one dxStub.create(...) call after its element.
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Globalization;
 using System.IO;
 using System.Text;
@@ -11,23 +12,25 @@ namespace DevExpress.Web
 {
     public static class DxScript
     {
-        static string script;
+        static readonly ConcurrentDictionary<string, string> scripts = new ConcurrentDictionary<string, string>();
 
-        /// <summary>Writes dx.js into the page (once) and makes sure __doPostBack is there.</summary>
-        public static void Register(Page page)
+        /// <summary>Writes dx.js into the page (once), then the named embedded script (once) if one is given.</summary>
+        public static void Register(Page page, string resource = "dx.js")
         {
             if (page == null)
                 return;
+            if (resource != "dx.js")
+                Register(page);
             var cs = page.ClientScript;
-            if (cs.IsClientScriptBlockRegistered(typeof(DxScript), "dx"))
+            if (cs.IsClientScriptBlockRegistered(typeof(DxScript), resource))
                 return;
-            if (script == null)
+            var script = scripts.GetOrAdd(resource, name =>
             {
-                using (var s = typeof(DxScript).Assembly.GetManifestResourceStream("DevExpress.Web.dx.js"))
+                using (var s = typeof(DxScript).Assembly.GetManifestResourceStream("DevExpress.Web." + name))
                 using (var r = new StreamReader(s))
-                    script = r.ReadToEnd();
-            }
-            cs.RegisterClientScriptBlock(typeof(DxScript), "dx", script, true);
+                    return r.ReadToEnd();
+            });
+            cs.RegisterClientScriptBlock(typeof(DxScript), resource, script, true);
         }
 
         /// <summary>A small JSON writer for client properties (string, bool, numbers, dates, dictionaries, lists).</summary>

@@ -79,7 +79,7 @@ namespace DevExpress.Web
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            GridScript.Register(Page);
+            DxScript.Register(Page, "GridView.js");
         }
 
         static readonly Regex Condition = new Regex(

@@ -1108,7 +1108,7 @@ namespace DevExpress.Web
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            GridScript.Register(Page);
+            DxScript.Register(Page, "GridView.js");
             EnsureChildControls();
             BuildTable();
         }
@@ -1573,14 +1573,10 @@ namespace DevExpress.Web
             writer.Write("</div>");
         }
 
-        public override void RenderEndTag(HtmlTextWriter writer)
+        // The client object (GridView.js): columns for GetColumnByField, and whether the server handled a grid
+        // action (its EndCallback then runs on load).
+        protected override void AddClientProperties(IDictionary<string, object> props)
         {
-            writer.RenderEndTag();
-            // The client object (GridView.js): columns for GetColumnByField, the cp* JSProperties, and
-            // whether the server handled a grid action (its EndCallback then runs on load).
-            var props = new Dictionary<string, object>();
-            props["id"] = ClientID;
-            props["uid"] = UniqueID;
             props["batch"] = IsBatch;
             props["endCallback"] = raisedEvent;
             var cols = new ArrayList();
@@ -1590,9 +1586,6 @@ namespace DevExpress.Web
                 cols.Add(h);
             }
             props["columns"] = cols;
-            foreach (var p in JSProperties)
-                props[p.Key] = p.Value;
-            writer.Write("<script type=\"text/javascript\">dxStub.create(\"GridView\"," + DxScript.Json(ClientInstanceName) + "," + DxScript.Json(props) + "," + GridScript.Events(clientSideEvents) + ");</script>");
         }
 
         /// <summary>Renders a control kept elsewhere in the tree (a detail row's container) at this place.</summary>
