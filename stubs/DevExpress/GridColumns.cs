@@ -92,9 +92,6 @@ namespace DevExpress.Web
         [Browsable(false), PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(GridViewEditItemTemplateContainer), BindingDirection.TwoWay)]
         public ITemplate EditItemTemplate { get; set; }
 
-        [Browsable(false), PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(GridViewDataItemTemplateContainer))]
-        public ITemplate DataItemTemplate { get; set; }
-
         internal bool IsUnbound { get { return !string.IsNullOrEmpty(UnboundExpression); } }
 
         /// <summary>The column's edit properties (display format, editor kind).</summary>
@@ -385,7 +382,6 @@ namespace DevExpress.Web
         public string NavigateUrlFormatString { get; set; }
         public string Target { get; set; }
         public string Text { get; set; }
-        public string TextFormatString { get; set; }
     }
 
     public class ImageEditPropertiesBase : EditPropertiesBase

@@ -46,11 +46,7 @@ namespace DevExpress.Web
     }
 
     /// <summary>A rendered grid row (a System.Web table row).</summary>
-    public class GridViewTableRow : TableRow
-    {
-        /// <summary>The cells exist from the start; kept for callers that create them first.</summary>
-        public void CreateControl() { }
-    }
+    public class GridViewTableRow : TableRow { }
 
     /// <summary>A rendered grid data cell (a System.Web table cell).</summary>
     public class GridViewTableDataCell : TableCell
@@ -120,18 +116,11 @@ namespace DevExpress.Web
         }
     }
 
-    /// <summary>The grid's selected rows (by key).</summary>
+    /// <summary>The grid's selected rows: this grid shows no selection (no select check boxes), so nothing reads it.</summary>
     public class GridViewSelection
     {
-        readonly ASPxGridView grid;
-
-        internal GridViewSelection(ASPxGridView grid)
-        {
-            this.grid = grid;
-        }
-
-        public void SelectAll() { grid.SetSelection(true); }
-        public void UnselectAll() { grid.SetSelection(false); }
+        public void SelectAll() { }
+        public void UnselectAll() { }
     }
 }
 

@@ -62,8 +62,6 @@ namespace DevExpress.Web
             set { ViewState["FE"] = value; }
         }
 
-        public bool SaveStateToCookies { get; set; }
-
         protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
         protected override string ClientTypeName { get { return "FilterControl"; } }
 

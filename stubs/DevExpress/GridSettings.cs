@@ -233,13 +233,6 @@ namespace DevExpress.Web
         }
 
         public GridViewDataColumn Column { get; private set; }
-        public string Text { get { return Convert.ToString(GridData.GetField(DataItem, Column.FieldName)); } }
-    }
-
-    public class GridViewDataItemTemplateContainer : GridViewEditItemTemplateContainer
-    {
-        public GridViewDataItemTemplateContainer(ASPxGridView grid, int visibleIndex, object dataItem, GridViewDataColumn column)
-            : base(grid, visibleIndex, dataItem, column) { }
     }
 
     #endregion

@@ -84,7 +84,6 @@ namespace DevExpress.Web
         public GridViewClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
 
         public bool AutoGenerateColumns { get; set; } = true;
-        public bool AutoCalculateCallbackColumnSummaryTotals { get; set; }
 
         public string Caption
         {
@@ -110,7 +109,7 @@ namespace DevExpress.Web
             set { ViewState["FOC"] = value; }
         }
 
-        public GridViewSelection Selection { get { return selection ?? (selection = new GridViewSelection(this)); } }
+        public GridViewSelection Selection { get { return selection ?? (selection = new GridViewSelection()); } }
 
         protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
         protected override string ClientTypeName { get { return "GridView"; } }
@@ -138,7 +137,7 @@ namespace DevExpress.Web
         List<object> visibleRows;
         bool postedRead, postedBatchIgnored;
         bool raisedEvent;
-        // Batch cell values: row key → column index → text (posted inputs, SetRowValues).
+        // Batch cell values: row key → column index → text (posted inputs).
         readonly Dictionary<string, Dictionary<int, string>> batchValues = new Dictionary<string, Dictionary<int, string>>();
         Dictionary<GridViewColumn, string> editErrors;
         string editRowError;
@@ -459,9 +458,6 @@ namespace DevExpress.Web
             return visibleIndex >= 0 && visibleIndex < rows.Count ? rows[visibleIndex] : null;
         }
 
-        public int VisibleRowCount { get { return Rows.Count; } }
-        public int DataRowCount { get { return Rows.Count; } }
-
         public object GetRow(int visibleIndex) { return RowAt(visibleIndex); }
 
         public object GetRowValues(int visibleIndex, params string[] fieldNames) { return GetValues(RowAt(visibleIndex), fieldNames); }
@@ -471,44 +467,6 @@ namespace DevExpress.Web
         public List<object> GetCurrentPageRowValues(params string[] fieldNames)
         {
             return PageRange.Select(i => GetValues(Rows[i], fieldNames)).ToList();
-        }
-
-        public List<object> GetSelectedFieldValues(params string[] fieldNames)
-        {
-            var selected = SelectedKeys;
-            return Rows.Where(r => selected.Contains(KeyText(KeyOf(r)))).Select(r => GetValues(r, fieldNames)).ToList();
-        }
-
-        ArrayList SelectedKeys
-        {
-            get { return ViewState["SEL"] as ArrayList ?? new ArrayList(); }
-        }
-
-        internal void SetSelection(bool all)
-        {
-            var list = new ArrayList();
-            if (all)
-                foreach (var r in Rows)
-                    list.Add(KeyText(KeyOf(r)));
-            ViewState["SEL"] = list;
-        }
-
-        /// <summary>Sets a cell's value for the next save of a batch edit (shown in the row's editor).</summary>
-        public void SetRowValues(int visibleIndex, string fieldName, object value)
-        {
-            BatchEditSetCellValue(visibleIndex, fieldName, value);
-        }
-
-        public void BatchEditSetCellValue(int visibleIndex, string fieldName, object value)
-        {
-            var row = RowAt(visibleIndex);
-            var column = ColumnByField(fieldName);
-            if (row == null || column == null)
-                return;
-            var key = KeyText(KeyOf(row));
-            if (!batchValues.TryGetValue(key, out var cells))
-                batchValues[key] = cells = new Dictionary<int, string>();
-            cells[columns.IndexOf(column)] = EditorText(column, value);
         }
 
         public void ClearSort()
@@ -526,20 +484,6 @@ namespace DevExpress.Web
                 d.SortIndex = 0;
                 d.SortOrder = order;
             }
-        }
-
-        public Control FindRowCellTemplateControl(int visibleIndex, GridViewDataColumn column, string id)
-        {
-            if (renderedRows != null && renderedRows.TryGetValue(visibleIndex, out var row))
-                foreach (TableCell cell in row.Cells)
-                    foreach (Control c in cell.Controls)
-                        if (c is GridViewDataItemTemplateContainer tc && (column == null || tc.Column == column))
-                        {
-                            var found = tc.FindControl(id);
-                            if (found != null)
-                                return found;
-                        }
-            return null;
         }
 
         public override void DataBind()
@@ -570,21 +514,6 @@ namespace DevExpress.Web
         }
 
         bool IsEditing { get { return EditingKey != null || IsNewRowEditing; } }
-
-        public int EditingRowVisibleIndex
-        {
-            get
-            {
-                if (EditingKey == null)
-                    return -1;
-                var text = KeyText(EditingKey);
-                var rows = Rows;
-                for (int i = 0; i < rows.Count; i++)
-                    if (KeyText(KeyOf(rows[i])) == text)
-                        return i;
-                return -1;
-            }
-        }
 
         bool IsBatch { get { return settingsEditing.Mode == GridViewEditingMode.Batch; } }
 
@@ -1103,7 +1032,6 @@ namespace DevExpress.Web
         #region Rendering
 
         Table table;
-        Dictionary<int, GridViewTableRow> renderedRows;
 
         protected override void OnPreRender(EventArgs e)
         {
@@ -1136,7 +1064,6 @@ namespace DevExpress.Web
         {
             if (table != null)
                 Controls.Remove(table);
-            renderedRows = new Dictionary<int, GridViewTableRow>();
             var t = table = new Table { ID = "DXMainTable", EnableViewState = false, CellPadding = 3, CellSpacing = 0, GridLines = GridLines.Both };
             Controls.Add(t);
             t.Attributes["class"] = "dxgvTable";
@@ -1187,7 +1114,6 @@ namespace DevExpress.Web
                     continue;
                 }
                 var tr = DataRow(t, visible, detail, row, i, key);
-                renderedRows[i] = tr;
                 if (detail && detailContainers.TryGetValue(KeyText(key), out var container))
                 {
                     var dr = new GridViewTableRow();
@@ -1318,7 +1244,7 @@ namespace DevExpress.Web
                         cell.Controls.Add(new LiteralControl(EditorHtml(d, BatchName(keyText, index), text, visibleIndex, EditorText(d, value))));
                     }
                     else
-                        AddDisplayControl(cell, d, row, value, visibleIndex);
+                        AddDisplayControl(cell, d, value);
                     cells.Add(new KeyValuePair<GridViewDataColumn, GridViewTableDataCell>(d, cell));
                 }
             }
@@ -1328,24 +1254,15 @@ namespace DevExpress.Web
             return tr;
         }
 
-        void AddDisplayControl(TableCell cell, GridViewDataColumn column, object row, object value, int visibleIndex)
+        void AddDisplayControl(TableCell cell, GridViewDataColumn column, object value)
         {
-            if (column.DataItemTemplate != null)
-            {
-                var container = new GridViewDataItemTemplateContainer(this, visibleIndex, row, column);
-                column.DataItemTemplate.InstantiateIn(container);
-                cell.Controls.Add(container);
-                container.DataBind();
-                return;
-            }
             if (column is GridViewDataHyperLinkColumn link)
             {
                 var p = link.PropertiesHyperLinkEdit;
                 var h = new HyperLink();
                 if (value != null)
                     h.NavigateUrl = ResolveUrl(string.Format(string.IsNullOrEmpty(p.NavigateUrlFormatString) ? "{0}" : p.NavigateUrlFormatString, value));
-                h.Text = HttpUtility.HtmlEncode(!string.IsNullOrEmpty(p.Text) ? p.Text
-                    : !string.IsNullOrEmpty(p.TextFormatString) ? string.Format(p.TextFormatString, value) : p.FormatValue(value));
+                h.Text = HttpUtility.HtmlEncode(!string.IsNullOrEmpty(p.Text) ? p.Text : p.FormatValue(value));
                 if (!string.IsNullOrEmpty(p.Target))
                     h.Target = p.Target;
                 cell.Controls.Add(h);
@@ -1437,7 +1354,7 @@ namespace DevExpress.Web
                         cell.Controls.Add(new LiteralControl(EditorHtml(d, EditName(index), text, visibleIndex, null)));
                     }
                     else
-                        AddDisplayControl(cell, d, dataItem, value, visibleIndex);
+                        AddDisplayControl(cell, d, value);
                     if (editErrors != null && editErrors.TryGetValue(d, out var error))
                         cell.Controls.Add(new LiteralControl("<div style=\"color:Red\">" + HttpUtility.HtmlEncode(error) + "</div>"));
                 }
