@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.ComponentModel;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -29,20 +28,12 @@ namespace DevExpress.Web
 
     public class ASPxGridViewEditorEventArgs : EventArgs
     {
-        public ASPxGridViewEditorEventArgs(GridViewDataColumn column, int visibleIndex, ASPxEdit editor, object keyValue, object value)
+        public ASPxGridViewEditorEventArgs(ASPxEdit editor)
         {
-            Column = column;
-            VisibleIndex = visibleIndex;
             Editor = editor;
-            KeyValue = keyValue;
-            Value = value;
         }
 
-        public GridViewDataColumn Column { get; private set; }
-        public int VisibleIndex { get; private set; }
         public ASPxEdit Editor { get; private set; }
-        public object KeyValue { get; private set; }
-        public object Value { get; private set; }
     }
 
     /// <summary>A rendered grid row (a System.Web table row).</summary>
@@ -90,30 +81,16 @@ namespace DevExpress.Web
 
     public class ASPxGridViewTableDataCellEventArgs : EventArgs
     {
-        readonly ASPxGridView grid;
-        readonly object dataItem;
-
-        internal ASPxGridViewTableDataCellEventArgs(ASPxGridView grid, GridViewTableDataCell cell, GridViewDataColumn column, int visibleIndex, object dataItem, object keyValue, object cellValue)
+        internal ASPxGridViewTableDataCellEventArgs(GridViewTableDataCell cell, GridViewDataColumn column, object cellValue)
         {
-            this.grid = grid;
-            this.dataItem = dataItem;
             Cell = cell;
             DataColumn = column;
-            VisibleIndex = visibleIndex;
-            KeyValue = keyValue;
             CellValue = cellValue;
         }
 
         public GridViewTableDataCell Cell { get; private set; }
         public GridViewDataColumn DataColumn { get; private set; }
-        public int VisibleIndex { get; private set; }
-        public object KeyValue { get; private set; }
         public object CellValue { get; private set; }
-
-        public object GetValue(string fieldName)
-        {
-            return grid.GetItemValue(dataItem, fieldName);
-        }
     }
 
     /// <summary>The grid's selected rows: this grid shows no selection (no select check boxes), so nothing reads it.</summary>
@@ -157,33 +134,7 @@ namespace DevExpress.Web.Data
         public List<ASPxDataUpdateValues> UpdateValues { get; private set; }
     }
 
-    public class ASPxDataBaseUpdatedEventArgs : EventArgs
-    {
-        internal ASPxDataBaseUpdatedEventArgs(int affectedRecords, Exception exception)
-        {
-            AffectedRecords = affectedRecords;
-            Exception = exception;
-        }
-
-        public int AffectedRecords { get; private set; }
-        public Exception Exception { get; private set; }
-        public bool ExceptionHandled { get; set; }
-    }
-
-    public class ASPxDataUpdatedEventArgs : ASPxDataBaseUpdatedEventArgs
-    {
-        internal ASPxDataUpdatedEventArgs(int affectedRecords, Exception exception, OrderedDictionary keys, OrderedDictionary newValues, OrderedDictionary oldValues)
-            : base(affectedRecords, exception)
-        {
-            Keys = keys;
-            NewValues = newValues;
-            OldValues = oldValues;
-        }
-
-        public OrderedDictionary Keys { get; private set; }
-        public OrderedDictionary NewValues { get; private set; }
-        public OrderedDictionary OldValues { get; private set; }
-    }
+    public class ASPxDataUpdatedEventArgs : EventArgs { }
 
     public class ASPxDataInitNewRowEventArgs : EventArgs
     {
@@ -199,30 +150,16 @@ namespace DevExpress.Web.Data
     {
         readonly Dictionary<GridViewColumn, string> errors = new Dictionary<GridViewColumn, string>();
 
-        internal ASPxDataValidationEventArgs(bool isNewRow, OrderedDictionary keys, OrderedDictionary newValues, OrderedDictionary oldValues)
+        internal ASPxDataValidationEventArgs(OrderedDictionary newValues)
         {
-            IsNewRow = isNewRow;
-            Keys = keys;
             NewValues = newValues;
-            OldValues = oldValues;
         }
 
-        public bool IsNewRow { get; private set; }
-        public OrderedDictionary Keys { get; private set; }
         public OrderedDictionary NewValues { get; private set; }
-        public OrderedDictionary OldValues { get; private set; }
         public Dictionary<GridViewColumn, string> Errors { get { return errors; } }
         public string RowError { get; set; }
         public bool HasErrors { get { return errors.Count > 0 || !string.IsNullOrEmpty(RowError); } }
     }
 
-    public class ASPxStartRowEditingEventArgs : CancelEventArgs
-    {
-        internal ASPxStartRowEditingEventArgs(object editingKeyValue)
-        {
-            EditingKeyValue = editingKeyValue;
-        }
-
-        public object EditingKeyValue { get; private set; }
-    }
+    public class ASPxStartRowEditingEventArgs : EventArgs { }
 }

@@ -531,11 +531,8 @@ namespace DevExpress.Web
                 return;
             var key = KeyOf(row);
             pendingEditKey = key;
-            var e = new ASPxStartRowEditingEventArgs(key);
-            StartRowEditing?.Invoke(this, e);
+            StartRowEditing?.Invoke(this, new ASPxStartRowEditingEventArgs());
             pendingEditKey = null;
-            if (e.Cancel)
-                return;
             IsNewRowEditing = false;
             EditingKey = key;
         }
@@ -567,8 +564,7 @@ namespace DevExpress.Web
             var row = key != null ? FindRowByKey(key) : null;
             if (row == null && !IsNewRowEditing)
                 return;
-            var values = RowValues(row);
-            var e = new ASPxDataValidationEventArgs(IsNewRowEditing, KeyValues(row), values, RowValues(row));
+            var e = new ASPxDataValidationEventArgs(RowValues(row));
             RowValidating?.Invoke(this, e);
             if (e.HasErrors)
             {
@@ -710,9 +706,8 @@ namespace DevExpress.Web
         {
             DataView().Update(keys, values, oldValues, (affected, ex) =>
             {
-                var e = new ASPxDataUpdatedEventArgs(affected, ex, keys, values, oldValues);
-                RowUpdated?.Invoke(this, e);
-                return ex == null || e.ExceptionHandled;
+                RowUpdated?.Invoke(this, new ASPxDataUpdatedEventArgs());
+                return ex == null;
             });
         }
 
@@ -766,7 +761,7 @@ namespace DevExpress.Web
             }
             var keys = KeyValues(row);
             var oldValues = RowValues(row);
-            var e = new ASPxDataValidationEventArgs(isNew, keys, values, oldValues);
+            var e = new ASPxDataValidationEventArgs(values);
             foreach (var err in errors)
                 e.Errors[err.Key] = err.Value;
             RowValidating?.Invoke(this, e);
@@ -1249,7 +1244,7 @@ namespace DevExpress.Web
                 }
             }
             foreach (var pair in cells)
-                HtmlDataCellPrepared?.Invoke(this, new ASPxGridViewTableDataCellEventArgs(this, pair.Value, pair.Key, visibleIndex, row, key, GetItemValue(row, pair.Key.FieldName)));
+                HtmlDataCellPrepared?.Invoke(this, new ASPxGridViewTableDataCellEventArgs(pair.Value, pair.Key, GetItemValue(row, pair.Key.FieldName)));
             HtmlRowPrepared?.Invoke(this, new ASPxGridViewTableRowEventArgs(this, tr, GridViewRowType.Data, visibleIndex, row, key));
             return tr;
         }
@@ -1350,7 +1345,7 @@ namespace DevExpress.Web
                     {
                         string text = showPostedEditValues && form[EditName(index)] != null ? form[EditName(index)] : EditorText(d, value);
                         var editor = new ASPxTextBox();
-                        CellEditorInitialize?.Invoke(this, new ASPxGridViewEditorEventArgs(d, visibleIndex, editor, row != null ? KeyOf(row) : null, value));
+                        CellEditorInitialize?.Invoke(this, new ASPxGridViewEditorEventArgs(editor));
                         cell.Controls.Add(new LiteralControl(EditorHtml(d, EditName(index), text, visibleIndex, null)));
                     }
                     else
