@@ -16,11 +16,6 @@
             var s = this;
             if (this.endCallback)
                 window.addEventListener("load", function () { s.RaiseEvent("EndCallback", {}); });
-            this.batchEditApi = {
-                HasChanges: function () { return s.HasChanges(); },
-                GetCellValue: function (vi, f) { var i = s.cellInput(vi, f); return i ? i.value : null; },
-                SetCellValue: function (vi, f, v) { var i = s.cellInput(vi, f); if (i) { i.value = v == null ? "" : v; s.mark(i); } }
-            };
         },
         /* A handler that fails (a page function that is missing) does not stop the grid. */
         RaiseEvent: function (name, e) {
@@ -45,15 +40,7 @@
                 if (this.columns[k].fieldName.toLowerCase() === f) return this.columns[k];
             return null;
         },
-        GetColumn: function (i) { return this.columns[i] || null; },
-        GetColumnsCount: function () { return this.columns.length; },
         ApplyFilter: function (expr) { this.PostBack("APPLYFILTER|" + (expr || "")); },
-        ClearFilter: function () { this.PostBack("CLEARFILTER"); },
-        Refresh: function () { this.PostBack("REFRESH"); },
-        GotoPage: function (n) { this.PostBack("PAGE|" + n); },
-        StartEditRow: function (vi) { this.PostBack("STARTEDIT|" + vi); },
-        AddNewRow: function () { this.PostBack("ADDNEW"); },
-        DeleteRow: function (vi) { this.PostBack("DELETE|" + vi); },
         UpdateEdit: function () {
             if (this.batch && !this.validateBatch()) return;
             this.PostBack("UPDATEEDIT");
@@ -67,24 +54,12 @@
             var m = this.GetMainElement();
             return m ? m.querySelectorAll("[data-batch='" + this.id + "']") : [];
         },
-        cellInput: function (vi, f) {
-            var c = this.GetColumnByField(f); if (!c) return null;
-            var list = this.inputs();
-            for (var k = 0; k < list.length; k++)
-                if (list[k].getAttribute("data-vi") == vi && list[k].getAttribute("data-col") == c.index) return list[k];
-            return null;
-        },
-        HasChanges: function () {
-            var list = this.inputs();
-            for (var k = 0; k < list.length; k++) if (list[k].value !== list[k].getAttribute("data-orig")) return true;
-            return false;
-        },
         mark: function (input) {
             var td = input.parentNode;
             if (td) td.style.backgroundColor = input.value !== input.getAttribute("data-orig") ? "#E6FFE6" : "";
         },
         batchArgs: function (input) {
-            return { focusedColumn: this.columns[+input.getAttribute("data-col")], visibleIndex: +input.getAttribute("data-vi"), cancel: false, rowValues: {} };
+            return { focusedColumn: this.columns[+input.getAttribute("data-col")], visibleIndex: +input.getAttribute("data-vi"), cancel: false };
         },
         batchFocus: function (input) {
             var e = this.RaiseEvent("BatchEditStartEditing", this.batchArgs(input));
@@ -149,7 +124,6 @@
             for (var k = 0; k < rows.length; k++) { var v = rows[k].querySelector("input[data-v]"); if (v) v.value = ""; }
             var h = document.getElementById(this.id + "_X"); if (h) h.value = "";
         },
-        Reset: function () { this.Clear(); },
         AddCondition: function () {
             var rows = this.rows(); if (!rows.length) return;
             var last = rows[rows.length - 1], copy = last.cloneNode(true);
@@ -161,6 +135,5 @@
         }
     });
 
-    window.ASPxClientGridView = window.ASPxClientGridView || { Cast: function (o) { return typeof o === "string" ? window[o] : o; } };
-    window.ASPxClientFilterControl = window.ASPxClientFilterControl || { Cast: function (o) { return typeof o === "string" ? window[o] : o; } };
+    window.ASPxClientGridView = ASPxClientControl;
 })();
