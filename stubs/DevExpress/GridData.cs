@@ -1,5 +1,6 @@
 // Stands in for the DevExpress ASPxGridView family: reading row fields, unbound expressions and the
-// filter criteria language (a small part: [Field] op 'value', And/Or/Not, Contains/StartsWith ...).
+// filter criteria language (the part the filter control and pages write: [Field] op 'value', And/Or,
+// Contains/StartsWith/EndsWith, Trim).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,8 +21,6 @@ namespace DevExpress.Web
             object v;
             if (item is DataRowView drv)
                 v = drv.Row.Table.Columns.Contains(field) ? drv[field] : null;
-            else if (item is DataRow dr)
-                v = dr.Table.Columns.Contains(field) ? dr[field] : null;
             else if (item is IDictionary d)
                 v = d[field];
             else
@@ -184,21 +183,6 @@ namespace DevExpress.Web
 
         static string Str(object o) { return o == null ? null : Convert.ToString(o, CultureInfo.CurrentCulture); }
 
-        static bool LikeMatch(string value, string pattern)
-        {
-            if (value == null || pattern == null)
-                return false;
-            var rx = new StringBuilder("^");
-            foreach (char ch in pattern)
-            {
-                if (ch == '%') rx.Append(".*");
-                else if (ch == '_') rx.Append('.');
-                else rx.Append(System.Text.RegularExpressions.Regex.Escape(ch.ToString()));
-            }
-            rx.Append('$');
-            return System.Text.RegularExpressions.Regex.IsMatch(value.TrimEnd(), rx.ToString(), System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
-        }
-
         sealed class Parser
         {
             readonly string s;
@@ -244,7 +228,7 @@ namespace DevExpress.Web
             public GridCriteria ParseOr()
             {
                 var left = ParseAnd();
-                while (Word("Or") || Sym("||"))
+                while (Word("Or"))
                 {
                     var l = left; var r = ParseAnd();
                     left = new Fn(i => Truth(l.Eval(i)) || Truth(r.Eval(i)));
@@ -254,30 +238,20 @@ namespace DevExpress.Web
 
             GridCriteria ParseAnd()
             {
-                var left = ParseNot();
-                while (Word("And") || Sym("&&"))
+                var left = ParseCompare();
+                while (Word("And"))
                 {
-                    var l = left; var r = ParseNot();
+                    var l = left; var r = ParseCompare();
                     left = new Fn(i => Truth(l.Eval(i)) && Truth(r.Eval(i)));
                 }
                 return left;
-            }
-
-            GridCriteria ParseNot()
-            {
-                if (Word("Not") || Sym("!"))
-                {
-                    var inner = ParseNot();
-                    return new Fn(i => !Truth(inner.Eval(i)));
-                }
-                return ParseCompare();
             }
 
             GridCriteria ParseCompare()
             {
                 var left = ParseAdd();
                 SkipBlanks();
-                string[] ops = { "==", "!=", "<>", ">=", "<=", "=", ">", "<" };
+                string[] ops = { "<>", ">=", "<=", "=", ">", "<" };
                 foreach (var op in ops)
                 {
                     if (Sym(op))
@@ -286,55 +260,13 @@ namespace DevExpress.Web
                         return new Fn(i =>
                         {
                             object a = l.Eval(i), b = r.Eval(i);
-                            if (o == "=" || o == "==") return a == null || b == null ? a == b : GridData.Compare(a, b) == 0;
-                            if (o == "<>" || o == "!=") return a == null || b == null ? a != b : GridData.Compare(a, b) != 0;
+                            if (o == "=") return a == null || b == null ? a == b : GridData.Compare(a, b) == 0;
+                            if (o == "<>") return a == null || b == null ? a != b : GridData.Compare(a, b) != 0;
                             if (a == null || b == null) return false;
                             int c = GridData.Compare(a, b);
                             return o == ">" ? c > 0 : o == "<" ? c < 0 : o == ">=" ? c >= 0 : c <= 0;
                         });
                     }
-                }
-                if (Word("Like"))
-                {
-                    var l = left; var r = ParseAdd();
-                    return new Fn(i => LikeMatch(Str(l.Eval(i)), Str(r.Eval(i))));
-                }
-                if (Word("Between"))
-                {
-                    Expect("(");
-                    var lo = ParseAdd(); Expect(","); var hi = ParseAdd(); Expect(")");
-                    var l = left;
-                    return new Fn(i =>
-                    {
-                        var v = l.Eval(i);
-                        return v != null && GridData.Compare(v, lo.Eval(i)) >= 0 && GridData.Compare(v, hi.Eval(i)) <= 0;
-                    });
-                }
-                if (Word("In"))
-                {
-                    Expect("(");
-                    var items = new List<GridCriteria>();
-                    do { items.Add(ParseAdd()); } while (Sym(","));
-                    Expect(")");
-                    var l = left;
-                    return new Fn(i =>
-                    {
-                        var v = l.Eval(i);
-                        foreach (var it in items)
-                            if (v != null && GridData.Compare(v, it.Eval(i)) == 0) return true;
-                        return false;
-                    });
-                }
-                int save = Pos;
-                if (Word("Is"))
-                {
-                    bool not = Word("Not");
-                    if (Word("Null"))
-                    {
-                        var l = left;
-                        return new Fn(i => (l.Eval(i) == null) != not);
-                    }
-                    Pos = save;
                 }
                 return left;
             }
@@ -354,16 +286,6 @@ namespace DevExpress.Web
                             if (a is string || b is string || a == null || b == null)
                                 return Str(a) + Str(b);
                             return Convert.ToDecimal(a) + Convert.ToDecimal(b);
-                        });
-                    }
-                    else if (Pos < s.Length && s[Pos] == '-' )
-                    {
-                        Pos++;
-                        var l = left; var r = ParsePrimary();
-                        left = new Fn(i =>
-                        {
-                            object a = l.Eval(i), b = r.Eval(i);
-                            return a == null || b == null ? null : (object)(Convert.ToDecimal(a) - Convert.ToDecimal(b));
                         });
                     }
                     else
@@ -426,7 +348,6 @@ namespace DevExpress.Web
                     int start = Pos++;
                     while (Pos < s.Length && (char.IsDigit(s[Pos]) || s[Pos] == '.')) Pos++;
                     var num = decimal.Parse(s.Substring(start, Pos - start), CultureInfo.InvariantCulture);
-                    if (Pos < s.Length && "mMdDfFlLuU".IndexOf(s[Pos]) >= 0) Pos++;
                     return new Fn(i => num);
                 }
                 if (char.IsLetter(ch) || ch == '_')
@@ -434,9 +355,6 @@ namespace DevExpress.Web
                     int start = Pos;
                     while (Pos < s.Length && (char.IsLetterOrDigit(s[Pos]) || s[Pos] == '_' || s[Pos] == '.')) Pos++;
                     var name = s.Substring(start, Pos - start);
-                    if (string.Equals(name, "True", StringComparison.OrdinalIgnoreCase)) return new Fn(i => true);
-                    if (string.Equals(name, "False", StringComparison.OrdinalIgnoreCase)) return new Fn(i => false);
-                    if (string.Equals(name, "Null", StringComparison.OrdinalIgnoreCase)) return new Fn(i => null);
                     SkipBlanks();
                     if (Pos < s.Length && s[Pos] == '(')
                     {
@@ -462,17 +380,9 @@ namespace DevExpress.Web
                 switch (name.ToLowerInvariant())
                 {
                     case "trim": return new Fn(i => arg0(i)?.Trim());
-                    case "upper": return new Fn(i => arg0(i)?.ToUpperInvariant());
-                    case "lower": return new Fn(i => arg0(i)?.ToLowerInvariant());
-                    case "len": return new Fn(i => arg0(i)?.Length);
-                    case "concat": return new Fn(i => { var sb = new StringBuilder(); foreach (var x in a) sb.Append(Str(x.Eval(i))); return sb.ToString(); });
                     case "contains": return new Fn(i => arg0(i) != null && arg1(i) != null && arg0(i).IndexOf(arg1(i), StringComparison.OrdinalIgnoreCase) >= 0);
                     case "startswith": return new Fn(i => arg0(i) != null && arg1(i) != null && arg0(i).StartsWith(arg1(i), StringComparison.OrdinalIgnoreCase));
                     case "endswith": return new Fn(i => arg0(i) != null && arg1(i) != null && arg0(i).TrimEnd().EndsWith(arg1(i), StringComparison.OrdinalIgnoreCase));
-                    case "isnull": return a.Count == 1 ? new Fn(i => a[0].Eval(i) == null) : new Fn(i => a[0].Eval(i) ?? a[1].Eval(i));
-                    case "isnullorempty": return new Fn(i => string.IsNullOrEmpty(arg0(i)));
-                    case "iif": return new Fn(i => Truth(a[0].Eval(i)) ? a[1].Eval(i) : a[2].Eval(i));
-                    case "tostr": return new Fn(i => arg0(i));
                 }
                 throw new FormatException("Unknown function " + name + " in criteria: " + s);
             }

@@ -81,7 +81,7 @@ namespace DevExpress.Web
         }
 
         static readonly Regex Condition = new Regex(
-            @"^\s*(?:(?<op>Contains|StartsWith|EndsWith)\(\s*\[(?<f>[^\]]+)\]\s*,\s*(?<v>'(?:[^']|'')*'|#[^#]*#|[-\d.]+)\s*\)|\[(?<f>[^\]]+)\]\s*(?<op><>|>=|<=|=|>|<|Like)\s*(?<v>'(?:[^']|'')*'|#[^#]*#|[-\d.]+))\s*$",
+            @"^\s*(?:(?<op>Contains|StartsWith|EndsWith)\(\s*\[(?<f>[^\]]+)\]\s*,\s*(?<v>'(?:[^']|'')*'|#[^#]*#|[-\d.]+)\s*\)|\[(?<f>[^\]]+)\]\s*(?<op><>|>=|<=|=|>|<)\s*(?<v>'(?:[^']|'')*'|#[^#]*#|[-\d.]+))\s*$",
             RegexOptions.IgnoreCase);
 
         /// <summary>The conditions of a simple expression (conditions joined by one kind of And/Or), or null.</summary>

@@ -282,14 +282,7 @@ namespace DevExpress.Web
             switch (condition)
             {
                 case AutoFilterCondition.Contains: return s.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0;
-                case AutoFilterCondition.DoesNotContain: return s.IndexOf(text, StringComparison.OrdinalIgnoreCase) < 0;
-                case AutoFilterCondition.EndsWith: return s.TrimEnd().EndsWith(text, StringComparison.OrdinalIgnoreCase);
                 case AutoFilterCondition.BeginsWith: return s.TrimStart().StartsWith(text, StringComparison.OrdinalIgnoreCase);
-                case AutoFilterCondition.NotEqual: return GridData.Compare(value, text) != 0;
-                case AutoFilterCondition.Less: return GridData.Compare(value, text) < 0;
-                case AutoFilterCondition.LessOrEqual: return GridData.Compare(value, text) <= 0;
-                case AutoFilterCondition.Greater: return GridData.Compare(value, text) > 0;
-                case AutoFilterCondition.GreaterOrEqual: return GridData.Compare(value, text) >= 0;
                 default: return value != null && (GridData.Compare(value, text) == 0 || s.StartsWith(text, StringComparison.OrdinalIgnoreCase));
             }
         }
