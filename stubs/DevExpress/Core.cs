@@ -114,6 +114,20 @@ namespace DevExpress.Web
             writer.Write(sb.ToString());
         }
 
+        /// <summary>Finds the control with this id in this or an outer naming container.</summary>
+        protected Control FindControlUp(string id)
+        {
+            for (Control nc = NamingContainer; nc != null; nc = nc.NamingContainer)
+            {
+                Control c = nc.FindControl(id);
+                if (c != null)
+                    return c;
+                if (nc == Page)
+                    break;
+            }
+            return Page != null ? Page.FindControl(id) : null;
+        }
+
         void IPostBackEventHandler.RaisePostBackEvent(string eventArgument)
         {
             RaisePostBackEvent(eventArgument);
@@ -141,17 +155,7 @@ namespace DevExpress.Web
         /// <summary>Finds the data source control named by DataSourceID in this or an outer naming container.</summary>
         protected internal Control FindDataSourceControl()
         {
-            if (string.IsNullOrEmpty(DataSourceID))
-                return null;
-            for (Control nc = NamingContainer; nc != null; nc = nc.NamingContainer)
-            {
-                Control c = nc.FindControl(DataSourceID);
-                if (c != null)
-                    return c;
-                if (nc == Page)
-                    break;
-            }
-            return Page != null ? Page.FindControl(DataSourceID) : null;
+            return string.IsNullOrEmpty(DataSourceID) ? null : FindControlUp(DataSourceID);
         }
 
         /// <summary>Selects the rows (DataSource, or DataSourceID's default view).</summary>

@@ -23,17 +23,7 @@ namespace DevExpress.Web
         /// <summary>The grid named by GridViewID, looked for in this and the outer naming containers.</summary>
         ASPxGridView Grid
         {
-            get
-            {
-                for (Control nc = NamingContainer; nc != null; nc = nc.NamingContainer)
-                {
-                    if (nc.FindControl(GridViewID) is ASPxGridView g)
-                        return g;
-                    if (nc == Page)
-                        break;
-                }
-                throw new InvalidOperationException("The grid '" + GridViewID + "' was not found.");
-            }
+            get { return FindControlUp(GridViewID) as ASPxGridView ?? throw new InvalidOperationException("The grid '" + GridViewID + "' was not found."); }
         }
 
         string BaseName { get { return string.IsNullOrEmpty(FileName) ? (string.IsNullOrEmpty(GridViewID) ? "Export" : GridViewID) : FileName; } }

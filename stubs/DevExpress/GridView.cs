@@ -228,18 +228,11 @@ namespace DevExpress.Web
         /// <summary>Rows of another data source control (combo columns), found like the grid's own.</summary>
         internal IEnumerable SelectFrom(string dataSourceID)
         {
-            for (Control nc = NamingContainer; nc != null; nc = nc.NamingContainer)
-            {
-                if (nc.FindControl(dataSourceID) is IDataSource ds)
-                {
-                    IEnumerable result = null;
-                    ds.GetView("").Select(DataSourceSelectArguments.Empty, data => result = data);
-                    return result;
-                }
-                if (nc == Page)
-                    break;
-            }
-            return null;
+            if (!(FindControlUp(dataSourceID) is IDataSource ds))
+                return null;
+            IEnumerable result = null;
+            ds.GetView("").Select(DataSourceSelectArguments.Empty, data => result = data);
+            return result;
         }
 
         List<object> FilterRows(List<object> rows)
