@@ -428,13 +428,10 @@ namespace DevExpress.Web
         object FindRowByKey(object key)
         {
             var text = KeyText(key);
-            foreach (var r in Rows)
+            _ = Rows;
+            foreach (var r in allRows)
                 if (KeyText(KeyOf(r)) == text)
                     return r;
-            if (allRows != null)
-                foreach (var r in allRows)
-                    if (KeyText(KeyOf(r)) == text)
-                        return r;
             return null;
         }
 
@@ -817,13 +814,16 @@ namespace DevExpress.Web
             if (settingsDetail.ShowDetailRow && templates.DetailRow != null)
             {
                 foreach (object[] e in Expanded)
-                {
-                    var container = new GridViewDetailRowTemplateContainer(this, e[0]) { ID = "DR" + e[1] };
-                    templates.DetailRow.InstantiateIn(container);
-                    Controls.Add(container);
-                    detailContainers[KeyText(e[0])] = container;
-                }
+                    AddDetailContainer(e[0], (int)e[1]);
             }
+        }
+
+        void AddDetailContainer(object key, int number)
+        {
+            var container = new GridViewDetailRowTemplateContainer(this, key) { ID = "DR" + number };
+            templates.DetailRow.InstantiateIn(container);
+            Controls.Add(container);
+            detailContainers[KeyText(key)] = container;
         }
 
         void SetExpanded(int visibleIndex, bool expand)
@@ -850,10 +850,7 @@ namespace DevExpress.Web
                 int next = ViewState["EXPN"] is int n ? n : 0;
                 ViewState["EXPN"] = next + 1;
                 list.Add(new object[] { key, next });
-                var container = new GridViewDetailRowTemplateContainer(this, key) { ID = "DR" + next };
-                templates.DetailRow.InstantiateIn(container);
-                Controls.Add(container);
-                detailContainers[KeyText(key)] = container;
+                AddDetailContainer(key, next);
             }
             ViewState["EXP"] = list;
         }
