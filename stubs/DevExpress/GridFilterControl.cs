@@ -62,8 +62,6 @@ namespace DevExpress.Web
             set { ViewState["FE"] = value; }
         }
 
-        public bool SaveStateToCookies { get; set; }
-
         protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
         protected override string ClientTypeName { get { return "FilterControl"; } }
 
@@ -79,11 +77,11 @@ namespace DevExpress.Web
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            GridScript.Register(Page);
+            DxScript.Register(Page, "GridView.js");
         }
 
         static readonly Regex Condition = new Regex(
-            @"^\s*(?:(?<op>Contains|StartsWith|EndsWith)\(\s*\[(?<f>[^\]]+)\]\s*,\s*(?<v>'(?:[^']|'')*'|#[^#]*#|[-\d.]+)\s*\)|\[(?<f>[^\]]+)\]\s*(?<op><>|>=|<=|=|>|<|Like)\s*(?<v>'(?:[^']|'')*'|#[^#]*#|[-\d.]+))\s*$",
+            @"^\s*(?:(?<op>Contains|StartsWith|EndsWith)\(\s*\[(?<f>[^\]]+)\]\s*,\s*(?<v>'(?:[^']|'')*'|#[^#]*#|[-\d.]+)\s*\)|\[(?<f>[^\]]+)\]\s*(?<op><>|>=|<=|=|>|<)\s*(?<v>'(?:[^']|'')*'|#[^#]*#|[-\d.]+))\s*$",
             RegexOptions.IgnoreCase);
 
         /// <summary>The conditions of a simple expression (conditions joined by one kind of And/Or), or null.</summary>

@@ -84,7 +84,6 @@ namespace DevExpress.Web
         public GridViewClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
 
         public bool AutoGenerateColumns { get; set; } = true;
-        public bool AutoCalculateCallbackColumnSummaryTotals { get; set; }
 
         public string Caption
         {
@@ -110,7 +109,7 @@ namespace DevExpress.Web
             set { ViewState["FOC"] = value; }
         }
 
-        public GridViewSelection Selection { get { return selection ?? (selection = new GridViewSelection(this)); } }
+        public GridViewSelection Selection { get { return selection ?? (selection = new GridViewSelection()); } }
 
         protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
         protected override string ClientTypeName { get { return "GridView"; } }
@@ -138,7 +137,7 @@ namespace DevExpress.Web
         List<object> visibleRows;
         bool postedRead, postedBatchIgnored;
         bool raisedEvent;
-        // Batch cell values: row key → column index → text (posted inputs, SetRowValues).
+        // Batch cell values: row key → column index → text (posted inputs).
         readonly Dictionary<string, Dictionary<int, string>> batchValues = new Dictionary<string, Dictionary<int, string>>();
         Dictionary<GridViewColumn, string> editErrors;
         string editRowError;
@@ -229,18 +228,11 @@ namespace DevExpress.Web
         /// <summary>Rows of another data source control (combo columns), found like the grid's own.</summary>
         internal IEnumerable SelectFrom(string dataSourceID)
         {
-            for (Control nc = NamingContainer; nc != null; nc = nc.NamingContainer)
-            {
-                if (nc.FindControl(dataSourceID) is IDataSource ds)
-                {
-                    IEnumerable result = null;
-                    ds.GetView("").Select(DataSourceSelectArguments.Empty, data => result = data);
-                    return result;
-                }
-                if (nc == Page)
-                    break;
-            }
-            return null;
+            if (!(FindControlUp(dataSourceID) is IDataSource ds))
+                return null;
+            IEnumerable result = null;
+            ds.GetView("").Select(DataSourceSelectArguments.Empty, data => result = data);
+            return result;
         }
 
         List<object> FilterRows(List<object> rows)
@@ -283,14 +275,7 @@ namespace DevExpress.Web
             switch (condition)
             {
                 case AutoFilterCondition.Contains: return s.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0;
-                case AutoFilterCondition.DoesNotContain: return s.IndexOf(text, StringComparison.OrdinalIgnoreCase) < 0;
-                case AutoFilterCondition.EndsWith: return s.TrimEnd().EndsWith(text, StringComparison.OrdinalIgnoreCase);
                 case AutoFilterCondition.BeginsWith: return s.TrimStart().StartsWith(text, StringComparison.OrdinalIgnoreCase);
-                case AutoFilterCondition.NotEqual: return GridData.Compare(value, text) != 0;
-                case AutoFilterCondition.Less: return GridData.Compare(value, text) < 0;
-                case AutoFilterCondition.LessOrEqual: return GridData.Compare(value, text) <= 0;
-                case AutoFilterCondition.Greater: return GridData.Compare(value, text) > 0;
-                case AutoFilterCondition.GreaterOrEqual: return GridData.Compare(value, text) >= 0;
                 default: return value != null && (GridData.Compare(value, text) == 0 || s.StartsWith(text, StringComparison.OrdinalIgnoreCase));
             }
         }
@@ -443,13 +428,10 @@ namespace DevExpress.Web
         object FindRowByKey(object key)
         {
             var text = KeyText(key);
-            foreach (var r in Rows)
+            _ = Rows;
+            foreach (var r in allRows)
                 if (KeyText(KeyOf(r)) == text)
                     return r;
-            if (allRows != null)
-                foreach (var r in allRows)
-                    if (KeyText(KeyOf(r)) == text)
-                        return r;
             return null;
         }
 
@@ -458,9 +440,6 @@ namespace DevExpress.Web
             var rows = Rows;
             return visibleIndex >= 0 && visibleIndex < rows.Count ? rows[visibleIndex] : null;
         }
-
-        public int VisibleRowCount { get { return Rows.Count; } }
-        public int DataRowCount { get { return Rows.Count; } }
 
         public object GetRow(int visibleIndex) { return RowAt(visibleIndex); }
 
@@ -471,44 +450,6 @@ namespace DevExpress.Web
         public List<object> GetCurrentPageRowValues(params string[] fieldNames)
         {
             return PageRange.Select(i => GetValues(Rows[i], fieldNames)).ToList();
-        }
-
-        public List<object> GetSelectedFieldValues(params string[] fieldNames)
-        {
-            var selected = SelectedKeys;
-            return Rows.Where(r => selected.Contains(KeyText(KeyOf(r)))).Select(r => GetValues(r, fieldNames)).ToList();
-        }
-
-        ArrayList SelectedKeys
-        {
-            get { return ViewState["SEL"] as ArrayList ?? new ArrayList(); }
-        }
-
-        internal void SetSelection(bool all)
-        {
-            var list = new ArrayList();
-            if (all)
-                foreach (var r in Rows)
-                    list.Add(KeyText(KeyOf(r)));
-            ViewState["SEL"] = list;
-        }
-
-        /// <summary>Sets a cell's value for the next save of a batch edit (shown in the row's editor).</summary>
-        public void SetRowValues(int visibleIndex, string fieldName, object value)
-        {
-            BatchEditSetCellValue(visibleIndex, fieldName, value);
-        }
-
-        public void BatchEditSetCellValue(int visibleIndex, string fieldName, object value)
-        {
-            var row = RowAt(visibleIndex);
-            var column = ColumnByField(fieldName);
-            if (row == null || column == null)
-                return;
-            var key = KeyText(KeyOf(row));
-            if (!batchValues.TryGetValue(key, out var cells))
-                batchValues[key] = cells = new Dictionary<int, string>();
-            cells[columns.IndexOf(column)] = EditorText(column, value);
         }
 
         public void ClearSort()
@@ -526,20 +467,6 @@ namespace DevExpress.Web
                 d.SortIndex = 0;
                 d.SortOrder = order;
             }
-        }
-
-        public Control FindRowCellTemplateControl(int visibleIndex, GridViewDataColumn column, string id)
-        {
-            if (renderedRows != null && renderedRows.TryGetValue(visibleIndex, out var row))
-                foreach (TableCell cell in row.Cells)
-                    foreach (Control c in cell.Controls)
-                        if (c is GridViewDataItemTemplateContainer tc && (column == null || tc.Column == column))
-                        {
-                            var found = tc.FindControl(id);
-                            if (found != null)
-                                return found;
-                        }
-            return null;
         }
 
         public override void DataBind()
@@ -571,21 +498,6 @@ namespace DevExpress.Web
 
         bool IsEditing { get { return EditingKey != null || IsNewRowEditing; } }
 
-        public int EditingRowVisibleIndex
-        {
-            get
-            {
-                if (EditingKey == null)
-                    return -1;
-                var text = KeyText(EditingKey);
-                var rows = Rows;
-                for (int i = 0; i < rows.Count; i++)
-                    if (KeyText(KeyOf(rows[i])) == text)
-                        return i;
-                return -1;
-            }
-        }
-
         bool IsBatch { get { return settingsEditing.Mode == GridViewEditingMode.Batch; } }
 
         object pendingEditKey;
@@ -602,11 +514,8 @@ namespace DevExpress.Web
                 return;
             var key = KeyOf(row);
             pendingEditKey = key;
-            var e = new ASPxStartRowEditingEventArgs(key);
-            StartRowEditing?.Invoke(this, e);
+            StartRowEditing?.Invoke(this, new ASPxStartRowEditingEventArgs());
             pendingEditKey = null;
-            if (e.Cancel)
-                return;
             IsNewRowEditing = false;
             EditingKey = key;
         }
@@ -638,8 +547,7 @@ namespace DevExpress.Web
             var row = key != null ? FindRowByKey(key) : null;
             if (row == null && !IsNewRowEditing)
                 return;
-            var values = RowValues(row);
-            var e = new ASPxDataValidationEventArgs(IsNewRowEditing, KeyValues(row), values, RowValues(row));
+            var e = new ASPxDataValidationEventArgs(RowValues(row));
             RowValidating?.Invoke(this, e);
             if (e.HasErrors)
             {
@@ -781,9 +689,8 @@ namespace DevExpress.Web
         {
             DataView().Update(keys, values, oldValues, (affected, ex) =>
             {
-                var e = new ASPxDataUpdatedEventArgs(affected, ex, keys, values, oldValues);
-                RowUpdated?.Invoke(this, e);
-                return ex == null || e.ExceptionHandled;
+                RowUpdated?.Invoke(this, new ASPxDataUpdatedEventArgs());
+                return ex == null;
             });
         }
 
@@ -837,7 +744,7 @@ namespace DevExpress.Web
             }
             var keys = KeyValues(row);
             var oldValues = RowValues(row);
-            var e = new ASPxDataValidationEventArgs(isNew, keys, values, oldValues);
+            var e = new ASPxDataValidationEventArgs(values);
             foreach (var err in errors)
                 e.Errors[err.Key] = err.Value;
             RowValidating?.Invoke(this, e);
@@ -907,13 +814,16 @@ namespace DevExpress.Web
             if (settingsDetail.ShowDetailRow && templates.DetailRow != null)
             {
                 foreach (object[] e in Expanded)
-                {
-                    var container = new GridViewDetailRowTemplateContainer(this, e[0]) { ID = "DR" + e[1] };
-                    templates.DetailRow.InstantiateIn(container);
-                    Controls.Add(container);
-                    detailContainers[KeyText(e[0])] = container;
-                }
+                    AddDetailContainer(e[0], (int)e[1]);
             }
+        }
+
+        void AddDetailContainer(object key, int number)
+        {
+            var container = new GridViewDetailRowTemplateContainer(this, key) { ID = "DR" + number };
+            templates.DetailRow.InstantiateIn(container);
+            Controls.Add(container);
+            detailContainers[KeyText(key)] = container;
         }
 
         void SetExpanded(int visibleIndex, bool expand)
@@ -940,10 +850,7 @@ namespace DevExpress.Web
                 int next = ViewState["EXPN"] is int n ? n : 0;
                 ViewState["EXPN"] = next + 1;
                 list.Add(new object[] { key, next });
-                var container = new GridViewDetailRowTemplateContainer(this, key) { ID = "DR" + next };
-                templates.DetailRow.InstantiateIn(container);
-                Controls.Add(container);
-                detailContainers[KeyText(key)] = container;
+                AddDetailContainer(key, next);
             }
             ViewState["EXP"] = list;
         }
@@ -1103,12 +1010,11 @@ namespace DevExpress.Web
         #region Rendering
 
         Table table;
-        Dictionary<int, GridViewTableRow> renderedRows;
 
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            GridScript.Register(Page);
+            DxScript.Register(Page, "GridView.js");
             EnsureChildControls();
             BuildTable();
         }
@@ -1136,7 +1042,6 @@ namespace DevExpress.Web
         {
             if (table != null)
                 Controls.Remove(table);
-            renderedRows = new Dictionary<int, GridViewTableRow>();
             var t = table = new Table { ID = "DXMainTable", EnableViewState = false, CellPadding = 3, CellSpacing = 0, GridLines = GridLines.Both };
             Controls.Add(t);
             t.Attributes["class"] = "dxgvTable";
@@ -1187,7 +1092,6 @@ namespace DevExpress.Web
                     continue;
                 }
                 var tr = DataRow(t, visible, detail, row, i, key);
-                renderedRows[i] = tr;
                 if (detail && detailContainers.TryGetValue(KeyText(key), out var container))
                 {
                     var dr = new GridViewTableRow();
@@ -1318,34 +1222,25 @@ namespace DevExpress.Web
                         cell.Controls.Add(new LiteralControl(EditorHtml(d, BatchName(keyText, index), text, visibleIndex, EditorText(d, value))));
                     }
                     else
-                        AddDisplayControl(cell, d, row, value, visibleIndex);
+                        AddDisplayControl(cell, d, value);
                     cells.Add(new KeyValuePair<GridViewDataColumn, GridViewTableDataCell>(d, cell));
                 }
             }
             foreach (var pair in cells)
-                HtmlDataCellPrepared?.Invoke(this, new ASPxGridViewTableDataCellEventArgs(this, pair.Value, pair.Key, visibleIndex, row, key, GetItemValue(row, pair.Key.FieldName)));
+                HtmlDataCellPrepared?.Invoke(this, new ASPxGridViewTableDataCellEventArgs(pair.Value, pair.Key, GetItemValue(row, pair.Key.FieldName)));
             HtmlRowPrepared?.Invoke(this, new ASPxGridViewTableRowEventArgs(this, tr, GridViewRowType.Data, visibleIndex, row, key));
             return tr;
         }
 
-        void AddDisplayControl(TableCell cell, GridViewDataColumn column, object row, object value, int visibleIndex)
+        void AddDisplayControl(TableCell cell, GridViewDataColumn column, object value)
         {
-            if (column.DataItemTemplate != null)
-            {
-                var container = new GridViewDataItemTemplateContainer(this, visibleIndex, row, column);
-                column.DataItemTemplate.InstantiateIn(container);
-                cell.Controls.Add(container);
-                container.DataBind();
-                return;
-            }
             if (column is GridViewDataHyperLinkColumn link)
             {
                 var p = link.PropertiesHyperLinkEdit;
                 var h = new HyperLink();
                 if (value != null)
                     h.NavigateUrl = ResolveUrl(string.Format(string.IsNullOrEmpty(p.NavigateUrlFormatString) ? "{0}" : p.NavigateUrlFormatString, value));
-                h.Text = HttpUtility.HtmlEncode(!string.IsNullOrEmpty(p.Text) ? p.Text
-                    : !string.IsNullOrEmpty(p.TextFormatString) ? string.Format(p.TextFormatString, value) : p.FormatValue(value));
+                h.Text = HttpUtility.HtmlEncode(!string.IsNullOrEmpty(p.Text) ? p.Text : p.FormatValue(value));
                 if (!string.IsNullOrEmpty(p.Target))
                     h.Target = p.Target;
                 cell.Controls.Add(h);
@@ -1433,11 +1328,11 @@ namespace DevExpress.Web
                     {
                         string text = showPostedEditValues && form[EditName(index)] != null ? form[EditName(index)] : EditorText(d, value);
                         var editor = new ASPxTextBox();
-                        CellEditorInitialize?.Invoke(this, new ASPxGridViewEditorEventArgs(d, visibleIndex, editor, row != null ? KeyOf(row) : null, value));
+                        CellEditorInitialize?.Invoke(this, new ASPxGridViewEditorEventArgs(editor));
                         cell.Controls.Add(new LiteralControl(EditorHtml(d, EditName(index), text, visibleIndex, null)));
                     }
                     else
-                        AddDisplayControl(cell, d, dataItem, value, visibleIndex);
+                        AddDisplayControl(cell, d, value);
                     if (editErrors != null && editErrors.TryGetValue(d, out var error))
                         cell.Controls.Add(new LiteralControl("<div style=\"color:Red\">" + HttpUtility.HtmlEncode(error) + "</div>"));
                 }
@@ -1573,14 +1468,10 @@ namespace DevExpress.Web
             writer.Write("</div>");
         }
 
-        public override void RenderEndTag(HtmlTextWriter writer)
+        // The client object (GridView.js): columns for GetColumnByField, and whether the server handled a grid
+        // action (its EndCallback then runs on load).
+        protected override void AddClientProperties(IDictionary<string, object> props)
         {
-            writer.RenderEndTag();
-            // The client object (GridView.js): columns for GetColumnByField, the cp* JSProperties, and
-            // whether the server handled a grid action (its EndCallback then runs on load).
-            var props = new Dictionary<string, object>();
-            props["id"] = ClientID;
-            props["uid"] = UniqueID;
             props["batch"] = IsBatch;
             props["endCallback"] = raisedEvent;
             var cols = new ArrayList();
@@ -1590,9 +1481,6 @@ namespace DevExpress.Web
                 cols.Add(h);
             }
             props["columns"] = cols;
-            foreach (var p in JSProperties)
-                props[p.Key] = p.Value;
-            writer.Write("<script type=\"text/javascript\">dxStub.create(\"GridView\"," + DxScript.Json(ClientInstanceName) + "," + DxScript.Json(props) + "," + GridScript.Events(clientSideEvents) + ");</script>");
         }
 
         /// <summary>Renders a control kept elsewhere in the tree (a detail row's container) at this place.</summary>
