@@ -68,8 +68,7 @@ copy 001_RentaNix/src/ReceiverManager/_legacy/1-EnterReceiver.aspx Receiver/1-En
 sed -i "s/127\.0\.0\.1,14330/127.0.0.1,$SQL_PORT/" "$WEB/Web.config"
 
 # SQL Server stand-in
-setsid dotnet "$SQLDLL" --port "$SQL_PORT" --db "$DATA/Apex.db" --schema Database/Apex.sql \
-    >"$DATA/sqlserver.log" 2>&1 < /dev/null &
+setsid dotnet "$SQLDLL" --port "$SQL_PORT" >"$DATA/sqlserver.log" 2>&1 < /dev/null &
 echo $! > "$DATA/sqlserver.pid"
 for _ in $(seq 100); do
     grep -q "listening on" "$DATA/sqlserver.log" && break

@@ -46,7 +46,6 @@ namespace System.Web.UI.WebControls
 
         public event EventHandler<LinqDataSourceInsertEventArgs> Inserting;
         public event EventHandler<LinqDataSourceUpdateEventArgs> Updating;
-        public event EventHandler<LinqDataSourceDeleteEventArgs> Deleting;
 
         protected override DataSourceView GetView(string viewName)
         {
@@ -60,7 +59,6 @@ namespace System.Web.UI.WebControls
 
         internal void OnInserting(LinqDataSourceInsertEventArgs e) { Inserting?.Invoke(this, e); }
         internal void OnUpdating(LinqDataSourceUpdateEventArgs e) { Updating?.Invoke(this, e); }
-        internal void OnDeleting(LinqDataSourceDeleteEventArgs e) { Deleting?.Invoke(this, e); }
     }
 
     public class LinqDataSourceView : DataSourceView
@@ -75,9 +73,6 @@ namespace System.Web.UI.WebControls
         public override bool CanInsert { get { return owner.EnableInsert; } }
         public override bool CanUpdate { get { return owner.EnableUpdate; } }
         public override bool CanDelete { get { return owner.EnableDelete; } }
-        public override bool CanSort { get { return true; } }
-        public override bool CanPage { get { return true; } }
-        public override bool CanRetrieveTotalRowCount { get { return true; } }
 
         protected override IEnumerable ExecuteSelect(DataSourceSelectArguments arguments)
         {
@@ -106,18 +101,10 @@ namespace System.Web.UI.WebControls
                     query = query.Where(where, args);
                 }
 
-                string sort = arguments.SortExpression;
                 if (!String.IsNullOrEmpty(owner.OrderBy))
-                    sort = String.IsNullOrEmpty(sort) ? owner.OrderBy : sort + ", " + owner.OrderBy;
-                if (!String.IsNullOrEmpty(sort))
-                    query = query.OrderBy(sort);
+                    query = query.OrderBy(owner.OrderBy);
                 if (!String.IsNullOrEmpty(owner.Select))
                     query = query.Select(owner.Select);
-
-                if (arguments.RetrieveTotalRowCount)
-                    arguments.TotalRowCount = query.Count();
-                if (arguments.MaximumRows > 0)
-                    query = query.Skip(arguments.StartRowIndex).Take(arguments.MaximumRows);
 
                 IList list = NewList(query.ElementType);
                 foreach (object row in query)
@@ -137,9 +124,6 @@ namespace System.Web.UI.WebControls
 
                 var e = new LinqDataSourceInsertEventArgs(entity);
                 owner.OnInserting(e);
-                if (e.Cancel)
-                    return 0;
-
                 table.InsertOnSubmit(e.NewObject);
                 context.SubmitChanges();
             }
@@ -153,16 +137,11 @@ namespace System.Web.UI.WebControls
             {
                 ITable table = (ITable)GetTable(context);
                 MetaType metaType = context.Mapping.GetMetaType(table.ElementType);
-                object entity = Load(context, metaType, keys, oldValues);
+                object entity = Load(context, metaType, keys);
                 if (entity == null)
                     return 0;
                 SetValues(metaType, entity, values);
-
-                var e = new LinqDataSourceUpdateEventArgs(entity);
-                owner.OnUpdating(e);
-                if (e.Cancel)
-                    return 0;
-
+                owner.OnUpdating(new LinqDataSourceUpdateEventArgs(entity));
                 context.SubmitChanges();
             }
             OnDataSourceViewChanged(EventArgs.Empty);
@@ -175,15 +154,9 @@ namespace System.Web.UI.WebControls
             {
                 ITable table = (ITable)GetTable(context);
                 MetaType metaType = context.Mapping.GetMetaType(table.ElementType);
-                object entity = Load(context, metaType, keys, oldValues);
+                object entity = Load(context, metaType, keys);
                 if (entity == null)
                     return 0;
-
-                var e = new LinqDataSourceDeleteEventArgs(entity);
-                owner.OnDeleting(e);
-                if (e.Cancel)
-                    return 0;
-
                 table.DeleteOnSubmit(entity);
                 context.SubmitChanges();
             }
@@ -212,17 +185,16 @@ namespace System.Web.UI.WebControls
             return (IQueryable)table;
         }
 
-        // Reloads the row by its primary key (from keys, else from the old values), so LINQ to SQL's
-        // change tracking sees the stored values as the original ones.
-        private static object Load(DataContext context, MetaType metaType, IDictionary keys, IDictionary oldValues)
+        // Reloads the row by its primary key, so LINQ to SQL's change tracking sees the stored values as
+        // the original ones.
+        private static object Load(DataContext context, MetaType metaType, IDictionary keys)
         {
             var terms = new List<string>();
             var args = new List<object>();
             foreach (MetaDataMember member in metaType.IdentityMembers)
             {
-                object value = keys != null && keys.Contains(member.Name) ? keys[member.Name] : oldValues?[member.Name];
                 terms.Add(member.Name + " == @" + args.Count);
-                args.Add(ConvertValue(value, member.Type));
+                args.Add(ConvertValue(keys[member.Name], member.Type));
             }
             return ((IQueryable)context.GetTable(metaType.Type)).Where(String.Join(" && ", terms), args.ToArray()).FirstOrDefault();
         }
@@ -267,7 +239,7 @@ namespace System.Web.UI.WebControls
         }
     }
 
-    public class LinqDataSourceInsertEventArgs : CancelEventArgs
+    public class LinqDataSourceInsertEventArgs : EventArgs
     {
         public LinqDataSourceInsertEventArgs(object newObject)
         {
@@ -277,7 +249,7 @@ namespace System.Web.UI.WebControls
         public object NewObject { get; private set; }
     }
 
-    public class LinqDataSourceUpdateEventArgs : CancelEventArgs
+    public class LinqDataSourceUpdateEventArgs : EventArgs
     {
         public LinqDataSourceUpdateEventArgs(object newObject)
         {
@@ -285,15 +257,5 @@ namespace System.Web.UI.WebControls
         }
 
         public object NewObject { get; private set; }
-    }
-
-    public class LinqDataSourceDeleteEventArgs : CancelEventArgs
-    {
-        public LinqDataSourceDeleteEventArgs(object originalObject)
-        {
-            OriginalObject = originalObject;
-        }
-
-        public object OriginalObject { get; private set; }
     }
 }

@@ -17,9 +17,7 @@ namespace SqlServerStandIn
                 switch (args[i])
                 {
                     case "--port": port = int.Parse(args[i + 1]); break;
-                    case "--db": db = args[i + 1]; break;
-                    case "--schema": schema = args[i + 1]; break;
-                    default: Console.Error.WriteLine("usage: SqlServer [--port n] [--db file] [--schema Apex.sql]"); return 2;
+                    default: Console.Error.WriteLine("usage: SqlServer [--port n]"); return 2;
                 }
             }
             Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
