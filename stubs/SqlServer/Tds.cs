@@ -9,7 +9,6 @@ namespace SqlServerStandIn
     sealed class TdsConnection
     {
         const int PacketSize = 4096;
-        static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };   // SQL_Latin1_General_CP1_CI_AS
         static long tranIds;
         readonly TcpClient client;
         readonly NetworkStream ns;
@@ -120,7 +119,7 @@ namespace SqlServerStandIn
             s = new Session(db);
             var w = new W();
             w.EnvChange(1, "Apex", "master");
-            w.U8(0xE3); w.U16(1 + 1 + Collation.Length + 1); w.U8(7); w.U8((byte)Collation.Length); w.Write(Collation); w.U8(0);
+            w.U8(0xE3); w.U16(1 + 1 + W.Collation.Length + 1); w.U8(7); w.U8((byte)W.Collation.Length); w.Write(W.Collation); w.U8(0);
             w.EnvChange(4, PacketSize.ToString(), PacketSize.ToString());
             var ack = new W();
             ack.U8(1);
@@ -141,9 +140,7 @@ namespace SqlServerStandIn
         void Rpc(byte[] msg)
         {
             var r = new R(msg, BitConverter.ToInt32(msg, 0));
-            int nl = r.U16();
-            string proc = nl == 0xFFFF ? (r.U16() == 10 ? "sp_executesql" : "?") : r.Str(nl);
-            r.U16();
+            r.U16(); r.U16(); r.U16();   // 0xFFFF, ProcID 10 (sp_executesql), option flags
             var ps = new List<(string name, object v, string type)>();
             while (r.Pos < msg.Length && msg[r.Pos] != 0x80 && msg[r.Pos] != 0xFF)
             {
@@ -151,14 +148,6 @@ namespace SqlServerStandIn
                 r.U8();
                 var v = r.Value(out string type);
                 ps.Add((name, v, type));
-            }
-            if (!proc.EndsWith("sp_executesql", StringComparison.OrdinalIgnoreCase) || ps.Count == 0)
-            {
-                var w = new W();
-                w.Error(new SqlError("Could not find stored procedure '" + proc + "'.", 2812));
-                w.Done(0xFE, 0x02, 0, 0);
-                Send(w);
-                return;
             }
             var prms = new Dictionary<string, (object, string)>(StringComparer.OrdinalIgnoreCase);
             foreach (var p in ps.Skip(2)) prms[p.name] = (p.v, p.type);
@@ -208,15 +197,17 @@ namespace SqlServerStandIn
             var w = new W();
             try
             {
-                if (req == 5) { r.U8(); BeginTran(w); }
+                if (req == 5)
+                {
+                    s.Begin();
+                    tranId = Interlocked.Increment(ref tranIds);
+                    w.TranEnv(8, tranId, 0);
+                }
                 else if (req == 7 || req == 8)
                 {
-                    r.Str(r.U8());
-                    bool again = r.Pos < msg.Length && (r.U8() & 1) != 0;
                     if (req == 7) s.Commit(); else s.Rollback();
                     w.TranEnv(req == 7 ? (byte)9 : (byte)10, 0, tranId);
                     tranId = 0;
-                    if (again) BeginTran(w);
                 }
             }
             catch (Exception e)
@@ -228,13 +219,6 @@ namespace SqlServerStandIn
             }
             w.Done(0xFD, 0, 0, 0);
             Send(w);
-        }
-
-        void BeginTran(W w)
-        {
-            s.Begin();
-            tranId = Interlocked.Increment(ref tranIds);
-            w.TranEnv(8, tranId, 0);
         }
 
         #endregion
@@ -253,19 +237,17 @@ namespace SqlServerStandIn
         public byte[] Bytes(int n) { var v = new byte[n]; Buffer.BlockCopy(b, Pos, v, 0, n); Pos += n; return v; }
         public string Str(int chars) { var v = Encoding.Unicode.GetString(b, Pos, chars * 2); Pos += chars * 2; return v; }
 
-        static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
-
         public object Value(out string type)
         {
             byte t = U8();
             int len;
             switch (t)
             {
-                case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:   // INTN BITN FLTN MONEYN DATETIMN GUID
+                case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F:   // INTN BITN FLTN MONEYN DATETIMN
                 {
                     int max = U8();
                     len = U8();
-                    type = t == 0x26 ? (max == 8 ? "bigint" : "int") : t == 0x68 ? "bit" : t == 0x6D ? "float" : t == 0x6E ? "money" : t == 0x6F ? "datetime" : "nvarchar";
+                    type = t == 0x26 ? (max == 8 ? "bigint" : "int") : t == 0x68 ? "bit" : t == 0x6D ? "float" : t == 0x6E ? "money" : "datetime";
                     if (len == 0) return null;
                     switch (t)
                     {
@@ -273,11 +255,10 @@ namespace SqlServerStandIn
                         case 0x68: return U8() != 0;
                         case 0x6D: return len == 4 ? BitConverter.ToSingle(Bytes(4), 0) : BitConverter.ToDouble(Bytes(8), 0);
                         case 0x6E: return len == 4 ? I32() / 10000m : ((long)I32() << 32 | (uint)I32()) / 10000m;
-                        case 0x6F:
-                            if (len == 4) { int d = U16(), m = U16(); return Base1900.AddDays(d).AddMinutes(m); }
+                        default:
+                            if (len == 4) { int d = U16(), m = U16(); return W.Base1900.AddDays(d).AddMinutes(m); }
                             int days = I32(); uint ticks = (uint)I32();
-                            return Base1900.AddDays(days).AddTicks((long)Math.Round(ticks * (10_000_000.0 / 300)));
-                        default: return new Guid(Bytes(16)).ToString();
+                            return W.Base1900.AddDays(days).AddTicks((long)Math.Round(ticks * (10_000_000.0 / 300)));
                     }
                 }
                 case 0x6A: case 0x6C:   // DECIMALN NUMERICN
@@ -290,22 +271,6 @@ namespace SqlServerStandIn
                     var m = new byte[16];
                     Buffer.BlockCopy(Bytes(len - 1), 0, m, 0, Math.Min(len - 1, 12));
                     return new decimal(BitConverter.ToInt32(m, 0), BitConverter.ToInt32(m, 4), BitConverter.ToInt32(m, 8), !pos, (byte)scale);
-                }
-                case 0x28: case 0x29: case 0x2A: case 0x2B:   // DATEN TIMEN DATETIME2N DATETIMEOFFSETN
-                {
-                    int scale = t == 0x28 ? 0 : U8();
-                    type = "datetime";
-                    len = U8();
-                    if (len == 0) return null;
-                    int tl = t == 0x28 ? 0 : scale <= 2 ? 3 : scale <= 4 ? 4 : 5;
-                    long units = 0;
-                    for (int i = 0; i < tl; i++) units |= (long)U8() << (8 * i);
-                    var time = TimeSpan.FromTicks(units * (long)Math.Pow(10, 7 - scale));
-                    if (t == 0x29) return DateTime.MinValue + time;
-                    int days = U8() | U8() << 8 | U8() << 16;
-                    var dt = DateTime.MinValue.AddDays(days) + time;
-                    if (t == 0x2B) dt = dt.AddMinutes((short)U16());
-                    return dt;
                 }
                 case 0xA7: case 0xAF: case 0xE7: case 0xEF: case 0xA5: case 0xAD:   // (N)VARCHAR (N)CHAR VARBINARY BINARY
                 {
@@ -341,20 +306,7 @@ namespace SqlServerStandIn
                     return t == 0x22 ? data : t == 0x63 ? Encoding.Unicode.GetString(data) : (object)Encoding.GetEncoding(1252).GetString(data);
                 }
                 default:
-                {
-                    // fixed-length types
-                    type = t == 0x38 || t == 0x34 || t == 0x30 ? "int" : t == 0x7F ? "bigint" : t == 0x32 ? "bit" : t == 0x3E ? "float" : "nvarchar";
-                    switch (t)
-                    {
-                        case 0x30: return U8();
-                        case 0x34: return (short)U16();
-                        case 0x38: return I32();
-                        case 0x7F: return I64();
-                        case 0x32: return U8() != 0;
-                        case 0x3E: return BitConverter.ToDouble(Bytes(8), 0);
-                    }
                     throw new SqlError("Unsupported parameter type 0x" + t.ToString("X2"), 50000);
-                }
             }
         }
     }
@@ -362,8 +314,8 @@ namespace SqlServerStandIn
     // Builds a token stream for the client.
     sealed class W : MemoryStream
     {
-        static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
-        static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+        public static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
+        public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };   // SQL_Latin1_General_CP1_CI_AS
 
         public void U8(byte v) => WriteByte(v);
         public void U16(int v) { WriteByte((byte)v); WriteByte((byte)(v >> 8)); }
