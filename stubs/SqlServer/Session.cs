@@ -113,14 +113,6 @@ namespace SqlServerStandIn
             // parameters carry this collation)
             conn.CreateCollation("SQLSRV", (a, b) => string.Compare(a.TrimEnd(' '), b.TrimEnd(' '), StringComparison.OrdinalIgnoreCase));
             conn.CreateFunction("like", (object p, object v) => Like(p, v), true);
-            conn.CreateFunction("like", (object p, object v, object esc) => Like(p, v, esc), true);
-            conn.CreateFunction("len", (object v) => v is DBNull ? null : (object)(long)Text(v).TrimEnd(' ').Length, true);
-            conn.CreateFunction("datalength", (object v) => v is DBNull ? null : (object)(long)(v is byte[] b ? b.Length : Text(v).Length), true);
-            conn.CreateFunction("charindex", (object a, object b) => a is DBNull || b is DBNull ? null
-                : (object)(long)(Text(b).IndexOf(Text(a), StringComparison.OrdinalIgnoreCase) + 1), true);
-            conn.CreateFunction("left", (object v, long n) => v is DBNull ? null : Text(v).Substring(0, (int)Math.Min(n, Text(v).Length)), true);
-            conn.CreateFunction("right", (object v, long n) => v is DBNull ? null : Text(v).Substring(Math.Max(0, Text(v).Length - (int)n)), true);
-            conn.CreateFunction("getdate", () => DateTime.Now.ToString(DateFmt, CultureInfo.InvariantCulture), false);
             Exec("PRAGMA journal_mode=WAL");
             Exec("PRAGMA busy_timeout=10000");
             Exec("CREATE TABLE IF NOT EXISTS __identity(tbl TEXT, col TEXT, type TEXT)");
@@ -128,21 +120,18 @@ namespace SqlServerStandIn
 
         static string Text(object v) => v is string s ? s : v is byte[] b ? System.Text.Encoding.UTF8.GetString(b) : System.Convert.ToString(v, CultureInfo.InvariantCulture);
 
-        // T-SQL LIKE: % _ [abc] [a-z] [^...], optional ESCAPE character, case-insensitive.
-        static object Like(object p, object v, object esc = null)
+        // T-SQL LIKE: % _ [abc] [a-z] [^...], case-insensitive.
+        static object Like(object p, object v)
         {
             if (p is DBNull || v is DBNull) return null;
-            string e0 = esc is string es && es.Length == 1 ? es : "";
-            var re = likes.GetOrAdd(e0 + "\0" + Text(p), key =>
+            var re = likes.GetOrAdd(Text(p), pat =>
             {
-                string pat = key.Substring(key.IndexOf('\0') + 1);
                 var sb = new System.Text.StringBuilder("^");
                 for (int i = 0; i < pat.Length; i++)
                 {
                     char c = pat[i];
                     int e = c == '[' && i + 2 <= pat.Length ? pat.IndexOf(']', i + 2) : -1;
-                    if (e0.Length == 1 && c == e0[0] && i + 1 < pat.Length) sb.Append(Regex.Escape(pat[++i].ToString()));
-                    else if (c == '%') sb.Append(".*");
+                    if (c == '%') sb.Append(".*");
                     else if (c == '_') sb.Append('.');
                     else if (e > 0)
                     {
@@ -172,7 +161,6 @@ namespace SqlServerStandIn
         {
             var res = new List<Result>();
             Execute(sql, new Dictionary<string, (object, string)>(), res);
-            RefreshCatalog();
         }
 
         #region Transactions
@@ -208,13 +196,6 @@ namespace SqlServerStandIn
             { throw new SqlError("Incorrect syntax: " + e.Message, 102); }
             foreach (var st in stmts)
             {
-                switch (st.Kind)
-                {
-                    case StmtKind.Begin: Begin(); continue;
-                    case StmtKind.Commit: Commit(); continue;
-                    case StmtKind.Rollback: Rollback(); continue;
-                    case StmtKind.Noop: continue;
-                }
                 res.Add(Run(st, prms, ptype));
                 if (st.Ddl)
                 {
@@ -273,27 +254,15 @@ namespace SqlServerStandIn
                 {
                     string name = raw.sqlite3_column_name(stmt, i).utf8_to_string();
                     r.Names[i] = name.IndexOfAny(new[] { '(', ' ', '*' }) >= 0 ? "" : name;
-                    string decl = raw.sqlite3_column_decltype(stmt, i).utf8_to_string();
                     string type = Catalog.ColumnType(raw.sqlite3_column_table_name(stmt, i).utf8_to_string(),
                                                      raw.sqlite3_column_origin_name(stmt, i).utf8_to_string())
-                                  ?? (decl == "INTEGER" ? "bigint" : Catalog.Norm(decl))
-                                  ?? TSql.Infer(st, i, name, ptype)
-                                  ?? FromValues(rows, i);
+                                  ?? TSql.Infer(st, i, ptype)
+                                  ?? "nvarchar";
                     r.Types[i] = type;
                 }
                 return r;
             }
             finally { raw.sqlite3_finalize(stmt); }
-        }
-
-        static string FromValues(List<object[]> rows, int i)
-        {
-            var vals = rows.Select(r => r[i]).Where(v => v != null).ToList();
-            if (vals.Any(v => v is byte[])) return "varbinary";
-            if (vals.Any(v => v is string)) return "nvarchar";
-            if (vals.Any(v => v is double)) return "float";
-            if (vals.Any(v => v is long)) return vals.All(v => (long)v >= int.MinValue && (long)v <= int.MaxValue) ? "int" : "bigint";
-            return "nvarchar";
         }
 
         static void Bind(sqlite3_stmt stmt, int i, object v)

@@ -18,11 +18,8 @@ namespace SqlServerStandIn
         public bool IsOp(string op) => K == TK.Op && T == op;
     }
 
-    enum StmtKind { Sql, Begin, Commit, Rollback, Noop }
-
     sealed class Stmt
     {
-        public StmtKind Kind;
         public string Sql;
         public byte CurCmd;
         public bool Ddl;
@@ -36,12 +33,9 @@ namespace SqlServerStandIn
     static class TSql
     {
         static readonly HashSet<string> Starters = new(StringComparer.OrdinalIgnoreCase)
-            { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "DROP", "ALTER", "DECLARE", "SET", "BEGIN", "COMMIT",
-              "ROLLBACK", "SAVE", "EXEC", "EXECUTE", "USE", "PRINT", "TRUNCATE" };
+            { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE" };
         static readonly HashSet<string> ListEnd = new(StringComparer.OrdinalIgnoreCase)
             { "FROM", "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "EXCEPT", "INTERSECT", "LIMIT", "INTO" };
-        static readonly HashSet<string> StrFuncs = new(StringComparer.OrdinalIgnoreCase)
-            { "LTRIM", "RTRIM", "TRIM", "UPPER", "LOWER", "SUBSTRING", "SUBSTR", "REPLACE", "LEFT", "RIGHT" };
 
         #region Lexer
 
@@ -54,8 +48,6 @@ namespace SqlServerStandIn
                 char c = s[i];
                 if (char.IsWhiteSpace(c)) { i++; continue; }
                 if (c == '-' && i + 1 < n && s[i + 1] == '-') { while (i < n && s[i] != '\n') i++; continue; }
-                if (c == '/' && i + 1 < n && s[i + 1] == '*') { int e = s.IndexOf("*/", i + 2); i = e < 0 ? n : e + 2; continue; }
-                if ((c == 'N' || c == 'n') && i + 1 < n && s[i + 1] == '\'') { i++; c = '\''; }
                 int st = i;
                 if (c == '\'')
                 {
@@ -64,23 +56,15 @@ namespace SqlServerStandIn
                     i = Math.Min(i + 1, n);
                     r.Add(new Tok(TK.Str, s.Substring(st, i - st)));
                 }
-                else if (c == '[' || c == '"')
+                else if (c == '[')
                 {
-                    int e = s.IndexOf(c == '[' ? ']' : '"', i + 1);
+                    int e = s.IndexOf(']', i + 1);
                     i = e < 0 ? n : e + 1;
-                    r.Add(new Tok(TK.Quoted, "[" + s.Substring(st + 1, Math.Max(0, i - st - 2)) + "]"));
-                }
-                else if (c == '0' && i + 1 < n && (s[i + 1] == 'x' || s[i + 1] == 'X'))
-                {
-                    for (i += 2; i < n && Uri.IsHexDigit(s[i]); i++) { }
-                    string hex = s.Substring(st + 2, i - st - 2);
-                    r.Add(new Tok(TK.Str, "X'" + (hex.Length % 2 == 1 ? "0" : "") + hex + "'"));
+                    r.Add(new Tok(TK.Quoted, s.Substring(st, i - st)));
                 }
                 else if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
                 {
                     while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
-                    if (i + 1 < n && (s[i] == 'e' || s[i] == 'E') && (char.IsDigit(s[i + 1]) || s[i + 1] == '-' || s[i + 1] == '+'))
-                        for (i += 2; i < n && char.IsDigit(s[i]); i++) { }
                     r.Add(new Tok(TK.Num, s.Substring(st, i - st)));
                 }
                 else if (c == '@' && i + 1 < n && s[i + 1] != '@' && IsId(s[i + 1]))
@@ -96,7 +80,7 @@ namespace SqlServerStandIn
                 else
                 {
                     string two = i + 1 < n ? s.Substring(i, 2) : "";
-                    if (two == "<>" || two == "!=" || two == "<=" || two == ">=" || two == "||") { r.Add(new Tok(TK.Op, two)); i += 2; }
+                    if (two == "<>" || two == "<=" || two == ">=") { r.Add(new Tok(TK.Op, two)); i += 2; }
                     else { r.Add(new Tok(TK.Op, c.ToString())); i++; }
                 }
             }
@@ -145,9 +129,7 @@ namespace SqlServerStandIn
                 {
                     var prev = cur[cur.Count - 1];
                     bool cont = k.Is("SELECT") && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT")
-                                                   || cur[0].Is("CREATE") || (cur[0].Is("INSERT") && !values))
-                                || (k.Is("SET") && cur[0].Is("UPDATE") && cur.Count < 4)
-                                || (prev.Is("ON") && (k.Is("DELETE") || k.Is("UPDATE")));
+                                                   || cur[0].Is("CREATE") || (cur[0].Is("INSERT") && !values));
                     if (!cont)
                     {
                         res.Add(Convert(cur, paramType));
@@ -166,18 +148,11 @@ namespace SqlServerStandIn
         static Stmt Convert(List<Tok> t, Func<string, string> paramType)
         {
             var f = t[0];
-            if (f.Is("SET") || f.Is("USE") || f.Is("PRINT") || f.Is("SAVE") || (f.Is("IF") && t.Count > 1 && t[1].Is("@@TRANCOUNT")))
-                return new Stmt { Kind = StmtKind.Noop };
-            if (f.Is("BEGIN") && t.Count > 1 && (t[1].Is("TRAN") || t[1].Is("TRANSACTION")))
-                return new Stmt { Kind = StmtKind.Begin };
-            if (f.Is("COMMIT")) return new Stmt { Kind = StmtKind.Commit };
-            if (f.Is("ROLLBACK")) return new Stmt { Kind = StmtKind.Rollback };
             if (f.Is("CREATE") && t.Count > 2 && t[1].Is("TABLE")) return CreateTable(t);
-            if (f.Is("DELETE") && t.Count > 1 && !t[1].Is("FROM")) t.Insert(1, new Tok(TK.Ident, "FROM"));
-            Rewrite(t, paramType);
+            Rewrite(t);
             var st = new Stmt
             {
-                Kind = StmtKind.Sql, Toks = t,
+                Toks = t,
                 Sql = string.Join(" ", t.Select(x => x.K == TK.Param && paramType(x.T) == "nvarchar" ? "(" + x.T + " COLLATE SQLSRV)" : x.T)),
                 CurCmd = f.Is("SELECT") ? (byte)0xC1 : f.Is("INSERT") ? (byte)0xC3 : f.Is("DELETE") ? (byte)0xC4 : f.Is("UPDATE") ? (byte)0xC5 : (byte)0,
                 Ddl = f.Is("CREATE") || f.Is("DROP") || f.Is("ALTER"),
@@ -214,27 +189,14 @@ namespace SqlServerStandIn
             return items;
         }
 
-        static void Rewrite(List<Tok> t, Func<string, string> paramType)
+        static void Rewrite(List<Tok> t)
         {
             for (int i = t.Count - 1; i >= 0; i--)
             {
                 var k = t[i];
                 if (k.Is("ISNULL") && i + 1 < t.Count && t[i + 1].IsOp("(")) k.T = "IFNULL";
-                else if (k.Is("SCOPE_IDENTITY") || k.Is("@@IDENTITY"))
-                {
-                    if (k.Is("SCOPE_IDENTITY")) t.RemoveRange(i, 3);
-                    else t.RemoveAt(i);
-                    t.InsertRange(i, new[] { new Tok(TK.Ident, "last_insert_rowid"), new Tok(TK.Op, "("), new Tok(TK.Op, ")") });
-                }
-                else if (k.Is("@@ROWCOUNT"))
-                {
-                    t.RemoveAt(i);
-                    t.InsertRange(i, new[] { new Tok(TK.Ident, "changes"), new Tok(TK.Op, "("), new Tok(TK.Op, ")") });
-                }
-                else if (k.Is("WITH") && i + 2 < t.Count && t[i + 1].IsOp("(") && (t[i + 2].Is("NOLOCK") || t[i + 2].Is("ROWLOCK")
-                         || t[i + 2].Is("UPDLOCK") || t[i + 2].Is("HOLDLOCK") || t[i + 2].Is("READPAST")))
-                    t.RemoveRange(i, Match(t, i + 1) - i + 1);
-                else if ((k.Is("CONVERT") || k.Is("CAST")) && i + 1 < t.Count && t[i + 1].IsOp("("))
+                else if (k.Is("SCOPE_IDENTITY")) t[i].T = "last_insert_rowid";
+                else if (k.Is("CONVERT") && i + 1 < t.Count && t[i + 1].IsOp("("))
                     Cast(t, i);
             }
             // TOP (n) -> LIMIT n at the end of that SELECT
@@ -244,10 +206,9 @@ namespace SqlServerStandIn
                 int j = i + 1;
                 if (j < t.Count && (t[j].Is("DISTINCT") || t[j].Is("ALL"))) j++;
                 if (j >= t.Count || !t[j].Is("TOP")) continue;
-                List<Tok> n;
-                if (t[j + 1].IsOp("(")) { int c = Match(t, j + 1); n = t.GetRange(j + 2, c - j - 2); t.RemoveRange(j, c - j + 1); }
-                else { n = new List<Tok> { t[j + 1] }; t.RemoveRange(j, 2); }
-                if (j < t.Count && t[j].Is("PERCENT")) t.RemoveAt(j);
+                int c = Match(t, j + 1);
+                var n = t.GetRange(j + 2, c - j - 2);
+                t.RemoveRange(j, c - j + 1);
                 int end = t.Count;
                 for (int d = 0, k = i + 1; k < t.Count; k++)
                 {
@@ -272,65 +233,19 @@ namespace SqlServerStandIn
                         t.InsertRange(s, expr);
                     }
             }
-            // string + string -> ||
+            // string + string -> || (a string literal on either side)
             for (int i = 1; i + 1 < t.Count; i++)
-                if (t[i].IsOp("+") && (IsString(t, i - 1, true, paramType) || IsString(t, i + 1, false, paramType)))
+                if (t[i].IsOp("+") && (t[i - 1].K == TK.Str || t[i + 1].K == TK.Str))
                     t[i] = new Tok(TK.Op, "||");
         }
 
-        static bool IsString(List<Tok> t, int i, bool left, Func<string, string> paramType)
-        {
-            var k = t[i];
-            if (k.K == TK.Str) return !k.T.StartsWith("X'");
-            if (k.K == TK.Param) return paramType(k.T) == "nvarchar";
-            if (!left && i + 2 < t.Count && t[i + 1].IsOp(".")) k = t[i + 2];
-            if (!left && i + 1 < t.Count && t[i + 1].IsOp("(")) return StrFuncs.Contains(k.T);
-            if (left && k.IsOp(")"))
-            {
-                int d = 0, j = i;
-                for (; j >= 0; j--) { if (t[j].IsOp(")")) d++; else if (t[j].IsOp("(") && --d == 0) break; }
-                return j > 0 && StrFuncs.Contains(t[j - 1].T);
-            }
-            return k.IsName && Catalog.ColumnType(k.Name) == "nvarchar";
-        }
-
-        // CONVERT(type, x [,style]) / CAST(x AS type) -> CAST(x AS type) without length; dates stay as stored.
+        // CONVERT(type, x) -> CAST(x AS type)
         static void Cast(List<Tok> t, int i)
         {
             int close = Match(t, i + 1);
-            List<Tok> expr, type;
-            if (t[i].Is("CONVERT"))
-            {
-                int j = i + 3;
-                if (j < close && t[j].IsOp("(")) j = Match(t, j) + 1;
-                type = t.GetRange(i + 2, j - i - 2);
-                int d = 0, e = j + 1;
-                for (; e < close; e++)
-                {
-                    if (t[e].IsOp("(")) d++; else if (t[e].IsOp(")")) d--;
-                    else if (d == 0 && t[e].IsOp(",")) break;
-                }
-                expr = t.GetRange(j + 1, e - j - 1);
-            }
-            else
-            {
-                int d = 0, a = i + 2;
-                for (; a < close; a++)
-                {
-                    if (t[a].IsOp("(")) d++; else if (t[a].IsOp(")")) d--;
-                    else if (d == 0 && t[a].Is("AS")) break;
-                }
-                expr = t.GetRange(i + 2, a - i - 2);
-                type = t.GetRange(a + 1, close - a - 1);
-            }
-            var r = new List<Tok>();
-            string tn = type.Count > 0 ? type[0].Name : "";
-            bool date = Catalog.Norm(tn) == "datetime";
-            if (!date) r.AddRange(new[] { new Tok(TK.Ident, "CAST"), new Tok(TK.Op, "(") });
-            else r.Add(new Tok(TK.Op, "("));
-            r.AddRange(expr);
-            if (!date) r.AddRange(new[] { new Tok(TK.Ident, "AS"), new Tok(TK.Ident, tn) });
-            r.Add(new Tok(TK.Op, ")"));
+            var r = new List<Tok> { new Tok(TK.Ident, "CAST"), new Tok(TK.Op, "(") };
+            r.AddRange(t.GetRange(i + 4, close - i - 4));
+            r.AddRange(new[] { new Tok(TK.Ident, "AS"), t[i + 2], new Tok(TK.Op, ")") });
             t.RemoveRange(i, close - i + 1);
             t.InsertRange(i, r);
         }
@@ -352,17 +267,11 @@ namespace SqlServerStandIn
             defs.Add(cur);
             var ident = new List<(string, string)>();
             var outDefs = new List<string>();
-            foreach (var d0 in defs)
+            foreach (var d in defs)
             {
-                var d = d0.Where(x => !x.Is("CLUSTERED") && !x.Is("NONCLUSTERED")).ToList();
-                if (d.Count == 0) continue;
-                if (d[0].Is("CONSTRAINT")) d.RemoveRange(0, 2);
-                if (d[0].Is("FOREIGN") || d[0].Is("CHECK") || d[0].Is("INDEX")) continue;
-                if (d[0].Is("PRIMARY") || d[0].Is("UNIQUE"))
+                if (d[0].Is("PRIMARY"))
                 {
-                    var cols = d.Where(x => x.IsName && !x.Is("PRIMARY") && !x.Is("KEY") && !x.Is("UNIQUE") && !x.Is("ASC") && !x.Is("DESC")).ToList();
-                    if (cols.Count == 1 && ident.Any(c => c.Item1.Equals(cols[0].Name, StringComparison.OrdinalIgnoreCase))) continue;
-                    outDefs.Add(Join(d.Where(x => !x.Is("ASC") && !x.Is("DESC"))));
+                    outDefs.Add(Join(d));
                     continue;
                 }
                 string col = d[0].Name, type = d[1].T.ToLowerInvariant(), targs = "";
@@ -386,16 +295,14 @@ namespace SqlServerStandIn
                 else
                 {
                     sb.Append(type).Append(targs);
-                    int co = rest.FindIndex(x => x.Is("COLLATE"));
-                    if (co >= 0) rest.RemoveRange(co, 2);
-                    if (Catalog.Norm(type) == "nvarchar" && type != "uniqueidentifier") sb.Append(" COLLATE SQLSRV");
+                    if (Catalog.Norm(type) == "nvarchar") sb.Append(" COLLATE SQLSRV");
                 }
                 if (rest.Count > 0) sb.Append(' ').Append(Join(rest));
                 outDefs.Add(sb.ToString());
             }
             return new Stmt
             {
-                Kind = StmtKind.Sql, Ddl = true, Table = table, Identity = ident,
+                Ddl = true, Table = table, Identity = ident,
                 Sql = "CREATE TABLE [" + table + "] (" + string.Join(", ", outDefs) + ")"
             };
         }
@@ -405,12 +312,11 @@ namespace SqlServerStandIn
         #region Result types
 
         // SQL Server type of a result column that SQLite gives no declared type for.
-        public static string Infer(Stmt st, int col, string name, Func<string, string> paramType)
+        public static string Infer(Stmt st, int col, Func<string, string> paramType)
         {
-            if (st.Toks == null) return null;
-            if (st.Top != null && col < st.Top.Count && !st.Top.Any(x => st.Toks[x.e - 1].IsOp("*")))
-                return Infer(st, st.Top[col].s, st.Top[col].e, paramType, 8);
-            return st.Aliases.TryGetValue(name, out var a) ? Infer(st, a.s, a.e, paramType, 8) : null;
+            if (st.Toks == null || st.Top == null || col >= st.Top.Count || st.Top.Any(x => st.Toks[x.e - 1].IsOp("*")))
+                return null;
+            return Infer(st, st.Top[col].s, st.Top[col].e, paramType, 8);
         }
 
         static string Infer(Stmt st, int s, int e, Func<string, string> paramType, int guard)
@@ -423,8 +329,8 @@ namespace SqlServerStandIn
             var k = t[s];
             switch (k.K)
             {
-                case TK.Str: return k.T.StartsWith("X'") ? "varbinary" : "nvarchar";
-                case TK.Num: return k.T.Contains('.') || k.T.Contains('e') || k.T.Contains('E') ? "float" : "int";
+                case TK.Str: return "nvarchar";
+                case TK.Num: return k.T.Contains('.') ? "float" : "int";
                 case TK.Param: return paramType(k.T);
                 case TK.Op:
                     if (k.IsOp("(") && s + 1 < e && t[s + 1].Is("SELECT"))
@@ -432,7 +338,7 @@ namespace SqlServerStandIn
                         var items = Items(t, s + 1, out _);
                         return Infer(st, items[0].s, items[0].e, paramType, guard - 1);
                     }
-                    return k.IsOp("-") || k.IsOp("+") ? Infer(st, s + 1, e, paramType, guard - 1) : null;
+                    return null;
             }
             if (s + 1 < e && t[s + 1].IsOp("("))
             {
@@ -441,14 +347,9 @@ namespace SqlServerStandIn
                 {
                     case "CAST":
                         return Catalog.Norm(t[close - 1].Name);
-                    case "COUNT": case "CHANGES": case "LEN": case "LENGTH": case "DATALENGTH": case "CHARINDEX": case "INSTR": case "EXISTS":
+                    case "COUNT":
                         return "int";
-                    case "COUNT_BIG": case "ROW_NUMBER": case "LAST_INSERT_ROWID":
-                        return "bigint";
-                    case "GETDATE":
-                        return "datetime";
-                    case "SUM": case "MAX": case "MIN": case "AVG": case "ABS": case "ROUND": case "FLOOR": case "CEILING":
-                    case "COALESCE": case "IFNULL":
+                    case "MAX": case "COALESCE": case "IFNULL":
                         for (int d = 0, a = s + 2, i = a; i <= close; i++)
                         {
                             if (t[i].IsOp("(")) d++;
@@ -462,7 +363,7 @@ namespace SqlServerStandIn
                         }
                         return null;
                 }
-                return StrFuncs.Contains(k.T) ? "nvarchar" : null;
+                return null;
             }
             if (k.Is("CASE"))
             {
@@ -483,7 +384,6 @@ namespace SqlServerStandIn
                 return null;
             }
             if (k.Is("NULL")) return null;
-            if (k.Is("EXISTS")) return "int";
             if (k.IsName)
             {
                 int i = s;
