@@ -24,9 +24,9 @@ namespace RentaNix.Reports
 
         public PODetail()
         {
-            Parameters.Add(new Parameter { Name = "PO", Visible = false });
-            Parameters.Add(new Parameter { Name = "ShowPricing", Type = typeof(bool), Value = false, Visible = false });
-            Parameters.Add(new Parameter { Name = "ShowAttachments", Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new Parameter { Name = "PO" });
+            Parameters.Add(new Parameter { Name = "ShowPricing", Value = false });
+            Parameters.Add(new Parameter { Name = "ShowAttachments", Value = false });
         }
 
         public override void WriteHtml(HtmlTextWriter writer)

@@ -9,8 +9,8 @@ namespace RentaNix.Reports
     {
         public SelectedPOs()
         {
-            Parameters.Add(new Parameter { Name = "ShowPricing", Type = typeof(bool), Value = false, Visible = false });
-            Parameters.Add(new Parameter { Name = "ShowAttachments", Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new Parameter { Name = "ShowPricing", Value = false });
+            Parameters.Add(new Parameter { Name = "ShowAttachments", Value = false });
         }
 
         public override void WriteHtml(HtmlTextWriter writer)

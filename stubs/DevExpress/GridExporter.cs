@@ -13,7 +13,7 @@ using PdfSharpCore.Pdf;
 
 namespace DevExpress.Web
 {
-    public class ASPxGridViewExporter : ASPxWebControl, DevExpress.XtraPrinting.IBasePrintable
+    public class ASPxGridViewExporter : ASPxWebControl
     {
         public string GridViewID { get; set; }
         public string FileName { get; set; }
