@@ -536,7 +536,6 @@ namespace DevExpress.Web
         public bool SeparatorVisible { get; set; } = true;
 
         protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
-        protected override string ClientTypeName { get { return "Splitter"; } }
 
         public SplitterPane GetPaneByName(string name)
         {

@@ -17,7 +17,6 @@ namespace DevExpress.Web
     public class UploadControlValidationSettings
     {
         public string[] AllowedFileExtensions { get; set; } = new string[0];
-        public string NotAllowedFileExtensionErrorText { get; set; } = "This file extension isn't allowed";
     }
 
     /// <summary>A posted file (FileName is "" when none was posted).</summary>
@@ -31,21 +30,7 @@ namespace DevExpress.Web
 
         public HttpPostedFile PostedFile { get; private set; }
         public string FileName { get { return PostedFile == null ? "" : Path.GetFileName(PostedFile.FileName); } }
-        public long ContentLength { get { return PostedFile == null ? 0 : PostedFile.ContentLength; } }
-        public string ContentType { get { return PostedFile == null ? "" : PostedFile.ContentType; } }
         public bool IsValid { get; internal set; }
-
-        public void SaveAs(string fileName)
-        {
-            PostedFile.SaveAs(fileName);
-        }
-
-        public void SaveAs(string fileName, bool allowOverwrite)
-        {
-            if (!allowOverwrite && File.Exists(fileName))
-                throw new IOException("The file '" + fileName + "' already exists.");
-            PostedFile.SaveAs(fileName);
-        }
     }
 
     public class FileUploadCompleteEventArgs : EventArgs
@@ -53,27 +38,16 @@ namespace DevExpress.Web
         public FileUploadCompleteEventArgs(UploadedFile uploadedFile)
         {
             UploadedFile = uploadedFile;
-            IsValid = uploadedFile.IsValid;
         }
 
         public UploadedFile UploadedFile { get; private set; }
-        public string CallbackData { get; set; }
-        public string ErrorText { get; set; }
-        public bool IsValid { get; set; }
-    }
-
-    public class UploadControlClientSideEvents : ClientSideEvents
-    {
-        public string FileUploadComplete { get; set; }
     }
 
     public class ASPxUploadControl : ASPxWebControl, IPostBackDataHandler
     {
         readonly FileUpload input = new FileUpload { ID = "I" };
         readonly UploadControlValidationSettings validationSettings = new UploadControlValidationSettings();
-        readonly UploadControlClientSideEvents clientSideEvents = new UploadControlClientSideEvents();
         UploadedFile[] uploadedFiles;
-        FileUploadCompleteEventArgs completed;
 
         public ASPxUploadControl() : base(HtmlTextWriterTag.Span)
         {
@@ -86,12 +60,9 @@ namespace DevExpress.Web
 
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public UploadControlValidationSettings ValidationSettings { get { return validationSettings; } }
-        [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public UploadControlClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
 
         public event EventHandler<FileUploadCompleteEventArgs> FileUploadComplete;
 
-        protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
         protected override string ClientTypeName { get { return "Upload"; } }
 
         /// <summary>The file posted with this request (one entry; FileName "" when none).</summary>
@@ -144,25 +115,13 @@ namespace DevExpress.Web
         void IPostBackDataHandler.RaisePostDataChangedEvent()
         {
             var f = UploadedFiles[0];
-            if (f.PostedFile == null)
-                return;
-            completed = new FileUploadCompleteEventArgs(f);
-            if (!f.IsValid)
-                completed.ErrorText = validationSettings.NotAllowedFileExtensionErrorText;
-            if (f.IsValid)
-                FileUploadComplete?.Invoke(this, completed);
+            if (f.PostedFile != null && f.IsValid)
+                FileUploadComplete?.Invoke(this, new FileUploadCompleteEventArgs(f));
         }
 
         protected override void AddClientProperties(IDictionary<string, object> props)
         {
             props["input"] = input.ClientID;
-            if (completed != null)
-                props["uploaded"] = new Dictionary<string, object>
-                {
-                    { "callbackData", completed.CallbackData ?? "" },
-                    { "isValid", completed.IsValid },
-                    { "errorText", completed.ErrorText ?? "" }
-                };
         }
     }
 }

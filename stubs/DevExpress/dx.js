@@ -21,38 +21,13 @@ var dxStub = window.dxStub || (function () {
             return e;
         },
         PostBack: function (arg) { __doPostBack(this.uid, arg == null ? "" : String(arg)); },
-        PerformCallback: function (arg) { this.PostBack(arg); },
-        InCallback: function () { return false; },
-        GetVisible: function () { var m = this.GetMainElement(); return !!m && m.style.display !== "none"; },
         SetVisible: function (v) { var m = this.GetMainElement(); if (m) m.style.display = v ? "" : "none"; },
-        GetClientVisible: function () { return this.GetVisible(); },
         SetClientVisible: function (v) { this.SetVisible(v); },
-        GetEnabled: function () { var i = this.GetInputElement(); return !!i && !i.disabled; },
-        SetEnabled: function (v) {
-            var m = this.GetMainElement(); if (!m) return;
-            var list = m.querySelectorAll("input,select,textarea,button,a");
-            for (var k = 0; k < list.length; k++) list[k].disabled = !v;
-            if (!v) m.setAttribute("disabled", "disabled"); else m.removeAttribute("disabled");
-        },
         Focus: function () { var i = this.GetInputElement(); if (i && i.focus) i.focus(); },
-        GetText: function () {
-            var i = this.GetInputElement(); if (!i) return "";
-            return ("value" in i && i.tagName !== "SPAN" && i.tagName !== "DIV" && i.tagName !== "A") ? i.value : i.textContent;
-        },
         SetText: function (t) {
             var i = this.GetInputElement(); if (!i) return;
             t = t == null ? "" : String(t);
             if ("value" in i && i.tagName !== "SPAN" && i.tagName !== "DIV" && i.tagName !== "A") i.value = t; else i.textContent = t;
-        },
-        GetValue: function () { var t = this.GetText(); return t === "" ? null : t; },
-        SetValue: function (v) { this.SetText(v); },
-        GetIsValid: function () { return this.isValid !== false; },
-        SetIsValid: function (v) { this.isValid = v; },
-        Validate: function () {
-            var ok = true, vs = window.Page_Validators || [];
-            for (var k = 0; k < vs.length; k++)
-                if (vs[k].controltovalidate === this.input && window.ValidatorValidate) { ValidatorValidate(vs[k]); ok = ok && vs[k].isvalid; }
-            return ok;
         }
     };
 
@@ -92,16 +67,6 @@ var dxStub = window.dxStub || (function () {
         return !!e.processOnServer;
     }
 
-    /* A client event that may go to the server: raised with processOnServer = defaultPost; posts back with arg. */
-    function raise(id, name, e, defaultPost, arg) {
-        var o = byId[id]; if (!o) return false;
-        e = e || {};
-        if (!("processOnServer" in e)) e.processOnServer = !!defaultPost;
-        o.RaiseEvent(name, e);
-        if (e.processOnServer && !e.cancel) o.PostBack(arg);
-        return e;
-    }
-
     function onLoad() {
         loaded = true;
         for (var k = 0; k < inits.length; k++) inits[k].RaiseEvent("Init", {});
@@ -110,7 +75,7 @@ var dxStub = window.dxStub || (function () {
     if (document.readyState === "complete") loaded = true;
     else window.addEventListener("load", onLoad);
 
-    var api = { types: types, define: define, create: create, get: get, click: click, raise: raise, Control: Control };
+    var api = { types: types, define: define, create: create, get: get, click: click, Control: Control };
     types.Control = Control;
 
     /* Editors */
@@ -120,8 +85,7 @@ var dxStub = window.dxStub || (function () {
             var o = this, i = this.GetInputElement();
             if (!i) return;
             if (this.inputType) try { i.type = this.inputType; } catch (x) { }
-            var map = { KeyDown: "keydown", KeyPress: "keypress", KeyUp: "keyup", GotFocus: "focus", LostFocus: "blur" };
-            for (var n in map) if (this.events[n]) (function (n) { i.addEventListener(map[n], function (ev) { o.RaiseEvent(n, { htmlEvent: ev }); }); })(n);
+            if (this.events.KeyDown) i.addEventListener("keydown", function (ev) { o.RaiseEvent("KeyDown", { htmlEvent: ev }); });
             i.addEventListener("change", function (ev) {
                 var e = { processOnServer: !!o.autoPostBack, htmlEvent: ev };
                 o.RaiseEvent("ValueChanged", e); o.RaiseEvent("TextChanged", e);
@@ -132,57 +96,11 @@ var dxStub = window.dxStub || (function () {
     });
     define("Button", "Control", {
         DoClick: function () { var i = this.GetInputElement(); if (i) i.click(); },
-        GetText: function () { var i = this.GetInputElement(); return i ? (i.tagName === "INPUT" ? i.value : i.textContent) : ""; },
-        SetText: function (t) { var i = this.GetInputElement(); if (i) { if (i.tagName === "INPUT") i.value = t; else i.textContent = t; } },
-        GetChecked: function () { return false; },
-        SetEnabled: function (v) { var i = this.GetInputElement(); if (i) i.disabled = !v; }
+        SetText: function (t) { var i = this.GetInputElement(); if (i) { if (i.tagName === "INPUT") i.value = t; else i.textContent = t; } }
     });
-    define("CheckBox", "Edit", {
-        GetChecked: function () { var i = this.GetInputElement(); return !!i && i.checked; },
-        SetChecked: function (v) { var i = this.GetInputElement(); if (i) i.checked = !!v; },
-        GetValue: function () { return this.GetChecked(); },
-        SetValue: function (v) { this.SetChecked(v); }
-    });
-    define("ListEdit", "Edit", {
-        GetSelectedIndex: function () { var i = this.GetInputElement(); return i && i.tagName === "SELECT" ? i.selectedIndex : this.radioIndex(); },
-        SetSelectedIndex: function (n) {
-            var i = this.GetInputElement(); if (!i) return;
-            if (i.tagName === "SELECT") i.selectedIndex = n;
-            else { var r = i.querySelectorAll("input[type=radio]"); if (r[n]) r[n].checked = true; }
-        },
-        radioIndex: function () {
-            var i = this.GetInputElement(); if (!i) return -1;
-            var r = i.querySelectorAll("input[type=radio]");
-            for (var k = 0; k < r.length; k++) if (r[k].checked) return k;
-            return -1;
-        },
-        GetValue: function () {
-            var i = this.GetInputElement(); if (!i) return null;
-            if (i.tagName === "SELECT") return i.value === "" ? null : i.value;
-            var r = i.querySelector("input[type=radio]:checked"); return r ? r.value : null;
-        },
-        SetValue: function (v) {
-            var i = this.GetInputElement(); if (!i) return;
-            if (i.tagName === "SELECT") { i.value = v == null ? "" : String(v); return; }
-            var r = i.querySelectorAll("input[type=radio]");
-            for (var k = 0; k < r.length; k++) r[k].checked = r[k].value === String(v);
-        },
-        GetText: function () {
-            var i = this.GetInputElement(); if (!i) return "";
-            if (i.tagName === "SELECT") return i.selectedIndex >= 0 ? i.options[i.selectedIndex].text : "";
-            return Control.prototype.GetText.call(this);
-        },
-        SetText: function (t) {
-            var i = this.GetInputElement(); if (!i || i.tagName !== "SELECT") return;
-            for (var k = 0; k < i.options.length; k++) if (i.options[k].text === t) { i.selectedIndex = k; return; }
-        },
-        GetItemCount: function () { var i = this.GetInputElement(); return i && i.options ? i.options.length : 0; }
-    });
-    define("SpinEdit", "Edit", {
-        GetNumber: function () { var n = parseFloat(this.GetText()); return isNaN(n) ? null : n; },
-        SetNumber: function (n) { this.SetText(n == null ? "" : n); },
-        GetValue: function () { return this.GetNumber(); }
-    });
+    define("CheckBox", "Edit", {});
+    define("ListEdit", "Edit", {});
+    define("SpinEdit", "Edit", {});
     define("ButtonEdit", "Edit", {
         GetButton: function (n) { return document.getElementById(this.buttons[n]); }
     });
@@ -191,11 +109,7 @@ var dxStub = window.dxStub || (function () {
             var o = this, ed = this.GetInputElement();
             if (ed) { ed.addEventListener("input", function () { o.sync(); }); ed.addEventListener("blur", function () { o.sync(); }); }
         },
-        sync: function () { var f = document.getElementById(this.field), ed = this.GetInputElement(); if (f && ed) f.value = encodeURIComponent(ed.innerHTML); },
-        GetHtml: function () { var ed = this.GetInputElement(); return ed ? ed.innerHTML : ""; },
-        SetHtml: function (h) { var ed = this.GetInputElement(); if (ed) { ed.innerHTML = h; this.sync(); } },
-        GetText: function () { return this.GetHtml(); },
-        SetText: function (h) { this.SetHtml(h); }
+        sync: function () { var f = document.getElementById(this.field), ed = this.GetInputElement(); if (f && ed) f.value = encodeURIComponent(ed.innerHTML); }
     });
 
     /* Containers */
@@ -206,18 +120,13 @@ var dxStub = window.dxStub || (function () {
             if (this.overlay) this.overlay.style.display = "block";
             m.style.display = "block";
             var v = document.getElementById(this.id + "_V"); if (v) v.value = "1";
-            this.RaiseEvent("Shown", {});
         },
         Hide: function () {
             var m = this.GetMainElement(); if (!m) return;
             m.style.display = "none";
             if (this.overlay) this.overlay.style.display = "none";
             var v = document.getElementById(this.id + "_V"); if (v) v.value = "0";
-            this.RaiseEvent("CloseUp", {});
-        },
-        IsVisible: function () { return this.GetVisible(); },
-        SetHeaderText: function (t) { var h = document.getElementById(this.id + "_H"); if (h) h.textContent = t; },
-        SetContentHtml: function (h) { var c = document.getElementById(this.id + "_C"); if (c) c.innerHTML = h; }
+        }
     });
     define("LoadingPanel", "Control", {
         Show: function () { var m = this.GetMainElement(); if (m) m.style.display = "block"; },
@@ -233,25 +142,15 @@ var dxStub = window.dxStub || (function () {
             return false;
         }
     });
-    define("Splitter", "Control", {
-        GetPaneByName: function (n) { var p = document.getElementById(this.id + "_" + n); return p ? { GetElement: function () { return p; } } : null; }
-    });
     define("Upload", "Control", {
-        initialize: function () {
-            var o = this;
-            if (this.uploaded) inits.push({ RaiseEvent: function () { o.RaiseEvent("FileUploadComplete", o.uploaded); } });
-        },
         Cancel: function () { },
-        ClearText: function () { var i = this.GetInputElement(); if (i) i.value = ""; },
-        GetText: function () { var i = this.GetInputElement(); return i ? i.value : ""; },
-        Upload: function () { this.PostBack("UPLOAD"); }
+        ClearText: function () { var i = this.GetInputElement(); if (i) i.value = ""; }
     });
 
     return api;
 })();
 
 var ASPxClientUtils = window.ASPxClientUtils || {
-    PreventEvent: function (evt) { if (evt) { if (evt.preventDefault) evt.preventDefault(); evt.returnValue = false; } return false; },
     PreventEventAndBubble: function (evt) {
         if (evt) { if (evt.preventDefault) evt.preventDefault(); if (evt.stopPropagation) evt.stopPropagation(); evt.returnValue = false; evt.cancelBubble = true; }
         return false;
@@ -260,21 +159,14 @@ var ASPxClientUtils = window.ASPxClientUtils || {
     SetCookie: function (name, value, expires) {
         document.cookie = encodeURIComponent(name) + "=" + encodeURIComponent(value == null ? "" : value) +
             (expires ? "; expires=" + expires.toUTCString() : "") + "; path=/";
-    },
-    GetCookie: function (name) {
-        var m = document.cookie.match(new RegExp("(?:^|; )" + encodeURIComponent(name) + "=([^;]*)"));
-        return m ? decodeURIComponent(m[1]) : null;
-    },
-    DeleteCookie: function (name) { document.cookie = encodeURIComponent(name) + "=; expires=Thu, 01 Jan 1970 00:00:00 GMT; path=/"; },
-    Trim: function (s) { return s == null ? "" : String(s).replace(/^\s+|\s+$/g, ""); }
+    }
 };
 
 var ASPxClientEdit = window.ASPxClientEdit || {
     /* Runs the page validators of the group (ASP.NET client validation); true when all pass. */
     ValidateGroup: function (group) {
         return typeof Page_ClientValidate === "function" ? Page_ClientValidate(group || "") : true;
-    },
-    ClearGroup: function (group) { }
+    }
 };
 
 var ASPxClientControl = window.ASPxClientControl || {
