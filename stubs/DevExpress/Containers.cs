@@ -33,8 +33,6 @@ namespace DevExpress.Web
     public class ContentControlCollection : ControlCollection
     {
         public ContentControlCollection(Control owner) : base(owner) { }
-
-        public new ContentControl this[int index] { get { return (ContentControl)base[index]; } }
     }
 
     /// <summary>Holds the content of a pane, item or popup; the owning control adds it to its own children.</summary>
@@ -171,7 +169,6 @@ namespace DevExpress.Web
     {
         public string ContainerElementID { get; set; }
         public string Text { get; set; } = "Loading\u2026";
-        public bool Modal { get; set; }
 
         protected override string ClientTypeName { get { return "LoadingPanel"; } }
 
@@ -209,7 +206,6 @@ namespace DevExpress.Web
         }
 
         public string HeaderText { get { return (string)ViewState["HeaderText"] ?? ""; } set { ViewState["HeaderText"] = value; } }
-        public bool ShowHeader { get; set; } = true;
         public View View { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty), Browsable(false)]
@@ -228,7 +224,7 @@ namespace DevExpress.Web
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            if (ShowHeader && HeaderText.Length > 0)
+            if (HeaderText.Length > 0)
             {
                 writer.Write("<div style=\"padding:4px 8px;background:#f0f0f0;border-bottom:1px solid #ccc;font-weight:bold\">");
                 writer.WriteEncodedText(HeaderText);
@@ -260,31 +256,18 @@ namespace DevExpress.Web
         public int ColSpan { get; set; } = 1;
         public DefaultBoolean ShowCaption { get; set; }
         public FormLayoutHorizontalAlign HorizontalAlign { get; set; }
-        public Unit Width { get; set; }
     }
 
-    public class LayoutItemCollection : List<LayoutItemBase>
-    {
-        public LayoutItem Add(string caption)
-        {
-            var item = new LayoutItem { Caption = caption };
-            Add(item);
-            return item;
-        }
-    }
+    public class LayoutItemCollection : List<LayoutItemBase> { }
 
     public class LayoutItemCaptionSettings
     {
         public LayoutItemCaptionLocation Location { get; set; }
-        public FormLayoutHorizontalAlign HorizontalAlign { get; set; }
     }
 
     public class LayoutGroup : LayoutItemBase
     {
         readonly LayoutItemCollection items = new LayoutItemCollection();
-
-        public LayoutGroup() { }
-        public LayoutGroup(string caption) { Caption = caption; }
 
         public int ColCount { get; set; } = 1;
         public int ColumnCount { get { return ColCount; } set { ColCount = value; } }
@@ -297,9 +280,6 @@ namespace DevExpress.Web
     public class LayoutItem : LayoutItemBase
     {
         readonly LayoutItemCaptionSettings captionSettings = new LayoutItemCaptionSettings();
-
-        public LayoutItem() { }
-        public LayoutItem(string caption) { Caption = caption; }
 
         public string FieldName { get; set; }
         public string HelpText { get; set; }
@@ -320,8 +300,6 @@ namespace DevExpress.Web
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public LayoutItemCollection Items { get { return items; } }
-
-        public int ColCount { get; set; } = 1;
 
         protected override void OnInit(EventArgs e)
         {
@@ -380,7 +358,7 @@ namespace DevExpress.Web
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            RenderItems(writer, items, ColCount);
+            RenderItems(writer, items, 1);
         }
 
         void RenderItems(HtmlTextWriter writer, LayoutItemCollection list, int colCount)
@@ -462,12 +440,9 @@ namespace DevExpress.Web
     public class SplitterStyles
     {
         readonly SplitterPaneStyle pane = new SplitterPaneStyle();
-        readonly SplitterSeparatorStyle separator = new SplitterSeparatorStyle();
 
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public SplitterPaneStyle Pane { get { return pane; } }
-        [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public SplitterSeparatorStyle Separator { get { return separator; } }
     }
 
     public class SplitterSeparators
@@ -480,24 +455,12 @@ namespace DevExpress.Web
         public SplitterSeparatorStyle SeparatorStyle { get { return separatorStyle; } }
     }
 
-    public class SplitterPaneCollection : List<SplitterPane>
-    {
-        public SplitterPane Add(string name)
-        {
-            var pane = new SplitterPane { Name = name };
-            Add(pane);
-            return pane;
-        }
-    }
+    public class SplitterPaneCollection : List<SplitterPane> { }
 
     public class SplitterPane : ContentControlCollectionItem
     {
         readonly SplitterPaneStyle paneStyle = new SplitterPaneStyle();
         readonly SplitterSeparators separator = new SplitterSeparators();
-        readonly SplitterPaneCollection panes = new SplitterPaneCollection();
-
-        public SplitterPane() { }
-        public SplitterPane(string name) { Name = name; }
 
         public string Name { get; set; }
         public Unit Size { get; set; }
@@ -512,8 +475,6 @@ namespace DevExpress.Web
         public SplitterPaneStyle PaneStyle { get { return paneStyle; } }
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public SplitterSeparators Separator { get { return separator; } }
-        [PersistenceMode(PersistenceMode.InnerProperty)]
-        public SplitterPaneCollection Panes { get { return panes; } }
     }
 
     /// <summary>Panes as divs: stacked (Vertical) or side by side (Horizontal, the default), sized by Size.</summary>
@@ -539,35 +500,14 @@ namespace DevExpress.Web
 
         public SplitterPane GetPaneByName(string name)
         {
-            return Find(panes, name);
-        }
-
-        static SplitterPane Find(SplitterPaneCollection list, string name)
-        {
-            foreach (var p in list)
-            {
-                if (p.Name == name)
-                    return p;
-                var sub = Find(p.Panes, name);
-                if (sub != null)
-                    return sub;
-            }
-            return null;
+            return panes.Find(p => p.Name == name);
         }
 
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
-            AddHolders(panes);
-        }
-
-        void AddHolders(SplitterPaneCollection list)
-        {
-            foreach (var p in list)
-            {
+            foreach (var p in panes)
                 Controls.Add(p.Holder);
-                AddHolders(p.Panes);
-            }
         }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -579,15 +519,10 @@ namespace DevExpress.Web
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            RenderPanes(writer, panes, Orientation);
-        }
-
-        void RenderPanes(HtmlTextWriter writer, SplitterPaneCollection list, Orientation orientation)
-        {
-            bool vertical = orientation == Orientation.Vertical;
+            bool vertical = Orientation == Orientation.Vertical;
             writer.Write("<div style=\"display:flex;flex-direction:" + (vertical ? "column" : "row") + ";width:100%;height:100%\">");
             bool first = true;
-            foreach (var p in list)
+            foreach (var p in panes)
             {
                 p.Holder.Visible = p.Visible;
                 if (!p.Visible)
@@ -621,10 +556,7 @@ namespace DevExpress.Web
                 if (!p.PaneStyle.BackColor.IsEmpty)
                     writer.Write("background-color:" + System.Drawing.ColorTranslator.ToHtml(p.PaneStyle.BackColor) + ";");
                 writer.Write("\">");
-                if (p.Panes.Count > 0)
-                    RenderPanes(writer, p.Panes, vertical ? Orientation.Horizontal : Orientation.Vertical);
-                else
-                    p.Holder.RenderControl(writer);
+                p.Holder.RenderControl(writer);
                 writer.Write("</div>");
             }
             writer.Write("</div>");
