@@ -2,7 +2,6 @@
 // lists of links; a click raises the client ItemClick and then posts back to raise the server ItemClick.
 // Items come from markup, from code, or from a hierarchical data source (XmlDataSource) by DataSourceID.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Web;
@@ -18,8 +17,6 @@ namespace DevExpress.Web
     {
         public string Url { get; set; }
         public string IconID { get; set; }
-        public Unit Width { get; set; }
-        public Unit Height { get; set; }
     }
 
     /// <summary>A menu item. Plain data: item trees are cached across requests, so it keeps no page reference.</summary>
@@ -30,19 +27,13 @@ namespace DevExpress.Web
         readonly MenuItemImageProperties image = new MenuItemImageProperties();
 
         public MenuItem() { }
-        public MenuItem(string text) { Text = text; }
         public MenuItem(string text, string name) { Text = text; Name = name; }
 
         public string Text { get; set; }
         public string Name { get; set; }
         public string NavigateUrl { get; set; }
-        public string Target { get; set; }
-        public string ToolTip { get; set; }
         public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
         public bool EnableScrolling { get; set; }
-        [Browsable(false)]
-        public object DataItem { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public MenuItemImageProperties Image { get { return image; } }
@@ -53,20 +44,6 @@ namespace DevExpress.Web
 
     public class MenuItemCollection : List<MenuItem>
     {
-        public MenuItem Add(string text)
-        {
-            var item = new MenuItem(text);
-            Add(item);
-            return item;
-        }
-
-        public MenuItem Add(string text, string name)
-        {
-            var item = new MenuItem(text, name);
-            Add(item);
-            return item;
-        }
-
         public MenuItem FindByName(string name)
         {
             foreach (var i in this)
@@ -109,18 +86,15 @@ namespace DevExpress.Web
         public MenuClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
 
         public int AppearAfter { get; set; }
-        public bool AutoPostBack { get; set; }
-        public bool EnableAnimation { get; set; }
 
         public event MenuItemEventHandler ItemClick { add { Events.AddHandler(EventItemClick, value); } remove { Events.RemoveHandler(EventItemClick, value); } }
-        public event MenuItemEventHandler ItemDataBound;
 
         protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
         protected override string ClientTypeName { get { return "Menu"; } }
 
         protected override void AddClientProperties(IDictionary<string, object> props)
         {
-            props["autoPostBack"] = AutoPostBack || Events[EventItemClick] != null;
+            props["autoPostBack"] = Events[EventItemClick] != null;
         }
 
         protected virtual void OnItemClick(MenuItemEventArgs e)
@@ -167,15 +141,11 @@ namespace DevExpress.Web
             {
                 Text = HierarchyNodes.Attr(node, "Text") ?? node.ToString(),
                 Name = HierarchyNodes.Attr(node, "Name"),
-                NavigateUrl = HierarchyNodes.Attr(node, "NavigateUrl"),
-                Target = HierarchyNodes.Attr(node, "Target"),
-                ToolTip = HierarchyNodes.Attr(node, "ToolTip"),
-                DataItem = node.Item
+                NavigateUrl = HierarchyNodes.Attr(node, "NavigateUrl")
             };
             item.Image.Url = HierarchyNodes.Attr(node, "ImageUrl");
             foreach (var child in HierarchyNodes.Children(node))
                 item.Items.Add(FromNode(child));
-            ItemDataBound?.Invoke(this, new MenuItemEventArgs(item));
             return item;
         }
 
@@ -208,7 +178,7 @@ namespace DevExpress.Web
             for (int i = 0; i < list.Count; i++)
             {
                 var m = list[i];
-                result[i] = new object[] { m.Text, m.Name, m.NavigateUrl, m.Image.Url, m.Visible, m.EnableScrolling, Save(m.Items), m.Target };
+                result[i] = new object[] { m.Text, m.Name, m.NavigateUrl, m.Image.Url, m.Visible, m.EnableScrolling, Save(m.Items) };
             }
             return result;
         }
@@ -217,7 +187,7 @@ namespace DevExpress.Web
         {
             foreach (object[] s in saved)
             {
-                var m = new MenuItem((string)s[0], (string)s[1]) { NavigateUrl = (string)s[2], Visible = (bool)s[4], EnableScrolling = (bool)s[5], Target = (string)s[7] };
+                var m = new MenuItem((string)s[0], (string)s[1]) { NavigateUrl = (string)s[2], Visible = (bool)s[4], EnableScrolling = (bool)s[5] };
                 m.Image.Url = (string)s[3];
                 Load(m.Items, (object[])s[6]);
                 list.Add(m);
@@ -264,10 +234,6 @@ namespace DevExpress.Web
                 writer.Write("<li>");
                 string url = string.IsNullOrEmpty(item.NavigateUrl) ? null : ResolveClientUrl(item.NavigateUrl);
                 writer.AddAttribute(HtmlTextWriterAttribute.Href, url ?? "#");
-                if (!string.IsNullOrEmpty(item.Target))
-                    writer.AddAttribute(HtmlTextWriterAttribute.Target, item.Target);
-                if (!string.IsNullOrEmpty(item.ToolTip))
-                    writer.AddAttribute(HtmlTextWriterAttribute.Title, item.ToolTip);
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick, "return dxStub.get('" + ClientID + "').itemClick(" +
                     DxScript.Json(p) + "," + DxScript.Json(item.Name ?? "") + "," + DxScript.Json(item.Text ?? "") + "," +
                     item.Items.Count + "," + (url != null ? "true" : "false") + ",event)");
@@ -289,7 +255,6 @@ namespace DevExpress.Web
     public class ASPxMenu : ASPxMenuBase
     {
         public bool ItemAutoWidth { get; set; } = true;
-        public Orientation Orientation { get; set; } = Orientation.Horizontal;
     }
 
     /// <summary>Reads an XmlDataSource (or any hierarchical data source): nodes, children and attributes.</summary>
@@ -322,14 +287,10 @@ namespace DevExpress.Web
         {
             var x = node.Item as XmlNode;
             if (x != null && x.Attributes != null)
-            {
                 foreach (XmlAttribute a in x.Attributes)
                     if (string.Equals(a.Name, name, StringComparison.OrdinalIgnoreCase))
                         return a.Value;
-                return null;
-            }
-            var prop = TypeDescriptor.GetProperties(node).Find(name, true);
-            return prop == null ? null : Convert.ToString(prop.GetValue(node));
+            return null;
         }
     }
 
@@ -339,39 +300,19 @@ namespace DevExpress.Web
 
     public class NavBarItem
     {
-        public NavBarItem() { }
-        public NavBarItem(string text) { Text = text; }
-
         public string Text { get; set; }
         public string Name { get; set; }
         public string NavigateUrl { get; set; }
-        public string Target { get; set; }
-        public string ToolTip { get; set; }
         public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
-        public object DataItem { get; set; }
-        public NavBarGroup Group { get; internal set; }
-        public ItemImageProperties Image { get; } = new ItemImageProperties();
-    }
-
-    public class ItemImageProperties
-    {
-        public string Url { get; set; }
     }
 
     public class NavBarItemCollection : List<NavBarItem> { }
 
     public class NavBarGroup
     {
-        public NavBarGroup() { }
-        public NavBarGroup(string text) { Text = text; }
-
         public string Text { get; set; }
         public string Name { get; set; }
-        public string NavigateUrl { get; set; }
         public bool Visible { get; set; } = true;
-        public bool Expanded { get; set; } = true;
-        public object DataItem { get; set; }
         public NavBarItemCollection Items { get; } = new NavBarItemCollection();
     }
 
@@ -422,9 +363,7 @@ namespace DevExpress.Web
                 var g = new NavBarGroup
                 {
                     Text = HierarchyNodes.Attr(node, "Text") ?? node.ToString(),
-                    Name = HierarchyNodes.Attr(node, "Name"),
-                    NavigateUrl = HierarchyNodes.Attr(node, "NavigateUrl"),
-                    DataItem = node.Item
+                    Name = HierarchyNodes.Attr(node, "Name")
                 };
                 groups.Add(g);
                 GroupDataBound?.Invoke(this, new NavBarGroupEventArgs(g));
@@ -434,13 +373,8 @@ namespace DevExpress.Web
                     {
                         Text = HierarchyNodes.Attr(child, "Text") ?? child.ToString(),
                         Name = HierarchyNodes.Attr(child, "Name"),
-                        NavigateUrl = HierarchyNodes.Attr(child, "NavigateUrl"),
-                        Target = HierarchyNodes.Attr(child, "Target"),
-                        ToolTip = HierarchyNodes.Attr(child, "ToolTip"),
-                        DataItem = child.Item,
-                        Group = g
+                        NavigateUrl = HierarchyNodes.Attr(child, "NavigateUrl")
                     };
-                    item.Image.Url = HierarchyNodes.Attr(child, "ImageUrl");
                     g.Items.Add(item);
                     ItemDataBound?.Invoke(this, new NavBarItemEventArgs(item));
                 }
@@ -457,7 +391,7 @@ namespace DevExpress.Web
             if (idx.Length == 2 && int.TryParse(idx[0], out g) && int.TryParse(idx[1], out i) && g < groups.Count && i < groups[g].Items.Count)
                 item = groups[g].Items[i];
             if (item == null || (parts.Length > 1 && (item.Name ?? "") != parts[1]))
-                item = new NavBarItem(parts.Length > 2 ? parts[2] : "") { Name = parts.Length > 1 ? parts[1] : null };
+                item = new NavBarItem { Text = parts.Length > 2 ? parts[2] : "", Name = parts.Length > 1 ? parts[1] : null };
             ItemClick?.Invoke(this, new NavBarItemEventArgs(item));
         }
 
@@ -491,10 +425,6 @@ namespace DevExpress.Web
                     else
                         writer.AddAttribute(HtmlTextWriterAttribute.Href, "javascript:__doPostBack(" + DxScript.Json(UniqueID) + "," +
                             DxScript.Json(gi + "." + ii + "|" + (item.Name ?? "") + "|" + (item.Text ?? "")) + ")");
-                    if (!string.IsNullOrEmpty(item.Target))
-                        writer.AddAttribute(HtmlTextWriterAttribute.Target, item.Target);
-                    if (!string.IsNullOrEmpty(item.ToolTip))
-                        writer.AddAttribute(HtmlTextWriterAttribute.Title, item.ToolTip);
                     writer.RenderBeginTag(HtmlTextWriterTag.A);
                     writer.WriteEncodedText(item.Text ?? "");
                     writer.RenderEndTag();
