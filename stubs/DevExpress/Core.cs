@@ -273,13 +273,6 @@ namespace DevExpress.Web
         public int MaxLength { get { return input.MaxLength; } set { input.MaxLength = value; } }
         public bool ReadOnly { get { return input.ReadOnly; } set { input.ReadOnly = value; } }
         public string NullText { get { return input.Attributes["placeholder"]; } set { input.Attributes["placeholder"] = value; } }
-        public bool AutoPostBack { get; set; }
-        protected override void AddClientProperties(IDictionary<string, object> props)
-        {
-            base.AddClientProperties(props);
-            props["autoPostBack"] = AutoPostBack;
-        }
-
 
         protected override void OnPreRender(EventArgs e)
         {
@@ -444,9 +437,7 @@ namespace DevExpress.Web
         public string Click { get; set; }
     }
 
-    public class EditClientSideEvents : ClientSideEvents { }
-
-    public class TextEditClientSideEvents : EditClientSideEvents
+    public class TextEditClientSideEvents : ClientSideEvents
     {
         public string KeyDown { get; set; }
     }

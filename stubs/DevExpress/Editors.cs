@@ -23,9 +23,6 @@ namespace DevExpress.Web
     {
         public string Url { get; set; }
         public string IconID { get; set; }
-        public Unit Width { get; set; }
-        public Unit Height { get; set; }
-        public string AlternateText { get; set; }
     }
 
     public class CheckedButtonImageProperties : ButtonImageProperties { }
@@ -44,7 +41,6 @@ namespace DevExpress.Web
         public string Text { get { return (string)ViewState["Text"] ?? ""; } set { ViewState["Text"] = value; } }
         public bool AutoPostBack { get { return (bool?)ViewState["AutoPostBack"] ?? true; } set { ViewState["AutoPostBack"] = value; } }
         public bool UseSubmitBehavior { get { return (bool?)ViewState["UseSubmitBehavior"] ?? true; } set { ViewState["UseSubmitBehavior"] = value; } }
-        public bool CausesValidation { get { return (bool?)ViewState["CausesValidation"] ?? true; } set { ViewState["CausesValidation"] = value; } }
         public string ValidationGroup { get { return (string)ViewState["ValidationGroup"] ?? ""; } set { ViewState["ValidationGroup"] = value; } }
         public ButtonRenderMode RenderMode { get; set; }
 
@@ -93,7 +89,6 @@ namespace DevExpress.Web
             base.OnPreRender(e);
             EnsureChildControls();
             var ctl = (WebControl)button;
-            button.CausesValidation = CausesValidation;
             button.ValidationGroup = ValidationGroup;
             ctl.Enabled = Enabled;
             ctl.ToolTip = ToolTip;
@@ -129,7 +124,6 @@ namespace DevExpress.Web
             props["input"] = ((Control)button).ClientID;
             props["target"] = ((Control)button).UniqueID;
             props["autoPostBack"] = AutoPostBack;
-            props["validate"] = CausesValidation;
             props["group"] = ValidationGroup;
         }
     }
@@ -145,12 +139,6 @@ namespace DevExpress.Web
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public TextBoxClientSideEvents ClientSideEvents { get { return clientSideEvents; } }
         protected override ClientSideEvents ClientEvents { get { return clientSideEvents; } }
-
-        public bool Password
-        {
-            get { return input.TextMode == TextBoxMode.Password; }
-            set { input.TextMode = value ? TextBoxMode.Password : TextBoxMode.SingleLine; }
-        }
     }
 
     public class ASPxMemo : ASPxTextBoxBase
@@ -159,9 +147,6 @@ namespace DevExpress.Web
         {
             input.TextMode = TextBoxMode.MultiLine;
         }
-
-        public int Rows { get { return input.Rows; } set { input.Rows = value; } }
-        public int Columns { get { return input.Columns; } set { input.Columns = value; } }
 
         protected override void OnPreRender(EventArgs e)
         {
@@ -184,16 +169,11 @@ namespace DevExpress.Web
         readonly SpinEditClientSideEvents clientSideEvents = new SpinEditClientSideEvents();
         readonly SpinButtons spinButtons = new SpinButtons();
 
-        public ASPxSpinEdit()
-        {
-        }
-
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
         public SpinEditNumberType NumberType { get; set; }
         public bool AllowMouseWheel { get; set; } = true;
-        public string DisplayFormatString { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public SpinButtons SpinButtons { get { return spinButtons; } }
@@ -249,12 +229,6 @@ namespace DevExpress.Web
     /// <summary>A date editor: a TextBox of type date.</summary>
     public class ASPxDateEdit : ASPxTextBoxBase
     {
-        public ASPxDateEdit()
-        {
-        }
-
-        public string DisplayFormatString { get; set; }
-
         // Mono's TextBox writes no value for TextMode Date: the client turns the text input into a date input
         protected override void AddClientProperties(IDictionary<string, object> props)
         {
@@ -283,9 +257,6 @@ namespace DevExpress.Web
     {
         readonly ButtonImageProperties image = new ButtonImageProperties();
 
-        public EditButton() { }
-        public EditButton(string text) { Text = text; }
-
         public string Text { get; set; }
         public bool Visible { get; set; } = true;
 
@@ -295,11 +266,7 @@ namespace DevExpress.Web
 
     public class EditButtonCollection : List<EditButton> { }
 
-    public class ButtonEditClickEventArgs : EventArgs
-    {
-        public ButtonEditClickEventArgs(int buttonIndex) { ButtonIndex = buttonIndex; }
-        public int ButtonIndex { get; private set; }
-    }
+    public class ButtonEditClickEventArgs : EventArgs { }
 
     public delegate void ButtonEditClickEventHandler(object source, ButtonEditClickEventArgs e);
 
@@ -332,13 +299,13 @@ namespace DevExpress.Web
                 {
                     var ib = new ImageButton { ID = "B" + i, ImageUrl = buttons[i].Image.Url, CausesValidation = false };
                     ib.Style["vertical-align"] = "middle";
-                    ib.Click += (s, a) => ButtonClick?.Invoke(this, new ButtonEditClickEventArgs(index));
+                    ib.Click += (s, a) => ButtonClick?.Invoke(this, new ButtonEditClickEventArgs());
                     c = ib;
                 }
                 else
                 {
                     var b = new Button { ID = "B" + i, Text = buttons[i].Text ?? "...", CausesValidation = false };
-                    b.Click += (s, a) => ButtonClick?.Invoke(this, new ButtonEditClickEventArgs(index));
+                    b.Click += (s, a) => ButtonClick?.Invoke(this, new ButtonEditClickEventArgs());
                     c = b;
                 }
                 c.Visible = buttons[i].Visible;
@@ -370,12 +337,8 @@ namespace DevExpress.Web
 
     public class ListEditItem
     {
-        public ListEditItem() { }
-        public ListEditItem(string text, object value) { Text = text; Value = value; }
-
         public string Text { get; set; }
         public object Value { get; set; }
-        public string ImageUrl { get; set; }
 
         public string ValueString
         {
@@ -384,38 +347,16 @@ namespace DevExpress.Web
         }
     }
 
-    public class ListEditItemCollection : List<ListEditItem>
-    {
-        public ListEditItem Add(string text, object value)
-        {
-            var item = new ListEditItem(text, value);
-            Add(item);
-            return item;
-        }
-
-    }
+    public class ListEditItemCollection : List<ListEditItem> { }
 
     public class ListBoxColumn
     {
-        public ListBoxColumn() { }
-        public ListBoxColumn(string fieldName) { FieldName = fieldName; }
-        public ListBoxColumn(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
-
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public Unit Width { get; set; }
-        public bool Visible { get; set; } = true;
     }
 
-    public class ListBoxColumnCollection : List<ListBoxColumn>
-    {
-        public ListBoxColumn Add(string fieldName)
-        {
-            var c = new ListBoxColumn(fieldName);
-            Add(c);
-            return c;
-        }
-    }
+    public class ListBoxColumnCollection : List<ListBoxColumn> { }
 
     public class ListBoxFilteringSettings
     {
@@ -457,10 +398,8 @@ namespace DevExpress.Web
         protected override string ClientTypeName { get { return "ListEdit"; } }
 
         public string DataSourceID { get { return list.DataSourceID; } set { list.DataSourceID = value; } }
-        public object DataSource { get { return list.DataSource; } set { list.DataSource = value; } }
         public string TextField { get { return list.DataTextField; } set { list.DataTextField = value; } }
         public string ValueField { get { return list.DataValueField; } set { list.DataValueField = value; } }
-        public string TextFormatString { get { return list.DataTextFormatString; } set { list.DataTextFormatString = value; } }
         public bool AutoPostBack { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
@@ -486,8 +425,6 @@ namespace DevExpress.Web
                     list.SelectedIndex = value < 0 ? (Offset > 0 ? 0 : -1) : value + Offset;
             }
         }
-
-        public string SelectedValue { get { return SelectedIndex < 0 ? "" : list.SelectedValue; } }
 
         public override object Value
         {
@@ -546,9 +483,7 @@ namespace DevExpress.Web
 
         public DropDownStyle DropDownStyle { get; set; }
         public int MaxLength { get; set; }
-        public string NullText { get; set; }
         public bool ReadOnly { get; set; }
-        public string DisplayFormatString { get; set; }
 
         [PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ComboBoxClearButton ClearButton { get { return clearButton; } }
@@ -659,30 +594,17 @@ namespace DevExpress.Web
 
         public string Text { get { return (string)ViewState["Text"] ?? ""; } set { ViewState["Text"] = value; } }
         public string NavigateUrl { get { return (string)ViewState["NavigateUrl"] ?? ""; } set { ViewState["NavigateUrl"] = value; } }
-        public string Target { get; set; }
-        public string ImageUrl { get; set; }
-        public object Value { get { return NavigateUrl; } set { NavigateUrl = Convert.ToString(value); } }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
             if (NavigateUrl.Length > 0 && Enabled)
                 writer.AddAttribute(HtmlTextWriterAttribute.Href, ResolveClientUrl(NavigateUrl));
-            if (!string.IsNullOrEmpty(Target))
-                writer.AddAttribute(HtmlTextWriterAttribute.Target, Target);
         }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            if (!string.IsNullOrEmpty(ImageUrl))
-            {
-                writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveClientUrl(ImageUrl));
-                writer.AddAttribute(HtmlTextWriterAttribute.Alt, Text);
-                writer.RenderBeginTag(HtmlTextWriterTag.Img);
-                writer.RenderEndTag();
-            }
-            else
-                writer.WriteEncodedText(Text);
+            writer.WriteEncodedText(Text);
         }
     }
 

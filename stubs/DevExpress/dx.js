@@ -60,7 +60,7 @@ var dxStub = window.dxStub || (function () {
         var e = o.RaiseEvent("Click", { processOnServer: o.autoPostBack !== false, htmlEvent: evt });
         if (e.processOnServer && !o.autoPostBack) {
             /* AutoPostBack=false: the script asked for the server; submit the button's own postback. */
-            if (o.validate && window.Page_ClientValidate && !Page_ClientValidate(o.group || "")) return false;
+            if (window.Page_ClientValidate && !Page_ClientValidate(o.group || "")) return false;
             __doPostBack(o.target, "");
             return false;
         }
