@@ -7,8 +7,6 @@ namespace DevExpress.Web.ASPxHtmlEditor.Export { internal static class Namespace
 namespace DevExpress.Web.Internal { internal static class NamespacePlaceholder { } }
 namespace DevExpress.Web.ASPxQueryBuilder { internal static class NamespacePlaceholder { } }
 namespace DevExpress.Web.ASPxTreeList { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraReports { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraMap { internal static class NamespacePlaceholder { } }
 namespace DevExpress.XtraMap.Drawing { internal static class NamespacePlaceholder { } }
 namespace DevExpress.XtraPivotGrid { internal static class NamespacePlaceholder { } }
 namespace DevExpress.XtraReports.Services { internal static class NamespacePlaceholder { } }
@@ -17,4 +15,3 @@ namespace DevExpress.XtraReports.Web.Extensions { internal static class Namespac
 namespace DevExpress.XtraReports.Web.ParameterEditors { internal static class NamespacePlaceholder { } }
 namespace DevExpress.XtraReports.Web.WebDocumentViewer { internal static class NamespacePlaceholder { } }
 namespace DevExpress.XtraReports.Web.ReportDesigner { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraReports.Web.Native.Preview { internal static class NamespacePlaceholder { } }

@@ -2,6 +2,3 @@
 using System.Runtime.CompilerServices;
 
 [assembly: TypeForwardedTo(typeof(DevExpress.Web.ASPxHtmlEditor.ASPxHtmlEditor))]
-[assembly: TypeForwardedTo(typeof(DevExpress.Web.ASPxHtmlEditor.HtmlEditorFileManagerSettings))]
-[assembly: TypeForwardedTo(typeof(DevExpress.Web.ASPxHtmlEditor.HtmlEditorDialogSettings))]
-[assembly: TypeForwardedTo(typeof(DevExpress.Web.ASPxHtmlEditor.HtmlEditorInsertImageDialogSettings))]

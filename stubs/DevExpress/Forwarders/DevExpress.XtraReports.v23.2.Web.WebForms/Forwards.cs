@@ -3,8 +3,3 @@
 using System.Runtime.CompilerServices;
 
 [assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.Web.ASPxDocumentViewer))]
-[assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.UI.XtraReport))]
-[assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.UI.XRControl))]
-[assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.UI.XRLabel))]
-[assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.Parameters.Parameter))]
-[assembly: TypeForwardedTo(typeof(DevExpress.XtraReports.Parameters.ParameterCollection))]
