@@ -199,15 +199,16 @@ namespace SqlServerStandIn
                 else if (k.Is("CONVERT") && i + 1 < t.Count && t[i + 1].IsOp("("))
                     Cast(t, i);
             }
-            // TOP (n) -> LIMIT n at the end of that SELECT
+            // TOP (n) or TOP n -> LIMIT n at the end of that SELECT
             for (int i = t.Count - 1; i >= 0; i--)
             {
                 if (!t[i].Is("SELECT")) continue;
                 int j = i + 1;
                 if (j < t.Count && (t[j].Is("DISTINCT") || t[j].Is("ALL"))) j++;
-                if (j >= t.Count || !t[j].Is("TOP")) continue;
-                int c = Match(t, j + 1);
-                var n = t.GetRange(j + 2, c - j - 2);
+                if (j + 1 >= t.Count || !t[j].Is("TOP")) continue;
+                bool paren = t[j + 1].IsOp("(");
+                int c = paren ? Match(t, j + 1) : j + 1;
+                var n = paren ? t.GetRange(j + 2, c - j - 2) : t.GetRange(j + 1, 1);
                 t.RemoveRange(j, c - j + 1);
                 int end = t.Count;
                 for (int d = 0, k = i + 1; k < t.Count; k++)

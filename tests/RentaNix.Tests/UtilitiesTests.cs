@@ -153,7 +153,7 @@ namespace RentaNix.Tests
             var site = Open("PKTest.aspx");
             var insert = "INSERT INTO CoCat (Cat, ItemDesc) VALUES ('" + cat + "', 'X')";
             site.Post(new Dictionary<string, string> { ["tbPW"] = "wrong", ["tbData"] = insert, ["btnSubmit"] = "Test" });
-            site.Post(new Dictionary<string, string> { ["tbPW"] = "YOUR_SQL_PAGE_PASSWORD", ["tbData"] = "SELECT COUNT(*) AS Found FROM CoCat WHERE Cat = '" + cat + "'", ["btnSubmit"] = "Test" });
+            site.Post(new Dictionary<string, string> { ["tbPW"] = "YOUR_SQL_PAGE_PASSWORD", ["tbData"] = "SELECT TOP 1 COUNT(*) AS Found FROM CoCat WHERE Cat = '" + cat + "'", ["btnSubmit"] = "Test" });
             Assert.Contains("<th scope=\"col\">Found</th>", site.Html);
             Assert.Contains("<td>0</td>", site.Html);
 
