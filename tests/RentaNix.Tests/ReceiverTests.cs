@@ -97,15 +97,24 @@ namespace RentaNix.Tests
         {
             var (contact, po) = Po();
             var receiver = Data.Id("P");
-            var site = Start(contact.ContactID, receiver, po);
-
-            Assert.Contains("Added file attachment slip " + receiver + ".pdf", site.Upload("slip " + receiver + ".pdf", "%PDF-1.4 slip"));
-            site.Post(new Dictionary<string, string> { [site.Field("btnFinishRcv$B")] = "x" });
-            Assert.EndsWith("/Receiver/3-FinishRcv.aspx", site.Url.AbsolutePath);
-            Assert.Contains("slip " + receiver, site.Html);
-            site.Post(new Dictionary<string, string> { [site.Field("btnSubmitReq$B")] = "Yes, submit this receiver" });
-
-            Assert.Equal("1", site.Inputs()[Site.Main + "popSubmitted"]);
+            var mail = Data.Smtp(out int port);
+            Site site = null;
+            Data.Setting("UseSMTP", "TRUE", () => Data.Setting("Port", port.ToString(), () =>
+            {
+                site = Start(contact.ContactID, receiver, po);
+                Assert.Contains("Added file attachment slip " + receiver + ".pdf", site.Upload("slip " + receiver + ".pdf", "%PDF-1.4 slip"));
+                site.Post(new Dictionary<string, string> { [site.Field("grdRcv$B$2$9")] = "4" }, Site.Main + "grdRcv", "UPDATEEDIT");
+                site.Get("/Receiver/2-EnterRcvQty.aspx");
+                site.Post(new Dictionary<string, string> { [site.Field("btnFinishRcv$B")] = "x" });
+                Assert.EndsWith("/Receiver/3-FinishRcv.aspx", site.Url.AbsolutePath);
+                Assert.Contains("slip " + receiver, site.Html);
+                site.Post(new Dictionary<string, string> { [site.Field("ASPxFormLayout1_E1$I")] = "Two boxes damaged", [site.Field("btnSubmitReq$B")] = "Yes, submit this receiver" });
+                Assert.Equal("1", site.Inputs()[Site.Main + "popSubmitted"]);
+            }));
+            Assert.True(mail.Wait(10000));
+            Assert.Contains("RCPT TO:<receiving@localhost>", mail.Result);
+            Assert.Contains("Line 2: Item 2 (cost code )  ordered 20, received 4 on", mail.Result);
+            Assert.Contains("Notes: Two boxes damaged", mail.Result);
             using (var dc = new IxvaDor())
             {
                 Assert.Equal(po, dc.Rcvs.Single(r => r.Rcv1 == receiver).PO);
