@@ -104,7 +104,7 @@ namespace RentaNix.Requisition
             var title = lbMsgLib.Value as string;
             if (!string.IsNullOrEmpty(title))
             {
-                memoMsg.Text += JaldeTra.GetMsgLibMessage(title);
+                memoMsg.Text += (string.IsNullOrEmpty(memoMsg.Text) ? "" : Environment.NewLine) + JaldeTra.GetMsgLibMessage(title);
             }
         }
 

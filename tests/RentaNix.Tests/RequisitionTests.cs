@@ -47,7 +47,8 @@ namespace RentaNix.Tests
         {
             var contact = Data.Contact();
             var site = Site.SignedIn(contact.ContactID, "pw");
-            site.Get("/Requisition/EnterJob.aspx");
+            site.Get("/Requisition/AddItem.aspx");
+            Assert.EndsWith("/Requisition/EnterJob.aspx", site.Url.AbsolutePath);
             site.Post(new Dictionary<string, string> { [Site.Main + "txtJob$I"] = Data.Job().Job1.Trim(), [Site.Main + "btnSubmit$B"] = "Next ->" });
             Assert.EndsWith("/EnterJob.aspx", site.Url.AbsolutePath);
             Assert.Contains("Invalid job", site.Html);
@@ -156,8 +157,12 @@ namespace RentaNix.Tests
             site.Get("/Requisition/EnterJob.aspx");
             site.Post(new Dictionary<string, string>(), Site.Main + "grdStashedCarts", "CUSTOM|SelectButton|0");
 
+            var title = Data.Id("M");
+            Data.Insert(dc => dc.Msglibs.InsertOnSubmit(new Msglib { Title = title, Message = "Deliver 7-10 AM" }));
             site.Get("/Requisition/FinishReq.aspx");
             Assert.Contains("value=\"Springfield\"", site.Html);
+            site.Post(new Dictionary<string, string> { [Form + "memoMsg$I"] = "Gym entrance B.", [Form + "lbMsgLib$I"] = title, [Form + "btnCopyMsg$B"] = "x" });
+            Assert.Contains("Gym entrance B." + Environment.NewLine + "Deliver 7-10 AM</textarea>", site.Html);
             site.Post(new Dictionary<string, string>
             {
                 [Form + "ASPxFormLayout1_E17$I"] = "WO-7",

@@ -18,15 +18,15 @@ namespace RentaNix.Requisition
         {
             if (!IsPostBack)
             {
-                BuildCatalogMenu();
-                BuildTemplateMenu();
-
                 var c = JaldeTra.GetCart(Session["ApexUser"] as string);
-                // Response.Redirect(url) ends the request, so a missing cart never reaches c.Job.
+                // Response.Redirect(url) ends the request, so a missing cart never reaches the menus or c.Job.
                 if (c == null)
                 {
                     Response.Redirect("EnterJob.aspx");
                 }
+
+                BuildCatalogMenu();
+                BuildTemplateMenu();
                 var j = c.Job;
 
                 // Any failure loading the job, including a null job, sends the user back to job
