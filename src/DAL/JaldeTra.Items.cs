@@ -25,7 +25,7 @@ namespace RentaNix.DAL
         }
 
         /// <summary>
-        /// The purchase-order lines of a job, as items that can be returned.
+        /// The purchase-order lines of a job ordered with a positive quantity, as items that can be returned.
         /// </summary>
         public static IEnumerable<ReturnItem> GetJobItems(string job)
         {
@@ -36,7 +36,7 @@ namespace RentaNix.DAL
 
                 var jobitems = (from line in dc.POLines
                                 join po in dc.POs on line.Po equals po.Po1
-                                where po.Job == workjob
+                                where po.Job == workjob && line.QtyOrd > 0
                                 orderby po.Po1, line.PoLine1
                                 select new ReturnItem
                                 {

@@ -12,17 +12,20 @@ namespace RentaNix.Tests
     /// <summary>The material return pages (EnterJob, AddItem, ViewCart, FinishReturn) over HTTP, and their DAL rules.</summary>
     public class MaterialReturnTests
     {
-        // A contact with a job whose P/O has a line of 10 (invoiced) and a line of 0 ordered.
+        // A contact with a job whose P/O has a line of 10 (invoiced) and a line of 6 ordered, and an earlier return P/O of -3.
         static (Contact contact, Job job, string po) Setup()
         {
             var contact = Data.Contact();
             var job = Data.Job(contact: contact);
             var po = Data.Id("P", 8).PadLeft(12);
+            var returned = Data.Id("P", 8).PadLeft(12);
             Data.Insert(dc =>
             {
                 dc.POs.InsertOnSubmit(new PO { Po1 = po, Job = job.Job1, VendorName = "ACME SUPPLY", EntDate = DateTime.Today, POStatus = "R" });
                 dc.POLines.InsertOnSubmit(new POLine { Po = po, PoLine1 = 1, ItemDesc = "COPPER PIPE", QtyOrd = 10, CostCode = "100" });
-                dc.POLines.InsertOnSubmit(new POLine { Po = po, PoLine1 = 2, ItemDesc = "ANCHOR BOLT", QtyOrd = 0 });
+                dc.POLines.InsertOnSubmit(new POLine { Po = po, PoLine1 = 2, ItemDesc = "ANCHOR BOLT", QtyOrd = 6 });
+                dc.POs.InsertOnSubmit(new PO { Po1 = returned, Job = job.Job1, VendorName = "ACME SUPPLY", EntDate = DateTime.Today, POStatus = "R" });
+                dc.POLines.InsertOnSubmit(new POLine { Po = returned, PoLine1 = 1, ItemDesc = "RETURNED FITTING", QtyOrd = -3 });
                 dc.ExecuteCommand("insert into vendivcl (invoice, po, poline) values ({0}, {1}, 1)", "INV" + po.Trim(), po);
             });
             return (contact, job, po);
@@ -70,6 +73,7 @@ namespace RentaNix.Tests
             var (contact, job, po) = Setup();
             var site = Start(contact, job);
             Assert.Contains("COPPER PIPE", site.Html);
+            Assert.DoesNotContain("RETURNED FITTING", site.Html);
             var grid = site.Field("gvItemSearch$B$0$8").Replace("$B$0$8", "");
 
             site.Post(new Dictionary<string, string> { [grid + "$B$0$8"] = "4", [grid + "$B$1$8"] = "2" }, grid, "UPDATEEDIT");
