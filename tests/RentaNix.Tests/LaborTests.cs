@@ -55,10 +55,13 @@ namespace RentaNix.Tests
             var site = EnterJob(contact, job.Job1.Trim());
             var grid = site.Field("gvLabor$FRP").Replace("$FRP", "");
 
+            // The second row keeps the install date the new row starts with.
             foreach (var phase in new[] { "01", "02" })
             {
                 site.Post(none, grid, "ADDNEW");
-                site.Post(new Dictionary<string, string> { [grid + "$E3"] = "2024-05-06", [grid + "$E4"] = phase, [grid + "$E5"] = "3" }, grid, "UPDATEEDIT");
+                var values = new Dictionary<string, string> { [grid + "$E4"] = phase, [grid + "$E5"] = "3" };
+                if (phase == "01") values[grid + "$E3"] = "2024-05-06";
+                site.Post(values, grid, "UPDATEEDIT");
             }
             // Both rows expanded: the first one's detail grid must use its own row's key and phase.
             site.Post(none, grid, "EXPAND|0");
@@ -74,6 +77,7 @@ namespace RentaNix.Tests
             {
                 labors = dc.Labors.Where(l => l.Job == job.Job1).OrderBy(l => l.LaborID).ToList();
                 Assert.Equal(new[] { "01", "02" }, labors.Select(l => l.Phase));
+                Assert.Equal(System.DateTime.Today, labors[1].InstallDate.Date);
                 var line = dc.LaborDetails.Single(d => d.LaborID == labors[0].LaborID || d.LaborID == labors[1].LaborID);
                 Assert.Equal((labors[0].LaborID, "01-100", 12, 7.5), (line.LaborID, line.CostCode, line.Quantity, line.Hours));
             }

@@ -37,8 +37,9 @@ namespace RentaNix.Labor
         }
         protected void ASPxGridView1_InitNewRow(object sender, DevExpress.Web.Data.ASPxDataInitNewRowEventArgs e)
         {
-            // Fills in the job on the grid's new row so the editor shows it.
+            // Fills in the job and today's install date on the grid's new row so the editors show them.
             e.NewValues["Job"] = (string)Session["LaborJob"];
+            e.NewValues["InstallDate"] = DateTime.Now;
         }
 
         /// <summary>
