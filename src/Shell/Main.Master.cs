@@ -26,6 +26,13 @@ namespace RentaNix
         protected global::System.Web.UI.WebControls.ContentPlaceHolder MainContent;
         protected global::System.Web.UI.WebControls.XmlDataSource XmlDataSourceLeft;
 
+        // The client functions the master and its pages name in their client events (OnButtonClick, SetButtonsVisibility ...).
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            Page.ClientScript.RegisterClientScriptInclude(typeof(MainMaster), "Main", ResolveClientUrl("~/Scripts/Main.js"));
+        }
+
         // Menu entries named "Admin" are for contacts allowed to administer the site.
         private bool HideAdmin(string name)
         {

@@ -14,6 +14,14 @@
     dxStub.define("GridView", "Control", {
         initialize: function () {
             var s = this;
+            /* batch edit: whether any editable cell holds a value not yet posted */
+            this.batchEditApi = {
+                HasChanges: function () {
+                    var list = s.inputs();
+                    for (var k = 0; k < list.length; k++) if (list[k].value !== list[k].getAttribute("data-orig")) return true;
+                    return false;
+                }
+            };
             if (this.endCallback)
                 window.addEventListener("load", function () { s.RaiseEvent("EndCallback", {}); });
         },

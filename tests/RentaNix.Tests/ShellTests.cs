@@ -13,6 +13,7 @@ namespace RentaNix.Tests
             var site = Site.SignedIn();
 
             Assert.EndsWith("/Default.aspx", site.Url.AbsolutePath);
+            Assert.Equal("utf-8", site.Response.Content.Headers.ContentType.CharSet);
             Assert.Contains("Purchasing Web Site", site.Html);
             Assert.Contains("Site Administrator", site.Html);
             Assert.Contains("Unable to check for new Apex Build version", site.Html);
