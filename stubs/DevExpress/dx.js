@@ -60,7 +60,7 @@ var dxStub = window.dxStub || (function () {
         var e = o.RaiseEvent("Click", { processOnServer: o.autoPostBack !== false, htmlEvent: evt });
         if (e.processOnServer && !o.autoPostBack) {
             /* AutoPostBack=false: the script asked for the server; submit the button's own postback. */
-            if (window.Page_ClientValidate && !Page_ClientValidate(o.group || "")) return false;
+            if (!ASPxClientEdit.ValidateGroup(o.group)) return false;
             __doPostBack(o.target, "");
             return false;
         }
@@ -162,10 +162,17 @@ var ASPxClientUtils = window.ASPxClientUtils || {
     }
 };
 
+/* Key codes the KeyDown scripts compare with ASPxClientUtils.GetKeyCode(e.htmlEvent). */
+var ASPx = window.ASPx || { Key: { Enter: 13 } };
+
 var ASPxClientEdit = window.ASPxClientEdit || {
-    /* Runs the page validators of the group (ASP.NET client validation); true when all pass. */
+    /* Runs the page validators of the group (ASP.NET client validation); true when all pass. A check is no submit:
+       Mono's WebUIValidation.js keeps a failed result (validation_result) that would drop the next submit. */
     ValidateGroup: function (group) {
-        return typeof Page_ClientValidate === "function" ? Page_ClientValidate(group || "") : true;
+        if (typeof Page_ClientValidate !== "function") return true;
+        var valid = Page_ClientValidate(group || "");
+        window.validation_result = true;
+        return valid;
     }
 };
 
