@@ -95,7 +95,9 @@ namespace DevExpress.Web
             string onclick = "if(!dxStub.click('" + ClientID + "',event))return false;";
             if (button is Button b)
             {
-                b.Text = Text;
+                // an icon-only button shows the icon's name: "print_profilereport_16x16devav" gives "Profilereport"
+                string[] icon = (image.IconID ?? "").Split('_');
+                b.Text = Text.Length > 0 || icon[0].Length == 0 ? Text : CultureInfo.InvariantCulture.TextInfo.ToTitleCase(icon[Math.Min(1, icon.Length - 1)]);
                 b.UseSubmitBehavior = UseSubmitBehavior;
                 b.OnClientClick = onclick;
                 if (!Width.IsEmpty)
