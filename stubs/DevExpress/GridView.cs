@@ -1249,10 +1249,8 @@ namespace DevExpress.Web
             if (column is GridViewDataImageColumn image)
             {
                 var p = image.PropertiesImage;
-                var img = new Image { AlternateText = "" };
-                if (value != null)
-                    img.ImageUrl = ResolveUrl(string.Format(string.IsNullOrEmpty(p.ImageUrlFormatString) ? "{0}" : p.ImageUrlFormatString, value));
-                cell.Controls.Add(img);
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(value)))
+                    cell.Controls.Add(new Image { AlternateText = "", ImageUrl = ResolveUrl(string.Format(string.IsNullOrEmpty(p.ImageUrlFormatString) ? "{0}" : p.ImageUrlFormatString, value)) });
                 return;
             }
             cell.Controls.Add(new LiteralControl(HttpUtility.HtmlEncode(column.FormatValue(value, this))));
