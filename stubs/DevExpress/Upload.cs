@@ -48,6 +48,7 @@ namespace DevExpress.Web
         readonly FileUpload input = new FileUpload { ID = "I" };
         readonly UploadControlValidationSettings validationSettings = new UploadControlValidationSettings();
         UploadedFile[] uploadedFiles;
+        bool notAllowed;
 
         public ASPxUploadControl() : base(HtmlTextWriterTag.Span)
         {
@@ -73,8 +74,9 @@ namespace DevExpress.Web
                 if (uploadedFiles == null)
                 {
                     var f = new UploadedFile(input.HasFile ? input.PostedFile : null);
-                    if (f.IsValid)
-                        f.IsValid = Accepts(f);
+                    notAllowed = f.IsValid && !Accepts(f);
+                    if (notAllowed)
+                        f.IsValid = false;
                     uploadedFiles = new[] { f };
                 }
                 return uploadedFiles;
@@ -104,6 +106,20 @@ namespace DevExpress.Web
             var allowed = validationSettings.AllowedFileExtensions;
             if (allowed != null && allowed.Length > 0)
                 input.Attributes["accept"] = string.Join(",", allowed);
+        }
+
+        /// <summary>After the input, the not-allowed message when the posted file's extension was refused.</summary>
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            base.RenderContents(writer);
+            if (notAllowed)
+            {
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Color, "Red");
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "block");
+                writer.RenderBeginTag(HtmlTextWriterTag.Span);
+                writer.WriteEncodedText("This file extension is not allowed");
+                writer.RenderEndTag();
+            }
         }
 
         bool IPostBackDataHandler.LoadPostData(string postDataKey, NameValueCollection postCollection)
