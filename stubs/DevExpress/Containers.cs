@@ -404,14 +404,15 @@ namespace DevExpress.Web
 
         void RenderItem(HtmlTextWriter writer, LayoutItem item)
         {
-            bool caption = item.ShowCaption != DefaultBoolean.False && !string.IsNullOrEmpty(item.Caption);
+            string text = string.IsNullOrEmpty(item.Caption) ? item.FieldName : item.Caption;
+            bool caption = item.ShowCaption != DefaultBoolean.False && !string.IsNullOrEmpty(text);
             bool top = item.CaptionSettings.Location == LayoutItemCaptionLocation.Top;
             string align = item.HorizontalAlign == FormLayoutHorizontalAlign.NotSet ? "" : ";text-align:" + item.HorizontalAlign.ToString().ToLowerInvariant();
             writer.Write("<table style=\"border-collapse:collapse" + align + "\"><tr>");
             if (caption)
             {
                 writer.Write("<td style=\"padding-right:6px;white-space:nowrap;vertical-align:top\">");
-                writer.WriteEncodedText(item.Caption + ":");
+                writer.WriteEncodedText(text + ":");
                 writer.Write(top ? "</td></tr><tr>" : "</td>");
             }
             writer.Write("<td style=\"vertical-align:top\">");
