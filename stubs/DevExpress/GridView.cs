@@ -140,6 +140,8 @@ namespace DevExpress.Web
         // Batch cell values: row key → column index → text (posted inputs).
         readonly Dictionary<string, Dictionary<int, string>> batchValues = new Dictionary<string, Dictionary<int, string>>();
         Dictionary<GridViewColumn, string> editErrors;
+        // Batch cells whose posted text does not convert: input name → error.
+        readonly Dictionary<string, string> batchErrors = new Dictionary<string, string>();
         string editRowError;
         bool showPostedEditValues;
 
@@ -665,7 +667,9 @@ namespace DevExpress.Web
                     if (cell.Key < 0 || cell.Key >= columns.Count || !(columns[cell.Key] is GridViewDataColumn column) || !IsEditable(column))
                         continue;
                     var original = GridData.GetField(row, column.FieldName);
-                    object value = GridData.ConvertTo(cell.Value, FieldType(row, column));
+                    object value;
+                    try { value = GridData.ConvertTo(cell.Value, FieldType(row, column)); }
+                    catch (Exception ex) when (ex is FormatException || ex is OverflowException) { batchErrors[BatchName(KeyText(KeyOf(row)), cell.Key)] = ex.Message; continue; }
                     if (value is string s && original == null && s.Length == 0)
                         continue;
                     if ((value == null) != (original == null) || (value != null && GridData.Compare(value, original) != 0))
@@ -697,6 +701,8 @@ namespace DevExpress.Web
         void SaveBatch()
         {
             var changes = BatchChanges();
+            if (batchErrors.Count > 0)
+                return;
             var updates = new List<ASPxDataUpdateValues>();
             foreach (var change in changes)
             {
@@ -737,7 +743,8 @@ namespace DevExpress.Web
                     text = text != null ? "true" : "false";
                 if (text == null)
                     continue;
-                values[column.FieldName] = GridData.ConvertTo(text, FieldType(row, column));
+                try { values[column.FieldName] = GridData.ConvertTo(text, FieldType(row, column)); }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException) { errors[column] = ex.Message; }
                 var required = column is GridViewDataTextColumn t ? t.PropertiesTextEdit.Required : null;
                 if (required != null && required.IsRequired && text.Trim().Length == 0)
                     errors[column] = string.IsNullOrEmpty(required.ErrorText) ? "Value is required" : required.ErrorText;
@@ -755,10 +762,20 @@ namespace DevExpress.Web
                 showPostedEditValues = true;
                 return;
             }
-            if (isNew)
-                DataView().Insert(values, (affected, ex) => ex == null);
-            else
-                UpdateRow(keys, values, oldValues);
+            try
+            {
+                if (isNew)
+                    DataView().Insert(values, (affected, ex) => ex == null);
+                else
+                    UpdateRow(keys, values, oldValues);
+            }
+            catch (Exception ex)
+            {
+                // As the real grid's callback: the error shows in the edit row, which keeps the user's values.
+                editRowError = ex.Message;
+                showPostedEditValues = true;
+                return;
+            }
             CancelEdit();
             allRows = null;
             Invalidate();
@@ -769,6 +786,7 @@ namespace DevExpress.Web
             var row = RowAt(visibleIndex);
             if (row == null)
                 return;
+            SetExpanded(visibleIndex, false);
             var keys = KeyValues(row);
             var values = RowValues(row);
             // Mono's ObjectDataSource builds the deleted data object from the keys alone: hand it every value as a key.
@@ -1220,6 +1238,8 @@ namespace DevExpress.Web
                         if (text != EditorText(d, value))
                             cell.Style["background-color"] = "#E6FFE6";
                         cell.Controls.Add(new LiteralControl(EditorHtml(d, BatchName(keyText, index), text, visibleIndex, EditorText(d, value))));
+                        if (batchErrors.TryGetValue(BatchName(keyText, index), out var error))
+                            cell.Controls.Add(new LiteralControl("<div style=\"color:Red\">" + HttpUtility.HtmlEncode(error) + "</div>"));
                     }
                     else
                         AddDisplayControl(cell, d, value);

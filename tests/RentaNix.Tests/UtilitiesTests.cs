@@ -101,6 +101,12 @@ namespace RentaNix.Tests
             var site = Open("MaintainSystem.aspx");
             Command(site, "ADDNEW");
             Command(site, "UPDATEEDIT", "E1", name, "E2", "one");
+            // A second setting of that name: the edit row stays open with its values and the error.
+            Command(site, "ADDNEW");
+            Command(site, "UPDATEEDIT", "E1", name, "E2", "again");
+            Assert.Matches("value=\"again\"[\\s\\S]*style=\"color:Red;\">\\w", site.Html);
+            using (var dc = new IxvaDor())
+                Assert.Equal("one", dc.PropBags.Single(p => p.PropName == name).PropVal);
             Command(site, "STARTEDIT|" + RowIndex(site, name));
             Command(site, "UPDATEEDIT", "E2", "two");
             using (var dc = new IxvaDor())
