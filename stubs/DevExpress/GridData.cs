@@ -181,7 +181,10 @@ namespace DevExpress.Web
 
         static bool Truth(object o) { return o is bool b && b; }
 
-        static string Str(object o) { return o == null ? null : Convert.ToString(o, CultureInfo.CurrentCulture); }
+        // A date literal that is not a date (words typed in a date condition): no row matches it.
+        static readonly object NotADate = new object();
+
+        static string Str(object o) { return o == null || o == NotADate ? null : Convert.ToString(o, CultureInfo.CurrentCulture); }
 
         sealed class Parser
         {
@@ -260,6 +263,7 @@ namespace DevExpress.Web
                         return new Fn(i =>
                         {
                             object a = l.Eval(i), b = r.Eval(i);
+                            if (a == NotADate || b == NotADate) return false;
                             if (o == "=") return a == null || b == null ? a == b : GridData.Compare(a, b) == 0;
                             if (o == "<>") return a == null || b == null ? a != b : GridData.Compare(a, b) != 0;
                             if (a == null || b == null) return false;
@@ -339,8 +343,9 @@ namespace DevExpress.Web
                     var text = s.Substring(Pos + 1, end - Pos - 1);
                     Pos = end + 1;
                     DateTime d;
-                    if (!DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
-                        d = DateTime.Parse(text, CultureInfo.CurrentCulture);
+                    if (!DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
+                        && !DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out d))
+                        return new Fn(i => NotADate);
                     return new Fn(i => d);
                 }
                 if (char.IsDigit(ch) || ch == '.' || ch == '-')

@@ -93,7 +93,7 @@ namespace DevExpress.Web
                 return list;
             foreach (var part in Regex.Split(expression, @"\s(?:And|Or)\s", RegexOptions.IgnoreCase))
             {
-                var m = Condition.Match(part.Trim().TrimStart('(').TrimEnd(')'));
+                var m = Condition.Match(Regex.Replace(part.Trim(), @"^\((.*)\)$", "$1"));
                 if (!m.Success)
                     return null;
                 var v = m.Groups["v"].Value;

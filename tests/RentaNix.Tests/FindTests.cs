@@ -88,6 +88,12 @@ namespace RentaNix.Tests
             site.Post(new Dictionary<string, string> { [Site.Main + "PORoundPanel$POFilterControl$X"] = criteria }, Site.Main + "POGrid", "APPLYFILTER|" + criteria);
             Assert.Contains("PO=" + admins, site.Html);
             Assert.DoesNotContain("PO=" + mine, site.Html);
+            // A second Search sends the conditions the criteria panel shows again (GridView.js reads its rows).
+            criteria = string.Concat(Regex.Matches(site.Html, "value=\"(\\w+)\" data-type=\"text\" selected=\"selected\".*?value=\"(\\w+)\" selected=\"selected\".*?data-v=\"1\" value=\"([^\"]*)\"", RegexOptions.Singleline)
+                .Cast<Match>().Select(m => m.Groups[2] + "([" + m.Groups[1] + "], '" + m.Groups[3] + "')"));
+            site.Post(new Dictionary<string, string> { [Site.Main + "PORoundPanel$POFilterControl$X"] = criteria }, Site.Main + "POGrid", "APPLYFILTER|" + criteria);
+            Assert.Contains("PO=" + admins, site.Html);
+            Assert.DoesNotContain("PO=" + mine, site.Html);
 
             site.Post(new Dictionary<string, string> { [Site.Main + "PORoundPanel$POFilterControl$X"] = "" }, Site.Main + "POGrid", "APPLYFILTER|");
             Assert.Contains("PO=" + mine, site.Html);
