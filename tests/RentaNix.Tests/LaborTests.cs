@@ -83,6 +83,7 @@ namespace RentaNix.Tests
             }
 
             site.Post(none, grid, "DELETE|0");
+            Assert.Equal(System.Net.HttpStatusCode.OK, site.Response.StatusCode);
             using (var dc = new LaborDataDataContext())
             {
                 Assert.Equal(labors[1].LaborID, dc.Labors.Single(l => l.Job == job.Job1).LaborID);
