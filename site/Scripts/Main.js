@@ -1,10 +1,8 @@
 /* Main.js: the client functions that the Main master and its pages name in their client events.
    Included once by the Main master's code-behind (MainMaster.OnLoad). */
 
-// "Go to top" (the Main master's btnTop): the content pane, and the page, back to their top.
+// "Go to top" (the Main master's btnTop): the content pane grows with its content, so the page scrolls.
 function OnButtonClick(s, e) {
-    var pane = document.getElementById(splitter.id + "_ContentCenter");
-    if (pane) pane.scrollTop = 0;
     window.scrollTo(0, 0);
 }
 
