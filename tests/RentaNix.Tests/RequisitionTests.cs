@@ -118,7 +118,7 @@ namespace RentaNix.Tests
         }
 
         [Fact]
-        public void StashCartSavesTheCartAndEnterJobBringsItBackInPlaceOfTheCart()
+        public void StashCartSavesAndReplacesTheCartAndEnterJobBringsItBackInPlaceOfTheCart()
         {
             var (site, contact, _, word) = Start();
             AddFromSearch(site, word, "4");
@@ -133,14 +133,23 @@ namespace RentaNix.Tests
                 [Site.Main + "popQuickAdd$frmQuickAdd$txtItemDesc$I"] = "NAILS",
                 [Site.Main + "popQuickAdd$frmQuickAdd$btnAddToReq$B"] = "Add"
             });
+            site.Get("/Requisition/StashCart.aspx");
+            site.Post(new Dictionary<string, string>(), Form + "grdStashedCarts", "CUSTOM|SelectButton|0");
+            using (var dc = new IxvaDor())
+            {
+                var stash = dc.CartStashes.Single(s => s.ContactID == contact.ContactID);
+                Assert.Equal("Wire run", stash.StashDesc);
+                Assert.Equal(new[] { "CABLE " + word, "NAILS" }, dc.CartStashLines.Where(l => l.CartStashID == stash.CartStashID).Select(l => l.ItemDesc).OrderBy(d => d));
+            }
+
             site.Get("/Requisition/EnterJob.aspx");
             Assert.Contains("Wire run", site.Html);
             site.Post(new Dictionary<string, string>(), Site.Main + "grdStashedCarts", "CUSTOM|SelectButton|0");
 
             Assert.EndsWith("/ViewCart.aspx", site.Url.AbsolutePath);
-            var line = Lines(contact.ContactID).Single();
-            Assert.Equal("CABLE " + word, line.ItemDesc);
-            Assert.Equal(4, line.QtyOrd);
+            var lines = Lines(contact.ContactID).OrderBy(l => l.ItemDesc).ToList();
+            Assert.Equal(new[] { "CABLE " + word, "NAILS" }, lines.Select(l => l.ItemDesc));
+            Assert.Equal(4, lines[0].QtyOrd);
 
             site.Get("/Requisition/EnterJob.aspx");
             site.Post(new Dictionary<string, string>(), Site.Main + "grdStashedCarts", "CUSTOM|DeleteButton|0");

@@ -44,11 +44,11 @@ namespace RentaNix.Requisition
         {
             ASPxGridView gridView = (ASPxGridView)sender;
 
-            // Only the row's key is read. The delete and rebind act on that ID alone.
+            // Only the row's key is read. The row's saved requisition is replaced by the current cart under its name.
             int stashCartID = Convert.ToInt32(gridView.GetRowValues(e.VisibleIndex, "CartStashID"));
-            JaldeTra.DeleteStashedCartbyID(stashCartID);
+            JaldeTra.UpdateStashedCart(this.Username, stashCartID);
 
-            // Rebinding refreshes the grid so the deleted row no longer appears.
+            // Rebinding refreshes the grid so the replaced row shows under its new ID.
             gridView.DataBind();
         }
 
