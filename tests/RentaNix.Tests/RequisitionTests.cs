@@ -67,6 +67,13 @@ namespace RentaNix.Tests
             {
                 dc.POs.InsertOnSubmit(new PO { Po1 = po, Vendor = "ACME", VendorName = "Acme Electric", EntDate = new DateTime(2026, 1, 5) });
                 dc.POLines.InsertOnSubmit(new POLine { Po = po, PoLine1 = 1, ItemDesc = "CABLE " + word, QtyOrd = 250, UM = "FT", Price = 0.2m, Ext = 50m });
+                // Ten later purchases put the first one on the history's eleventh row.
+                for (int day = 1; day <= 10; day++)
+                {
+                    var later = Data.Id("P", 8).PadLeft(12);
+                    dc.POs.InsertOnSubmit(new PO { Po1 = later, Vendor = "BRK", VendorName = "Brook Supply", EntDate = new DateTime(2026, 2, day) });
+                    dc.POLines.InsertOnSubmit(new POLine { Po = later, PoLine1 = 1, ItemDesc = "CABLE " + word, QtyOrd = 10 });
+                }
             });
 
             AddFromSearch(site, word, "3");

@@ -120,6 +120,7 @@
         [System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControl__control5(DevExpress.Web.ASPxGridViewPagerSettings @__ctrl) {
             ((DevExpress.Web.PagerSettingsEx)(@__ctrl)).Visible = false;
+            @__ctrl.Mode = DevExpress.Web.GridViewPagerMode.ShowAllRecords;
         }
         
         /// <summary>
