@@ -31,9 +31,10 @@ namespace RentaNix.Release
 
         protected void btnFinishRel_Click(object sender, EventArgs e)
         {
-            // Set on first load from the PO's unreleased total and never refreshed here, so later
-            // edits in the grid do not change it during this visit.
-            decimal RemainToRel = (decimal)Session["UnreleasedLeft"];
+            // Read again from the PO's unreleased total, so releases made during this visit are
+            // counted.
+            decimal RemainToRel = new JaldeTra().getPOUnreleasedQty(Session["ReleasePO"].ToString());
+            Session["UnreleasedLeft"] = RemainToRel;
 
             // An empty grid means no lines exist for this release in the data source, so there is
             // nothing to finish; this check runs before the remaining-quantity rule.
@@ -117,7 +118,7 @@ namespace RentaNix.Release
 
             link.Component = gridExport;
             link.CreateDocument();
-            link.ShowPreview();
+            gridExport.WritePdfToResponse();
         }
 
         protected void btnXlsxExport_Click(object sender, EventArgs e)
