@@ -22,7 +22,7 @@ namespace RentaNix.Utilities
             {
                 // This applies only when editing an existing row; a matching ID sets the error and
                 // returns, so the per-column checks below are skipped.
-                if (ASPxGridView1.IsNewRowEditing == false && ASPxGridView1.GetRowValues(i, "ID").ToString() ==
+                if (ASPxGridView1.IsNewRowEditing == false && i != ASPxGridView1.EditingRowVisibleIndex && ASPxGridView1.GetRowValues(i, "ID").ToString() ==
                                 ASPxGridView1.GetRowValues(ASPxGridView1.EditingRowVisibleIndex, "ID").ToString())
                 {
                     e.Errors[ASPxGridView1.Columns["SrchWord"]] = "No changes made to the data row";
@@ -70,8 +70,9 @@ namespace RentaNix.Utilities
                     if (textCol.ReadOnly)
                     {
                         object tempObject = e.GetValue(textCol.FieldName);
-                        if (tempObject != null && tempObject.ToString() != "")
-                            e.Row.Cells[ASPxGridView1.Columns.IndexOf(col)].Style.Add("background", "#CCCCCC");
+                        int cellIndex = ASPxGridView1.VisibleColumns.IndexOf(col);
+                        if (tempObject != null && tempObject.ToString() != "" && cellIndex >= 0)
+                            e.Row.Cells[cellIndex].Style.Add("background", "#CCCCCC");
                     }
                 }
             }
