@@ -78,7 +78,7 @@ namespace RentaNix.DAL
 				{
 					if (permissablejobs.Select(j => j.Job1).Contains(po.Job))
 					{
-						return dc.POLines.Where(s => s.Po == poID).ToList();
+						return dc.POLines.Where(s => s.Po == poID.PadLeft(12)).ToList();
 					}
 				}
 				return null;
@@ -94,7 +94,7 @@ namespace RentaNix.DAL
 				{
 					if (permissablejobs.Select(j => j.Job1).Contains(po.Job))
 					{
-						return dc.Pomsgs.Where(s => s.PO == poID).SingleOrDefault();
+						return dc.Pomsgs.Where(s => s.PO == poID.PadLeft(12)).SingleOrDefault();
 					}
 				}
 				return null;
