@@ -98,6 +98,27 @@ namespace RentaNix.Tests
             Assert.Equal(job.Job1, header.Job);
             Assert.Equal(2, JaldeTra.GetPOLines(contact.ContactID, po.ToString().PadLeft(12)).Count());
             Assert.Equal("Call before delivery", JaldeTra.GetPOMsg(contact.ContactID, po.ToString().PadLeft(12)).Message);
+
+            // With no next number set, the PO takes 1 and the next one is 2.
+            var one = "1".PadLeft(12);
+            Data.Insert(dc =>
+            {
+                dc.POLines.DeleteAllOnSubmit(dc.POLines.Where(l => l.Po == one));
+                dc.POPropBags.DeleteAllOnSubmit(dc.POPropBags.Where(b => b.PO == one));
+                dc.POs.DeleteAllOnSubmit(dc.POs.Where(p => p.Po1 == one));
+                dc.SystemInfos.First().NextPO = null;
+            });
+            try
+            {
+                JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1, EntDate = DateTime.Today });
+                JaldeTra.SaveCartLine(new CartLine { ItemDesc = "WIRE 14GA", QtyOrd = 1 });
+                Assert.Equal(1, JaldeTra.BuildReqPO(contact.ContactID));
+                Assert.Equal(2, JaldeTra.GetSystemInfo().NextPO);
+            }
+            finally
+            {
+                Data.Insert(dc => dc.SystemInfos.First().NextPO = next + 1);
+            }
         }
     }
 }

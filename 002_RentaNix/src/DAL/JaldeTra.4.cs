@@ -16,7 +16,7 @@ namespace RentaNix.DAL
 
             var newreq = sys.NextPO ?? 1; 
             
-            sys.NextPO = sys.NextPO + 1;
+            sys.NextPO = newreq + 1;
 
             dc.SubmitChanges();
 
@@ -51,8 +51,8 @@ namespace RentaNix.DAL
                 PurchasingMsg = LoadField(Cart.PurchasingMsg, 2000),
                 PODesc = LoadField(Cart.PODesc, 50),
                 ContactID = LoadField(contactID, 15),
-                Company = LoadField(Job.Company ?? "", 3),
-                Division = LoadField(Job.Division ?? "", 3),
+                Company = LoadField(Job?.Company ?? "", 3),
+                Division = LoadField(Job?.Division ?? "", 3),
                 PriceCol = "3",
                 ExpBatch = 0,
                 ExpSent = "F",
@@ -106,7 +106,7 @@ namespace RentaNix.DAL
                     AmtRcv = 0,
                     DiscPct = 0,
                     LineSts = "N",   //In Purchasing database, this would be "Entered"
-                    Taxable = Job.TaxDefault ?? "N",
+                    Taxable = Job?.TaxDefault ?? "N",
                     Override = "N",
                     ExpBatch = 0,
                     ExpSent = "N",
@@ -248,7 +248,7 @@ namespace RentaNix.DAL
             //if none found, get commodity code.  (get schedule code for job, get costcodes associated with that schedule) 
             var commcode = dc.Pfms.Where(s => s.Mfg == cartline.Mfg && s.Item == cartline.Item).Select(s => s.CommCd).SingleOrDefault();
             
-            var jobschedule = dc.Jobs.Where(s => s.Job1 == cart.Job).Select(s => s.Schedule).FirstOrDefault();
+            var jobschedule = dc.Jobs.Where(s => s.Job1 == cart.Job.Trim().PadLeft(12)).Select(s => s.Schedule).FirstOrDefault();
 
             if (jobschedule is null)
                 return "";
