@@ -30,9 +30,9 @@ namespace RentaNix.DAL
         /// </summary>
         private void DeleteLabor(Labor instance)
         {
-            // This runs on a new context and connection, so these deletes commit on their own and
-            // not as part of the caller's SubmitChanges.
-            using (var dc = new LaborDataDataContext())
+            // This runs on a new context that shares this context's connection and transaction, so
+            // these deletes commit or roll back with the caller's SubmitChanges.
+            using (var dc = new LaborDataDataContext(this.Connection) { Transaction = this.Transaction })
             {
                 // Detail rows go first, so no LaborDetail row is ever left pointing at a LaborID
                 // that no longer exists.
