@@ -18,6 +18,12 @@ namespace DevExpress.Web
     {
         public static string GlobalTheme { get; set; }
 
+        /// <summary>Sends the browser to url from a callback; callbacks here are postbacks, so this is a redirect.</summary>
+        public static void RedirectOnCallback(string url)
+        {
+            System.Web.HttpContext.Current.Response.Redirect(url);
+        }
+
         readonly Dictionary<string, object> jsProperties = new Dictionary<string, object>();
         BorderWrapper border;
         Border borderTop, borderBottom, borderLeft, borderRight;

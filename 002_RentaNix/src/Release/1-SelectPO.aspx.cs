@@ -44,7 +44,7 @@ namespace RentaNix.Release
             Session["ReleasePO"] = po.Po1;
             JaldeTra.BuildInitialRelease((int)Session["Release"], (string)Session["ReleasePO"]);
 
-            Response.Redirect("2-EnterRelQty.aspx");
+            ASPxWebControl.RedirectOnCallback("2-EnterRelQty.aspx");
         }
     }
 }
