@@ -98,6 +98,30 @@ namespace RentaNix.Tests
         }
 
         [Fact]
+        public void AddItemCostCodeMenuShowsEachContactTheCostCodesOfHisOwnJob()
+        {
+            var (first, _, _, _) = Start();
+            var contact = Data.Contact();
+            var job = Data.Job(contact: contact);
+            var code = Data.Id("F", 8);
+            Data.Insert(dc =>
+            {
+                dc.Jobs.Attach(job);
+                job.Schedule = Data.Id("S", 5);
+                dc.Costcodes.InsertOnSubmit(new Costcode { Schedule = job.Schedule, CostCode1 = code, Description = "FRAMING " + code });
+                dc.Pfms.InsertOnSubmit(new Pfms { Mfg = "SQD", Item = code.Substring(3), CostCode = code });
+                dc.CoCats.InsertOnSubmit(new CoCat { Cat = Data.Id("Q", 12), Mfg = "SQD", Item = code.Substring(3) });
+            });
+            var site = Site.SignedIn(contact.ContactID, "pw");
+            site.Get("/Requisition/EnterJob.aspx");
+            site.Post(new Dictionary<string, string> { [Site.Main + "txtJob$I"] = job.Job1.Trim(), [Site.Main + "btnSubmit$B"] = "Next ->" });
+            Assert.Contains("FRAMING " + code, site.Html);
+
+            first.Get("/Requisition/AddItem.aspx");
+            Assert.DoesNotContain("FRAMING " + code, first.Html);
+        }
+
+        [Fact]
         public void ViewCartEditsLinesFinishesOnlyWithLinesAndCancels()
         {
             var (site, contact, _, word) = Start();

@@ -84,7 +84,15 @@ namespace RentaNix.Requisition
                 // menu.
                 if (Application["UseCostCdMenu"].ToString().ToUpper() == "TRUE")
                 {
-                    BuildCostCodeBasedMenu();
+                    // Cost codes depend on the user, so this menu is cached per session.
+                    if (Session["MenuItems0"] == null)
+                    {
+                        BuildCostCodeBasedMenu();
+                    }
+                    else
+                    {
+                        Menu.Items[0] = Session["MenuItems0"] as MenuItem;
+                    }
                 }
                 else
                 {
@@ -93,7 +101,7 @@ namespace RentaNix.Requisition
             }
             else
             {
-                // The catalog menu is cached in Application state, so every session gets the first
+                // The commodity-code menu is cached in Application state, so every session gets the first
                 // menu built. Changing UseCostCdMenu or the codes has no effect until MenuItems0
                 // is cleared.
                 Menu.Items[0] = Application["MenuItems0"] as MenuItem;
@@ -198,7 +206,7 @@ namespace RentaNix.Requisition
             }
 
             Menu.Items[0] = catalogMenu;
-            Application["MenuItems0"] = catalogMenu;
+            Session["MenuItems0"] = catalogMenu;
         }
 
 
