@@ -20,7 +20,7 @@ namespace RentaNix.Utilities
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack && Session["ContactAllowAdmin"].ToString() != "T")
+            if (Convert.ToString(Session["ContactAllowAdmin"]) != "T")
             {
                 Response.Redirect("~/Default.aspx");
             }
@@ -30,8 +30,8 @@ namespace RentaNix.Utilities
         protected void dsDescAbrv_Inserting(object sender, LinqDataSourceInsertEventArgs e)
         {
             var dm = (DescAbrv)e.NewObject;
-            dm.Abrv = dm.Abrv.ToUpper();
-            dm.SrchWord = dm.SrchWord.ToUpper();
+            dm.Abrv = dm.Abrv != null ? dm.Abrv.ToUpper() : dm.Abrv;
+            dm.SrchWord = dm.SrchWord != null ? dm.SrchWord.ToUpper() : dm.SrchWord;
         }
 
         protected void dsDescAbrv_Updating(object sender, LinqDataSourceUpdateEventArgs e)
