@@ -23,7 +23,7 @@ namespace RentaNix.Utilities
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Session["ContactAllowAdmin"].ToString() != "T")
+            if (Convert.ToString(Session["ContactAllowAdmin"]) != "T")
             {
                 Response.Redirect("~/Default.aspx");
             }
