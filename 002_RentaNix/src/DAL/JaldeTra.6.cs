@@ -111,7 +111,7 @@ namespace RentaNix.DAL
 
                     var sysinf = dc.SystemInfos.Select(s => s).First();
                     var requisiton = sysinf.NextPO ?? 1;
-                    sysinf.NextPO = sysinf.NextPO + 1;
+                    sysinf.NextPO = requisiton + 1;
                     dc.SubmitChanges();
 
                 #endregion
@@ -148,8 +148,8 @@ namespace RentaNix.DAL
                     PurchasingMsg = LoadField(ReturnCart.PurchasingMsg, 2000),
                     PODesc = LoadField(ReturnCart.PODesc, 50),
                     ContactID = LoadField(contactID, 15),
-                    Company = LoadField(job.Company ?? "", 3),
-                    Division = LoadField(job.Division ?? "", 3),
+                    Company = LoadField(job?.Company ?? "", 3),
+                    Division = LoadField(job?.Division ?? "", 3),
                     PriceCol = "3",
                     ExpBatch = 0,
                     ExpSent = "F",
@@ -200,7 +200,7 @@ namespace RentaNix.DAL
                         AmtRcv = 0,
                         DiscPct = 0,
                         LineSts = "N",
-                        Taxable = job.TaxDefault ?? "N",
+                        Taxable = job?.TaxDefault ?? "N",
                         Override = "N",
                         ExpBatch = 0,
                         ExpSent = "N",
