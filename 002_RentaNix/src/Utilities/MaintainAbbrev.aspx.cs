@@ -37,8 +37,8 @@ namespace RentaNix.Utilities
         protected void dsDescAbrv_Updating(object sender, LinqDataSourceUpdateEventArgs e)
         {
             var dm = (DescAbrv)e.NewObject;
-            dm.Abrv = dm.Abrv.ToUpper();
-            dm.SrchWord = dm.SrchWord.ToUpper();
+            dm.Abrv = dm.Abrv != null ? dm.Abrv.ToUpper() : dm.Abrv;
+            dm.SrchWord = dm.SrchWord != null ? dm.SrchWord.ToUpper() : dm.SrchWord;
         }
 
 
