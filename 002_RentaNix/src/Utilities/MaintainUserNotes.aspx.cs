@@ -19,13 +19,13 @@ namespace RentaNix.Utilities
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Convert.ToString(Session["ContactAllowAdmin"]) != "T")
+            {
+                Response.Redirect("~/Default.aspx");
+            }
+
             if (!IsPostBack)
             {
-                if (Session["ContactAllowAdmin"].ToString() != "T")
-                {
-                    Response.Redirect("~/Default.aspx");
-                }
-
                 string txt = JaldeTra.GetUserNotes();
 
                 if (txt == null)
