@@ -55,7 +55,7 @@ namespace RentaNix.Requisition
                 }
                 JaldeTra.UnStashCart(contactID, id, 0);
                 Session["StashCartID"] = id;
-                Response.Redirect("ViewCart.aspx");
+                ASPxWebControl.RedirectOnCallback("ViewCart.aspx");
             }
             else
             {
