@@ -14,7 +14,7 @@ using System.Linq;
           #region Main SQL Communication Procs and Functions
           public static IEnumerable<ReqItem> GetReqItemsByCodes(string contactID, string costcode, string commcode)
            {
-               using (var dc = new IxvaDor())
+               using (var dc = new ApexDataContext())
                {
                     // Both sets must already be loaded into application state. A missing entry
                     // casts to null, and the Contains calls below then throw.

@@ -21,5 +21,5 @@
         <Settings ShowFilterRow="True" ShowFilterBar="Visible" />
         <SettingsDataSecurity AllowDelete="False" AllowInsert="False" AllowEdit="False" />
     </dx:ASPxGridView>
-    <dx:LinqServerModeDataSource ID="LinqServerModeDataSource1" runat="server" ContextTypeName="RentaNix.DAL.IxvaDor" TableName="Vendors" />
+    <dx:LinqServerModeDataSource ID="LinqServerModeDataSource1" runat="server" ContextTypeName="RentaNix.DAL.ApexDataContext" TableName="Vendors" />
 </asp:Content>

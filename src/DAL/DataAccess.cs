@@ -21,7 +21,7 @@ namespace RentaNix.DAL
         {
             try
             {
-                using IxvaDor dc = new IxvaDor();
+                using ApexDataContext dc = new ApexDataContext();
                 var contact = dc.Contacts.Single(c => c.ContactID == contactID);
                 var stash = dc.CartStashes.Single(s => s.CartStashID == cartStashID);
 

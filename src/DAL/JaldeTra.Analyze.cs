@@ -30,7 +30,7 @@ namespace RentaNix.DAL
         public static IEnumerable<CostToCompleteItem> GetCostToComplete(string contactID, string jobID)
         {
             var workjob = jobID.Trim().PadLeft(12);
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 var job = GetPermissableJobs(dc, contactID).Where(s => s.Job1 == workjob).SingleOrDefault();
                 if (job == null)
@@ -57,7 +57,7 @@ namespace RentaNix.DAL
         public static IEnumerable<POLineReportItem> GetMaterialAnalysis(string contactID, string jobID, string vendor)
         {
             var workjob = jobID.Trim().PadLeft(12);
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 var jobs = GetPermissableJobs(dc, contactID);
                 var lines = dc.vReportPOLines.Join(dc.vReportPOs, line => line.Po, po => po.Po, (line, po) => new { line, po })

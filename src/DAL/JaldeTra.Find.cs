@@ -10,7 +10,7 @@ namespace RentaNix.DAL
         /// </summary>
         public static IEnumerable<string> GetPOAttachmentNames(string poID)
         {
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 return dc.Images.Where(s => s.ImgType == "D" && s.ImgRef == poID.PadLeft(12)).Select(s => s.ImgName).ToList();
             }

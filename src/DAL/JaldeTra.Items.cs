@@ -12,7 +12,7 @@ namespace RentaNix.DAL
         /// </summary>
         public static IEnumerable<COMMCD> GetUsedCommodityCodes()
         {
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
 
             return dc.CoCats.Join(dc.Pfms,
                 cc => new { cc.Mfg, cc.Item },
@@ -29,7 +29,7 @@ namespace RentaNix.DAL
         /// </summary>
         public static IEnumerable<ReturnItem> GetJobItems(string job)
         {
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 var upcList = (HashSet<String>)HttpContext.Current.Application["PartImageUPCList"];
                 var workjob = job.Trim().PadLeft(12);

@@ -11,7 +11,7 @@ namespace RentaNix.DAL
         public static long UpdateStashedCart(string contactID, long cartStashID)
         {
             string desc;
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 desc = context.CartStashes.Where(s => s.CartStashID == cartStashID).Select(s => s.StashDesc).SingleOrDefault();
             }

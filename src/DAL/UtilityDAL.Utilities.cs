@@ -10,7 +10,7 @@ namespace RentaNix.DAL
         /// </summary>
         public static int UpdateCatalogDescriptions()
         {
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 var rows = dc.CoCats.Join(dc.Pfms,
                     cc => new { cc.Mfg, cc.Item },
@@ -33,7 +33,7 @@ namespace RentaNix.DAL
         /// </summary>
         public static int UpdateDBItemCostCodes()
         {
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 var items = dc.CoCats.Join(dc.Pfms,
                     cc => new { cc.Mfg, cc.Item },

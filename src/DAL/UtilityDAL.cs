@@ -16,7 +16,7 @@ namespace RentaNix.DAL
         /// </summary>
         public static void SetApplicationStateValues()
         {
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 var settings = dc.PropBags.ToList();
                 var app = HttpContext.Current.Application;

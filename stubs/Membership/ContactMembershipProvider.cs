@@ -14,7 +14,7 @@ namespace RentaNix
             if (String.IsNullOrEmpty(username) || String.IsNullOrEmpty(password))
                 return false;
 
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 var contact = dc.Contacts.FirstOrDefault(c => c.ContactID == username);
                 return contact != null && contact.ContactPassword == password;

@@ -148,9 +148,9 @@ namespace RentaNix.Tests
             });
         }
 
-        public static void Insert(Action<IxvaDor> add)
+        public static void Insert(Action<ApexDataContext> add)
         {
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 add(dc);
                 dc.SubmitChanges();

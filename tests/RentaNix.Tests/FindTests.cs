@@ -141,7 +141,7 @@ namespace RentaNix.Tests
             var po = PO(job, contact);
             var other = PO(job, contact);
             string requisition;
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 requisition = dc.POs.Single(p => p.Po1 == other.PadLeft(12)).Requisition;
             var site = Site.SignedIn(contact.ContactID, "pw");
 

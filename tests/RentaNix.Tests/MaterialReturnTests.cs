@@ -42,7 +42,7 @@ namespace RentaNix.Tests
 
         static List<ReturnCartLine> Lines(string contactID)
         {
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 return dc.ReturnCartLines.Where(l => l.ContactID == contactID).OrderBy(l => l.ID).ToList();
         }
 
@@ -144,7 +144,7 @@ namespace RentaNix.Tests
                 var number = System.Text.RegularExpressions.Regex.Match(site.Html, "submitted as requisition (\\d+)").Groups[1].Value;
                 Assert.NotEqual("", number);
                 Assert.DoesNotContain("Email error", site.Html);
-                using (var dc = new IxvaDor())
+                using (var dc = new ApexDataContext())
                 {
                     var ret = dc.POs.Single(p => p.Po1 == number.PadLeft(12));
                     Assert.Equal((job.Job1, desc, "At the gate"), (ret.Job, ret.PODesc, ret.PurchasingMsg));

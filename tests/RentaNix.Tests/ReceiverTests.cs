@@ -115,7 +115,7 @@ namespace RentaNix.Tests
             Assert.Contains("RCPT TO:<receiving@localhost>", mail.Result);
             Assert.Contains("Line 2: Item 2 (cost code )  ordered 20, received 4 on", mail.Result);
             Assert.Contains("Notes: Two boxes damaged", mail.Result);
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 Assert.Equal(po, dc.Rcvs.Single(r => r.Rcv1 == receiver).PO);
                 Assert.Equal(13, dc.Images.Single(i => i.ImgRef == po && i.ImgName == "slip " + receiver).ImgData.Length);
@@ -151,7 +151,7 @@ namespace RentaNix.Tests
 
             JaldeTra.FinishReceiver(receiver, contact.ContactID);
 
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 Assert.Equal(new[] { 2 }, dc.RcvLs.Where(l => l.Rcv == receiver).Select(l => l.PoLine));
                 var audit = dc.RcvWebAudits.Single(a => a.Receiver == receiver);

@@ -109,7 +109,7 @@ namespace RentaNix.Tests
                 Assert.Equal("1", site.Inputs()[site.Field("popSubmitted")]);
                 Assert.DoesNotContain("Email error", site.Html);
             })));
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 Assert.Equal("Call ahead", dc.PORels.Single(r => r.PO == po.Po1).RelMsg);
                 var rel = dc.PolRels.Single(r => r.PO == po.Po1 && r.Release == 2);

@@ -166,7 +166,7 @@ namespace RentaNix.Tests
             });
             site.Get("/Requisition/StashCart.aspx");
             site.Post(new Dictionary<string, string>(), Form + "grdStashedCarts", "CUSTOM|SelectButton|0");
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 var stash = dc.CartStashes.Single(s => s.ContactID == contact.ContactID);
                 Assert.Equal("Wire run", stash.StashDesc);
@@ -213,7 +213,7 @@ namespace RentaNix.Tests
             site.Post(new Dictionary<string, string> { [Site.Main + "popConfirmSubmit$btnSubmitReq$B"] = "Yes" });
             Assert.EndsWith("/EnterJob.aspx", site.Url.AbsolutePath);
 
-            using var dc = new IxvaDor();
+            using var dc = new ApexDataContext();
             var po = dc.POs.Single(p => p.Po1 == req.ToString().PadLeft(12));
             Assert.Equal((job.Job1, "WO-7", contact.ContactID, "R"), (po.Job, po.WorkOrd, po.ContactID, po.POStatus));
             Assert.Equal(5, dc.POLines.Single(l => l.Po == po.Po1).QtyOrd);

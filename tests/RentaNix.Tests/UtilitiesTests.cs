@@ -49,7 +49,7 @@ namespace RentaNix.Tests
             var site = Open("MaintainAbbrev.aspx");
             Command(site, "ADDNEW");
             Command(site, "UPDATEEDIT", "E2", word, "E3", "pipe");
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 Assert.Equal("PIPE", dc.DescAbrvs.Single(d => d.SrchWord == word.ToUpper()).Abrv);
 
             Command(site, "SEARCH", "SP", word);
@@ -57,7 +57,7 @@ namespace RentaNix.Tests
             Command(site, "UPDATEEDIT", "E3", "tube");
             Assert.Contains("data-v=\"TUBE\"", site.Html);
             Command(site, "DELETE|0");
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 Assert.False(dc.DescAbrvs.Any(d => d.SrchWord == word.ToUpper()));
         }
 
@@ -74,7 +74,7 @@ namespace RentaNix.Tests
             Open("MaintainAbbrev.aspx", site);
             Command(site, "SEARCH", "SP", word);
             Assert.Matches("data-vi=\"0\" style=\"color:Red;\"", site.Html);
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 Assert.Equal(1, dc.DescAbrvs.Count(d => d.SrchWord.StartsWith(word)));
         }
 
@@ -105,16 +105,16 @@ namespace RentaNix.Tests
             Command(site, "ADDNEW");
             Command(site, "UPDATEEDIT", "E1", name, "E2", "again");
             Assert.Matches("value=\"again\"[\\s\\S]*style=\"color:Red;\">\\w", site.Html);
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 Assert.Equal("one", dc.PropBags.Single(p => p.PropName == name).PropVal);
             Command(site, "STARTEDIT|" + RowIndex(site, name));
             Command(site, "UPDATEEDIT", "E2", "two");
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 Assert.Equal("two", dc.PropBags.Single(p => p.PropName == name).PropVal);
 
             Command(site, "DELETE|" + RowIndex(site, name));
             Assert.DoesNotContain(name, site.Html);
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 Assert.False(dc.PropBags.Any(p => p.PropName == name));
         }
 
@@ -123,7 +123,7 @@ namespace RentaNix.Tests
         {
             var address = Data.Id("r").ToLower() + "@example.test";
             string old;
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 old = dc.PropBags.Single(p => p.PropName == "MailToRcv").PropVal;
             var site = Open("MaintainSystem.aspx");
             try
@@ -164,7 +164,7 @@ namespace RentaNix.Tests
             Assert.Contains("<td>0</td>", site.Html);
 
             site.Post(new Dictionary<string, string> { ["tbPW"] = "YOUR_SQL_PAGE_PASSWORD", ["tbData"] = insert, ["btnSubmit"] = "Test" });
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 Assert.Equal("X", dc.CoCats.Single(c => c.Cat == cat).ItemDesc);
         }
 
@@ -214,7 +214,7 @@ namespace RentaNix.Tests
             var site = Click("UpdateCatalogDescriptions.aspx", "btnUpdateDescriptions");
 
             Assert.Matches("Process complete, [1-9][0-9]* dbItems updated.", site.Html);
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 Assert.Equal(new[] { "PIPE 2IN PVC", "kept", "no upc" }, dc.CoCats.Where(c => c.Cat.StartsWith(mfg)).OrderBy(c => c.Cat).Select(c => c.ItemDesc).ToArray());
             Assert.Equal(0, UtilityDAL.UpdateCatalogDescriptions());
         }
@@ -238,7 +238,7 @@ namespace RentaNix.Tests
             var site = Click("UpdateDBItemCostCodes.aspx", "btnUpdateCostCodes");
 
             Assert.Matches("Process complete, [1-9][0-9]* dbItems updated.", site.Html);
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
                 Assert.Equal(new[] { "222", "111", null, null }, dc.Pfms.Where(p => p.Mfg == mfg).OrderBy(p => p.Item).Select(p => p.CostCode).ToArray());
         }
     }

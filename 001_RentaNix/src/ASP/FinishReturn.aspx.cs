@@ -159,7 +159,7 @@ namespace ASP
             @__ctrl = new System.Web.UI.WebControls.LinqDataSource();
             this.ldsPODesc = @__ctrl;
             @__ctrl.ID = "ldsPODesc";
-            @__ctrl.ContextTypeName = "RentaNix.DAL.IxvaDor";
+            @__ctrl.ContextTypeName = "RentaNix.DAL.ApexDataContext";
             // An empty EntityTypeName leaves the data source to resolve the row type from
             // TableName on the context.
             @__ctrl.EntityTypeName = "";

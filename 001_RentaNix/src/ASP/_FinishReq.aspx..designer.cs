@@ -220,7 +220,7 @@ namespace ASP {
             __ctrl.ID = "ldsPODesc";
             
             #line 139 "FinishReq.aspx"
-            __ctrl.ContextTypeName = "RentaNix.DAL.IxvaDor";
+            __ctrl.ContextTypeName = "RentaNix.DAL.ApexDataContext";
             
             #line 139 "FinishReq.aspx"
             __ctrl.EntityTypeName = "";
@@ -1203,7 +1203,7 @@ namespace ASP {
             __ctrl.ID = "ldsVia";
             
             #line 278 "FinishReq.aspx"
-            __ctrl.ContextTypeName = "RentaNix.DAL.IxvaDor";
+            __ctrl.ContextTypeName = "RentaNix.DAL.ApexDataContext";
             
             #line 279 "FinishReq.aspx"
             __ctrl.EntityTypeName = "";

@@ -11,7 +11,7 @@ namespace RentaNix.DAL
 	{
 		public static IEnumerable<PO> GetTemplates(string contactID)
 		{
-			using (var dc = new IxvaDor())
+			using (var dc = new ApexDataContext())
 			{
 				var permissablejobs = GetPermissableJobs(dc, contactID);
 				return dc.POs.Where(s => (permissablejobs.Select(j => j.Job1).Contains(s.Job) || s.Job == null || s.Job == "") && s.POStatus == "T").ToList();
@@ -19,7 +19,7 @@ namespace RentaNix.DAL
 		}
 		public static IEnumerable<POLineReportItem> GetReportPOLines(string contactID)
 		{
-			using (var dc = new IxvaDor())
+			using (var dc = new ApexDataContext())
 			{
 				var permissablejobs = GetPermissableJobs(dc, contactID);
 
@@ -53,7 +53,7 @@ namespace RentaNix.DAL
 
 		public static PO GetPO(string contactID, string poID)
 		{
-			using (var dc = new IxvaDor())
+			using (var dc = new ApexDataContext())
 			{
 				var permissablejobs = GetPermissableJobs(dc, contactID);
 				var po = dc.POs.Where(s => s.Po1 == poID.PadLeft(12)).FirstOrDefault();
@@ -70,7 +70,7 @@ namespace RentaNix.DAL
 
 		public static IEnumerable<POLine> GetPOLines(string contactID, string poID)
 		{
-			using (var dc = new IxvaDor())
+			using (var dc = new ApexDataContext())
 			{
 				var permissablejobs = GetPermissableJobs(dc, contactID);
 				var po = dc.POs.Where(s => s.Po1 == poID.PadLeft(12)).FirstOrDefault();
@@ -86,7 +86,7 @@ namespace RentaNix.DAL
 		}
 		public static Pomsg GetPOMsg(string contactID, string poID)
 		{
-			using (var dc = new IxvaDor())
+			using (var dc = new ApexDataContext())
 			{
 				var permissablejobs = GetPermissableJobs(dc, contactID);
 				var po = dc.POs.Where(s => s.Po1 == poID.PadLeft(12)).FirstOrDefault();
@@ -103,7 +103,7 @@ namespace RentaNix.DAL
 
 		public static Rcv GetReceiver(string receiver)
 		{
-			using (var dc = new IxvaDor())
+			using (var dc = new ApexDataContext())
 			{
 				return dc.Rcvs.Where(s => s.Rcv1 == receiver).FirstOrDefault();
 			}
@@ -111,7 +111,7 @@ namespace RentaNix.DAL
 
 		public static void BuildInitialReceiver(string receiver, string po)
 		{
-			using (var dc = new IxvaDor())
+			using (var dc = new ApexDataContext())
 			{
 				var pro = dc.POs.Where(s => s.Po1 == po.PadLeft(12)).First();
 
@@ -153,7 +153,7 @@ namespace RentaNix.DAL
 		public static IEnumerable<ReceiverItem> GetReceiverItems(string receiver)
 		{
 			List<ReceiverItem> receiverItems = new List<ReceiverItem>();
-			using (var dc = new IxvaDor())
+			using (var dc = new ApexDataContext())
 			{
 				Rcv rcvheader = dc.Rcvs.Where(s => s.Rcv1 == receiver).SingleOrDefault();
 
@@ -177,7 +177,7 @@ namespace RentaNix.DAL
 			}
 			return receiverItems;
 		}
-		private static void AddRcvWebAudit(RcvL rcvLine, IxvaDor dc)
+		private static void AddRcvWebAudit(RcvL rcvLine, ApexDataContext dc)
 		{
 			RcvWebAudit rcvwebaudit = new RcvWebAudit()
 			{
@@ -226,7 +226,7 @@ namespace RentaNix.DAL
 		{
 			HttpContext.Current.Session["ReceiverLines"] = null;
 			HttpContext.Current.Session["ReceiverHeader"] = null;
-			using (var dc = new IxvaDor())
+			using (var dc = new ApexDataContext())
 			{
 				foreach (var cartimg in dc.CartImages)
 				{

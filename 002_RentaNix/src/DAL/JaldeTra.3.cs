@@ -14,7 +14,7 @@ namespace RentaNix.DAL
             var po = receiverheader.PO;
 
             // Now try updating the databse
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 context.Rcvs.InsertOnSubmit(receiverheader);
                 foreach (RcvL receiverline in rcvlines)
@@ -65,7 +65,7 @@ namespace RentaNix.DAL
             if (job == null)
                 return null;
 
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 if (showunreleased)
                 {
@@ -83,7 +83,7 @@ namespace RentaNix.DAL
 
         public static int GetNextReleaseNumber(string po)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 int i;
                 if (context.PolRels.Where(s => s.PO == po).Any())
@@ -100,7 +100,7 @@ namespace RentaNix.DAL
 
         public static void BuildInitialRelease(int release, string po)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 List<ReleaseItem> releaseitems = new List<ReleaseItem>();
 
@@ -133,7 +133,7 @@ namespace RentaNix.DAL
         public static IEnumerable<ReleaseItem> GetReleaseItemsForPrinting(int release, string po)
         {
             List<ReleaseItem> releaseitems = new List<ReleaseItem>();
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 foreach (var releaseline in context.PolRels.Where(s => s.PO == po.PadLeft(12) && s.Release == release).ToList())
                 {
@@ -195,7 +195,7 @@ namespace RentaNix.DAL
             HttpContext.Current.Session["ReleaseLines"] = null;
             HttpContext.Current.Session["ReleaseHeader"] = null;
 
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 foreach (var cartimage in context.CartImages)
                 {
@@ -208,7 +208,7 @@ namespace RentaNix.DAL
 
         public static void FinishRelease(int release, string po, string releasenotes)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 List<ReleaseItem> releaseitems = HttpContext.Current.Session["ReleaseLines"] as List<ReleaseItem>;
                 int nextRelease = JaldeTra.GetNextReleaseNumber(po);
@@ -281,7 +281,7 @@ namespace RentaNix.DAL
 
         public static Cart GetCart(string contactID)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 Cart cart = context.Carts.Where(s => s.ContactID == contactID).SingleOrDefault();
                 if (cart == null)
@@ -319,7 +319,7 @@ namespace RentaNix.DAL
 
         public static void SaveCartImage(CartImage ci)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 if (context.CartImages.Where(s => s.ImgName == ci.ImgName).Any())
                 {
@@ -334,7 +334,7 @@ namespace RentaNix.DAL
         }
         public static void SaveCart(Cart cart)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 var job = GetPermissableJobs(context, cart.ContactID).Where(s => s.Job1 == cart.Job).SingleOrDefault();
                 if (job == null)
@@ -354,7 +354,7 @@ namespace RentaNix.DAL
 
         public static void DeleteCart(string contactID)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 foreach (var cartimage in context.CartImages.Where(s => s.ContactID == contactID).ToList())
                     JaldeTra.DeleteCartImage(cartimage);
@@ -371,7 +371,7 @@ namespace RentaNix.DAL
 
         public static long StashCart(string contactID, string stashDesc)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 Cart cart = context.Carts.Where(s => s.ContactID == contactID).SingleOrDefault();
                 if (cart == null)
@@ -431,7 +431,7 @@ namespace RentaNix.DAL
         }
         public static void UnStashCart(string contactID, long cartStashID, int addDays)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 CartStash cartStash;
                 if (HttpContext.Current.Application["ShareCarts"].ToString().ToUpper() == "TRUE")
@@ -498,7 +498,7 @@ namespace RentaNix.DAL
 
         public static IEnumerable<CartStash> GetStashedCarts(string contactID)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 if (HttpContext.Current.Application["ShareCarts"].ToString().ToUpper() == "TRUE")
                 {
@@ -511,7 +511,7 @@ namespace RentaNix.DAL
 
         public static void DeleteStashedCart(CartStash cartstash)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 CartStash cs = context.CartStashes.Where(s => s.CartStashID == cartstash.CartStashID).SingleOrDefault();
                 if (cs != null)
@@ -522,7 +522,7 @@ namespace RentaNix.DAL
         }
         public static void DeleteStashedCartbyID(long cartStashID)
         {
-            using (IxvaDor context = new IxvaDor())
+            using (ApexDataContext context = new ApexDataContext())
             {
                 CartStash cs = context.CartStashes.Where(s => s.CartStashID == cartStashID).SingleOrDefault();
                 if (cs != null)

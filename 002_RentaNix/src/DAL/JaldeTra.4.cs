@@ -11,7 +11,7 @@ namespace RentaNix.DAL
 
        public static int BuildReqPO(string contactID)
         {
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
             var sys = dc.SystemInfos.Select(s => s).First();
 
             var newreq = sys.NextPO ?? 1; 
@@ -141,7 +141,7 @@ namespace RentaNix.DAL
 
         public static IEnumerable<CartLine> GetCartLines(string contactID)
         {
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
             var partimages = (HashSet<string>)HttpContext.Current.Application["PartImageUPCList"];
             var cutsheets = (HashSet<string>)HttpContext.Current.Application["CutsheetList"];
 
@@ -158,14 +158,14 @@ namespace RentaNix.DAL
 
         public static IEnumerable<CartImage> GetCartImages(string contactID)
         {
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
 
             return dc.CartImages.Where(s => s.ContactID == contactID).ToList();
         }
 
         public static bool AreAnyCartLines(string contactID)
         {
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
 
             return dc.CartLines.Where(s => s.ContactID == contactID).Any();
 
@@ -176,7 +176,7 @@ namespace RentaNix.DAL
             var contactid = HttpContext.Current.Session["ApexUser"].ToString();
             cartline.ContactID = contactid;
 
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
 
             if (dc.CartLines.Where(s => s.ID == cartline.ID).Any())
             {
@@ -190,7 +190,7 @@ namespace RentaNix.DAL
 
         public static void DeleteCartLine(CartLine cartline)
         {
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
 
             dc.CartLines.Attach(cartline, false);
             dc.CartLines.DeleteOnSubmit(cartline);
@@ -199,7 +199,7 @@ namespace RentaNix.DAL
 
         public static void DeleteCartImage(CartImage cartimage)
         {
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
 
             dc.CartImages.Attach(cartimage, false);
             dc.CartImages.DeleteOnSubmit(cartimage);
@@ -208,14 +208,14 @@ namespace RentaNix.DAL
 
         public static IEnumerable<COMMCD> GetCommCds()
         {
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
 
             return dc.COMMCDs.OrderBy(s => s.CommCd1).ToList();
         }
 
         public static IEnumerable<COMMCD> GetCommCds(string costcode)
         {
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
 
             //find CommCds associated with CostCode; 
             return dc.CoCats.Join(dc.Pfms,
@@ -233,7 +233,7 @@ namespace RentaNix.DAL
         public static string DetermineCostCode(CartLine cartline)
         {
 
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
 
             var CartContactID = HttpContext.Current.Session["ApexUser"].ToString();
 
@@ -269,7 +269,7 @@ namespace RentaNix.DAL
         {
             var searchItem = (string)HttpContext.Current.Session["HistoryItem"];
 
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
 
             var items = dc.POLines.Join(dc.POs,
                 line => line.Po,
@@ -337,7 +337,7 @@ namespace RentaNix.DAL
                 return keyword.Replace("'", "_").Replace('"', '_');
             };
 
-            using IxvaDor dc = new IxvaDor();
+            using ApexDataContext dc = new ApexDataContext();
 
             HashSet<string> partimages = (HashSet<string>)HttpContext.Current.Application["PartImageUPCList"];
             HashSet<string> cutsheets = (HashSet<string>)HttpContext.Current.Application["CutsheetList"];

@@ -17,7 +17,7 @@ namespace RentaNix.DAL
         /// </summary>
         public static IEnumerable<ReqItem> GetTemplateItems (string poID)
         {
-            using (IxvaDor ApexDC = new IxvaDor())
+            using (ApexDataContext ApexDC = new ApexDataContext())
             {
                 var ImageUPCList = (HashSet<string>)HttpContext.Current.Application["PartImageUPCList"];
                 var CutsheetList = (HashSet<string>)HttpContext.Current.Application["CutsheetList"];

@@ -14,7 +14,7 @@ namespace RentaNix.DAL
             var contactID = HttpContext.Current.Session["ApexUser"].ToString();
             string itemDesc = null;
             if (reqitem.Mfg != null && reqitem.Item != null) {
-                using (var dc = new IxvaDor()) {
+                using (var dc = new ApexDataContext()) {
                     itemDesc = dc.Pfms.Where(s => s.Mfg == reqitem.Mfg && s.Item == reqitem.Item)
                         .Select(s => s.ItemDesc).SingleOrDefault();
                 }
@@ -43,7 +43,7 @@ namespace RentaNix.DAL
 
         public static IEnumerable<Costcode> GetUsedCostCodes(string contactID)
         {
-            using (IxvaDor dc = new IxvaDor())
+            using (ApexDataContext dc = new ApexDataContext())
             {
                 var cart = GetCart(contactID);
 
@@ -65,7 +65,7 @@ namespace RentaNix.DAL
         #region Return Cart
 
         public static ReturnCart GetReturnCart(string contactID) {
-            using (var dc = new IxvaDor()) {
+            using (var dc = new ApexDataContext()) {
                 var returncart = dc.ReturnCarts.Where(s => s.ContactID == contactID).SingleOrDefault();
 
                 if (returncart == null) return null;
@@ -74,7 +74,7 @@ namespace RentaNix.DAL
         }
 
         public static void SaveReturnCart(ReturnCart returnCart) {
-            using (var dc = new IxvaDor()) {
+            using (var dc = new ApexDataContext()) {
                 #region  Validation
                     if (GetPermissableJobs(dc, returnCart.ContactID)
                         .Where(s => s.Job1 == returnCart.Job)
@@ -93,7 +93,7 @@ namespace RentaNix.DAL
         }
 
         public static void DeleteReturnCart(string contactID) {
-            using (var dc = new IxvaDor()) {
+            using (var dc = new ApexDataContext()) {
                 foreach (var returnCartLine in dc.ReturnCartLines.Where(s => s.ContactID == contactID).ToList())
                     DeleteReturnCartLine(returnCartLine);
 
@@ -105,7 +105,7 @@ namespace RentaNix.DAL
         }
 
         public static int BuildReturnPO(string contactID) {
-            using (var dc = new IxvaDor()) {
+            using (var dc = new ApexDataContext()) {
 
                 #region Get requisition number and up the global value
 
@@ -219,7 +219,7 @@ namespace RentaNix.DAL
         #endregion
 
         public static IEnumerable<ReturnCartLine> GetReturnCartLines(string contactID) {
-            using (var dc = new IxvaDor()) {
+            using (var dc = new ApexDataContext()) {
                 var upcList = (HashSet<String>)HttpContext.Current.Application["PartImageUPCList"];
                 var cutsheetList = (HashSet<String>)HttpContext.Current.Application["CutsheetList"];
 
@@ -251,7 +251,7 @@ namespace RentaNix.DAL
         }
 
         public static bool AreAnyReturnCartLines(string contactID) {
-            using (var dc = new IxvaDor()) {
+            using (var dc = new ApexDataContext()) {
                 return dc.ReturnCartLines.Where(s => s.ContactID == contactID).Any();
             }
         }
@@ -261,7 +261,7 @@ namespace RentaNix.DAL
 
             ReturnCartline.ContactID = contactID;
 
-            using (var dc = new IxvaDor()) {
+            using (var dc = new ApexDataContext()) {
                 if (dc.ReturnCartLines.Where(s => s.ID == ReturnCartline.ID && s.ContactID == contactID).Any())
                     dc.ReturnCartLines.Attach(ReturnCartline, true);
                 else
@@ -272,7 +272,7 @@ namespace RentaNix.DAL
         }
 
         public static void DeleteReturnCartLine(ReturnCartLine ReturnCartline) {
-            using (IxvaDor dc = new IxvaDor()) {
+            using (ApexDataContext dc = new ApexDataContext()) {
                 dc.ReturnCartLines.Attach(ReturnCartline, false);
                 dc.ReturnCartLines.DeleteOnSubmit(ReturnCartline);
                 dc.SubmitChanges();
@@ -310,7 +310,7 @@ namespace RentaNix.DAL
 
         #region System
         public static SystemInfo GetSystemInfo() {
-            using (var dc = new IxvaDor()) {
+            using (var dc = new ApexDataContext()) {
                 return dc.SystemInfos.FirstOrDefault();
             }
         }
@@ -318,7 +318,7 @@ namespace RentaNix.DAL
 
         #region Document Images
         public static Image GetDocumentImage(string imgRef, string imgName) {
-            using (var dc = new IxvaDor()) {
+            using (var dc = new ApexDataContext()) {
                 return dc.Images
                     .Where(s => s.ImgType == "D" && s.ImgRef == imgRef && s.ImgName == imgName)
                     .FirstOrDefault();
@@ -328,7 +328,7 @@ namespace RentaNix.DAL
 
         public static IEnumerable<string> GetMsgLibTexts()
         {
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 return dc.Msglibs.Select(s => s.Title).ToList();
             }
@@ -336,20 +336,20 @@ namespace RentaNix.DAL
 
         public static string GetMsgLibMessage(string Title)
         {
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 return dc.Msglibs.Where(s => s.Title == Title).Select(s => s.Message).SingleOrDefault();
             }
         }
 
         public static string GetUserNotes() {
-            using (var dc = new IxvaDor()) {
+            using (var dc = new ApexDataContext()) {
                 return dc.Pomsgs.Where(s => s.PO == USERNOTEKEY).Select(s => s.Message).FirstOrDefault();
             }
         }
 
         public static void SaveUserNotes(string msg) {
-            using (var dc = new IxvaDor()) {
+            using (var dc = new ApexDataContext()) {
                 var note = new Pomsg {
                     PO = USERNOTEKEY,
                     Message = msg

@@ -20,7 +20,7 @@ namespace RentaNix.DAL
         /// <returns>
         /// Returns an IQueryable enumeration of permissible jobs.
         /// </returns>
-        public static IQueryable<Job> GetPermissableJobs(IxvaDor dc, string contactID)
+        public static IQueryable<Job> GetPermissableJobs(ApexDataContext dc, string contactID)
         {
             // Check that the contact has permission to view all jobs, if true then return all jobs
             if (dc.Contacts.Where(c => c.ContactID == contactID && (c.AccessAllJobs ?? "F") == "T").Any())
@@ -58,7 +58,7 @@ namespace RentaNix.DAL
         /// </summary>
         public static string MakeDesc(string ItemDesc, out string mfg, out string item)
         {
-            using (var dc = new IxvaDor())
+            using (var dc = new ApexDataContext())
             {
                 mfg = null;
                 item = null;

@@ -19,7 +19,7 @@ namespace RentaNix.DAL
             // becomes eight spaces plus "1234". A match is found only if the stored key has the
             // same right-aligned form. A null jobID throws here.
             var workjob = jobID.Trim().PadLeft(12);
-            using (IxvaDor db = new IxvaDor())
+            using (ApexDataContext db = new ApexDataContext())
             {
                 // SingleOrDefault returns null when no permitted job matches, and throws if more
                 // than one does.
@@ -29,7 +29,7 @@ namespace RentaNix.DAL
 
         public static IEnumerable<Job> GetJobs(string contactID)
         {
-            using (IxvaDor db = new IxvaDor())
+            using (ApexDataContext db = new ApexDataContext())
             {
                 // ToList runs the query before the context is disposed. A deferred query would
                 // fail once it is enumerated after disposal.
@@ -41,7 +41,7 @@ namespace RentaNix.DAL
         #region vendor methods
         public static IEnumerable<Vendor> GetEligibleVendors()
         {
-            using (IxvaDor db = new IxvaDor())
+            using (ApexDataContext db = new ApexDataContext())
             {
                 return db.Vendors.Where(s => s.CompLevel == 1 || s.CompLevel == 2).ToList();
             }
@@ -51,7 +51,7 @@ namespace RentaNix.DAL
         #region po methods
         public static IEnumerable<PO> GetPOs(string contactID)
         {
-            using (IxvaDor db = new IxvaDor())
+            using (ApexDataContext db = new ApexDataContext())
             {
                 var jobs = GetPermissableJobs(db, contactID);
                 // The jobs query is not materialized. It is built into this statement as a
@@ -62,7 +62,7 @@ namespace RentaNix.DAL
 
         public static IEnumerable<SelectedPO> GetPOsForRequisition(string contactID, string req)
         {
-            using (IxvaDor db = new IxvaDor())
+            using (ApexDataContext db = new ApexDataContext())
             {
                 var jobs = GetPermissableJobs(db, contactID);
                 return db.POs.Where(s => jobs.Select(j => j.Job1).Contains(s.Job) && s.Requisition == req)
@@ -77,7 +77,7 @@ namespace RentaNix.DAL
             if ((string)HttpContext.Current.Session["POFilterActive"] != "True")
                 return null;
 
-            using (IxvaDor db = new IxvaDor())
+            using (ApexDataContext db = new ApexDataContext())
             {
                 var jobs = GetPermissableJobs(db, contactID);
                 return db.POs.Where(s => jobs.Select(j => j.Job1).Contains(s.Job)).ToList();
@@ -89,7 +89,7 @@ namespace RentaNix.DAL
             if ((string)HttpContext.Current.Session["POLineFilterActive"] != "True")
                 return null;
 
-            using (IxvaDor db = new IxvaDor())
+            using (ApexDataContext db = new ApexDataContext())
             {
                 var jobs = GetPermissableJobs(db, contactID);
                 // Because this is an inner join, purchase orders without lines produce no rows.

@@ -30,7 +30,7 @@
             </dx:GridViewDataTextColumn>
         </Columns>
     </dx:ASPxGridView>
-    <asp:LinqDataSource ID="dsDescAbrv" runat="server" EntityTypeName="" ContextTypeName="RentaNix.DAL.IxvaDor"
+    <asp:LinqDataSource ID="dsDescAbrv" runat="server" EntityTypeName="" ContextTypeName="RentaNix.DAL.ApexDataContext"
         TableName="DescAbrvs" EnableDelete="True" EnableInsert="True" EnableUpdate="True"
         StoreOriginalValuesInViewState="False" OrderBy="SrchWord"
         OnInserting="dsDescAbrv_Inserting" OnUpdating="dsDescAbrv_Updating" />

@@ -82,7 +82,7 @@ namespace RentaNix.Utilities
         {
             // This is a separate context from the data source's, so the lookup sees only rows
             // already saved to the database.
-            IxvaDor context = new IxvaDor();
+            ApexDataContext context = new ApexDataContext();
 
             DeptSrchWord aDbreg;
             // Both branches look for duplicates in DeptSrchWords, whichever entity type is being
@@ -119,7 +119,7 @@ namespace RentaNix.Utilities
 
         protected void dsDescAbrv_Updating(object sender, System.Web.UI.WebControls.LinqDataSourceUpdateEventArgs e)
         {
-             IxvaDor context = new IxvaDor();
+             ApexDataContext context = new ApexDataContext();
              DescAbrv curReg = (DescAbrv)e.OriginalObject;
 
             if (curReg != null)

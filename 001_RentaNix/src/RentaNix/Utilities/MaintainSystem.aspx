@@ -9,5 +9,5 @@
             <dx:GridViewDataTextColumn FieldName="PropVal" VisibleIndex="2" />
         </Columns>
     </dx:ASPxGridView>
-    <asp:LinqDataSource ID="dsSystem" runat="server" EntityTypeName="" ContextTypeName="RentaNix.DAL.IxvaDor" EnableDelete="True" EnableInsert="True" EnableUpdate="True" TableName="PropBags" />
+    <asp:LinqDataSource ID="dsSystem" runat="server" EntityTypeName="" ContextTypeName="RentaNix.DAL.ApexDataContext" EnableDelete="True" EnableInsert="True" EnableUpdate="True" TableName="PropBags" />
 </asp:Content>

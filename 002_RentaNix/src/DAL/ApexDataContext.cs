@@ -6,7 +6,7 @@ namespace RentaNix.DAL {
 	using System.Configuration;
 
 	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="Apex")]
-	public partial class IxvaDor : System.Data.Linq.DataContext
+	public partial class ApexDataContext : System.Data.Linq.DataContext
 	{
 		/// <summary>
 		/// Static so the attribute mapping is built once and shared by every context instead of
@@ -20,17 +20,17 @@ namespace RentaNix.DAL {
 		/// Reads the ApexConnectionString entry from the config file. If that entry is missing, the
 		/// indexer returns null and this constructor throws NullReferenceException.
 		/// </summary>
-		public IxvaDor() : 
+		public ApexDataContext() : 
 				base(ConfigurationManager.ConnectionStrings["ApexConnectionString"].ConnectionString, mappingSource) {
 			OnCreated();
 		}
 
-		public IxvaDor(string connection) :
+		public ApexDataContext(string connection) :
 			base(connection, mappingSource) {
 			OnCreated();
 		}
 
-		public IxvaDor(System.Data.IDbConnection connection) :
+		public ApexDataContext(System.Data.IDbConnection connection) :
 			base(connection, mappingSource) {
 			OnCreated();
 		}
@@ -39,12 +39,12 @@ namespace RentaNix.DAL {
 		/// The mappingSource parameter hides the static field, so the caller's source is used
 		/// instead of the shared one.
 		/// </summary>
-		public IxvaDor(string connection, System.Data.Linq.Mapping.MappingSource mappingSource) :
+		public ApexDataContext(string connection, System.Data.Linq.Mapping.MappingSource mappingSource) :
 			base(connection, mappingSource) {
 			OnCreated();
 		}
 
-		public IxvaDor(System.Data.IDbConnection connection, System.Data.Linq.Mapping.MappingSource mappingSource) :
+		public ApexDataContext(System.Data.IDbConnection connection, System.Data.Linq.Mapping.MappingSource mappingSource) :
 			base(connection, mappingSource) {
 			OnCreated();
 		}
