@@ -26,8 +26,8 @@ namespace RentaNix.Base
         {
             var contactID = (string)HttpContext.Current.Session["ApexUser"];
             lblJob.Text = "Job: " + txtJobID.Text + "  " + txtJobName.Text;
-            var rows = JaldeTra.GetCostToComplete(contactID, txtJobID.Text).ToList();
-            var job = JaldeTra.GetJob(contactID, txtJobID.Text);
+            var rows = ApexDAL.GetCostToComplete(contactID, txtJobID.Text).ToList();
+            var job = ApexDAL.GetJob(contactID, txtJobID.Text);
             if (job != null)
             {
                 decimal committed = rows.Sum(r => r.Committed);

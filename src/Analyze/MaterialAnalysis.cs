@@ -27,9 +27,9 @@ namespace RentaNix.Base
         public override void WriteHtml(HtmlTextWriter writer)
         {
             var contactID = (string)HttpContext.Current.Session["ApexUser"];
-            var rows = JaldeTra.GetMaterialAnalysis(contactID, txtJobID.Text, txtVendor.Text).ToList();
+            var rows = ApexDAL.GetMaterialAnalysis(contactID, txtJobID.Text, txtVendor.Text).ToList();
             lblJob.Text = "Job: " + txtJobID.Text + "  " + txtJobName.Text;
-            lblVendor.Text = "Vendor: " + (txtVendor.Text == null ? "All" : txtVendor.Text.Trim() + "  " + JaldeTra.GetEligibleVendors().Where(v => v.Vendor1 == txtVendor.Text).Select(v => v.Name).FirstOrDefault());
+            lblVendor.Text = "Vendor: " + (txtVendor.Text == null ? "All" : txtVendor.Text.Trim() + "  " + ApexDAL.GetEligibleVendors().Where(v => v.Vendor1 == txtVendor.Text).Select(v => v.Name).FirstOrDefault());
             lblTotals.Text = string.Format("Total amount: {0:N2}", rows.Sum(r => r.Ext ?? 0));
             DataSource = rows.Select(r => new
             {

@@ -16,7 +16,7 @@ namespace RentaNix.Analyze
         /// <summary>The name of the job in the box, when the contact may use it.</summary>
         protected string JobName
         {
-            get { return JaldeTra.GetJob((string)Session["ApexUser"], txtJob.Text)?.Name; }
+            get { return ApexDAL.GetJob((string)Session["ApexUser"], txtJob.Text)?.Name; }
         }
     }
 
@@ -27,7 +27,7 @@ namespace RentaNix.Analyze
         /// <summary>The name of the job in the box, when the contact may use it.</summary>
         protected string JobName
         {
-            get { return JaldeTra.GetJob((string)Session["ApexUser"], txtJob.Text)?.Name; }
+            get { return ApexDAL.GetJob((string)Session["ApexUser"], txtJob.Text)?.Name; }
         }
     }
 }

@@ -2,7 +2,7 @@ using System;
 
 namespace RentaNix.DAL
 {
-    // Rows that the pages' grids show and hand back; filled by JaldeTra's queries.
+    // Rows that the pages' grids show and hand back; filled by ApexDAL's queries.
 
     public class ReqItem
     {

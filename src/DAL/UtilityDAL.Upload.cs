@@ -16,7 +16,7 @@ namespace RentaNix.DAL
             stream.Position = 0;
             byte[] data = new BinaryReader(stream).ReadBytes((int)stream.Length);
 
-            JaldeTra.SaveCartImage(new CartImage()
+            ApexDAL.SaveCartImage(new CartImage()
             {
                 ContactID = contactID,
                 ImgRef = contactID,

@@ -33,13 +33,13 @@ namespace RentaNix.Reports
         {
             var contactID = (string)HttpContext.Current.Session["ApexUser"];
             var poID = (string)Parameters[0].Value;
-            var po = JaldeTra.GetPO(contactID, poID);
+            var po = ApexDAL.GetPO(contactID, poID);
             if (po == null)
                 return;
 
             bool pricing = (bool)Parameters[1].Value;
             DisplayName = "Purchase Order " + po.Po1.Trim();
-            var sys = JaldeTra.GetSystemInfo();
+            var sys = ApexDAL.GetSystemInfo();
             if (sys != null)
                 lblCompany.Text = Lines(sys.Name, sys.Add1, sys.Add2, sys.City + " " + sys.State + " " + sys.Zip, F("Phone", sys.Phone), F("Fax", sys.Fax));
             lblHeader.Text = Lines(F("P/O", po.Po1), F("Date", po.EntDate?.ToShortDateString()), F("Ship date", po.ShipDate?.ToShortDateString()),
@@ -48,17 +48,17 @@ namespace RentaNix.Reports
             lblShipTo.Text = Lines("Ship to", po.Name, po.Add1, po.Add2, po.City + " " + po.State + " " + po.Zip, F("Attn", po.Attn), F("Phone", po.Phone));
             lblVendor.Text = Lines(F("Vendor", po.Vendor), po.VendorName, po.VendorAdd1, po.VendorAdd2,
                 po.VendorCity + " " + po.VendorState + " " + po.VendorZip, F("Attn", po.VendorAttn), F("Phone", po.VendorPhone));
-            lblMessage.Text = JaldeTra.GetPOMsg(contactID, poID)?.Message;
+            lblMessage.Text = ApexDAL.GetPOMsg(contactID, poID)?.Message;
             lblTotals.Text = pricing ? string.Format("Net: {0:c}  Tax: {1:c}  Total: {2:c}", po.PoNet, po.PoTax, po.PoGross) : null;
 
-            var lines = JaldeTra.GetPOLines(contactID, poID).OrderBy(l => l.PoLine1);
+            var lines = ApexDAL.GetPOLines(contactID, poID).OrderBy(l => l.PoLine1);
             DataSource = pricing
                 ? lines.Select(l => (object)new { Line = l.PoLine1, l.QtyOrd, l.UM, l.Mfg, l.Item, Description = l.ItemDesc, Notes = l.ItemNotes, l.CostCode, Price = string.Format("{0:c}", l.Price), Ext = string.Format("{0:c}", l.Ext) }).ToList()
                 : lines.Select(l => (object)new { Line = l.PoLine1, l.QtyOrd, l.UM, l.Mfg, l.Item, Description = l.ItemDesc, Notes = l.ItemNotes, l.CostCode }).ToList();
 
             attachments.Clear();
             if ((bool)Parameters[2].Value)
-                foreach (var name in JaldeTra.GetPOAttachmentNames(po.Po1))
+                foreach (var name in ApexDAL.GetPOAttachmentNames(po.Po1))
                     attachments.Add(new XRLabel
                     {
                         Text = "Attachment: " + name,

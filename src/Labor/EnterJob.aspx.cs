@@ -15,7 +15,7 @@ namespace RentaNix.Labor
 
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
-            var job = JaldeTra.GetJob(Session["ApexUser"] as string, txtJob.Text);
+            var job = ApexDAL.GetJob(Session["ApexUser"] as string, txtJob.Text);
             if (job == null)
             {
                 txtJob.ErrorText = "Invalid job";

@@ -16,13 +16,13 @@ namespace RentaNix.MaterialReturn
         {
             if (!IsPostBack)
             {
-                var rc = JaldeTra.GetReturnCart(Session["ApexUser"] as string);
+                var rc = ApexDAL.GetReturnCart(Session["ApexUser"] as string);
                 if (rc == null)
                 {
                     Response.Redirect("EnterJob.aspx");
                 }
 
-                var thisjob = JaldeTra.GetJob(Session["ApexUser"] as string, rc.Job);
+                var thisjob = ApexDAL.GetJob(Session["ApexUser"] as string, rc.Job);
                 if (thisjob == null)
                 {
                     Response.Redirect("EnterJob.aspx");
@@ -30,7 +30,7 @@ namespace RentaNix.MaterialReturn
                 lblTitle.Text = Session["CompanyName"] as string + " Material Return System";
                 lblJob.Text = String.Format("Job {0}, {1}  {2}", thisjob.Job1, thisjob.Name, thisjob.Phone);
 
-                Session["SelectedJobItems"] = JaldeTra.GetJobItems(rc.Job).ToList();
+                Session["SelectedJobItems"] = ApexDAL.GetJobItems(rc.Job).ToList();
                 gvItemSearch.DataBind();
 
                 if (Application["ReqEditCC"].ToString().ToUpper() == "FALSE")
@@ -45,7 +45,7 @@ namespace RentaNix.MaterialReturn
 
         private void UpdateReturnCartCount()
         {
-            int returnCartLineCount = JaldeTra.GetReturnCartLines(Session["ApexUser"] as string).Count();
+            int returnCartLineCount = ApexDAL.GetReturnCartLines(Session["ApexUser"] as string).Count();
             btnViewReturnCart.Text = "View Return Cart (" + returnCartLineCount.ToString() + ")";
         }
 
@@ -81,9 +81,9 @@ namespace RentaNix.MaterialReturn
         protected void btnAddToReturn_Click(object sender, EventArgs e)
         {
             string mfg, item;
-            string realdesc = JaldeTra.MakeDesc(txtItemDesc.Text, out mfg, out item);
+            string realdesc = ApexDAL.MakeDesc(txtItemDesc.Text, out mfg, out item);
 
-            JaldeTra.SaveReturnCartLine(new ReturnCartLine
+            ApexDAL.SaveReturnCartLine(new ReturnCartLine
             {
                 ItemDesc = realdesc,
                 ItemNotes = txtItemNotes.Text,

@@ -16,7 +16,7 @@ namespace RentaNix.MaterialReturn
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (JaldeTra.GetReturnCart(Session["ApexUser"] as string) != null)
+            if (ApexDAL.GetReturnCart(Session["ApexUser"] as string) != null)
             {
                 Response.Redirect("AddItem.aspx");
             }
@@ -27,7 +27,7 @@ namespace RentaNix.MaterialReturn
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
             var contactID = Session["ApexUser"] as string;
-            var job = JaldeTra.GetJob(contactID, txtJob.Text);
+            var job = ApexDAL.GetJob(contactID, txtJob.Text);
             if (job == null)
             {
                 txtJob.ErrorText = "Invalid job";
@@ -35,7 +35,7 @@ namespace RentaNix.MaterialReturn
                 return;
             }
 
-            JaldeTra.SaveReturnCart(new ReturnCart
+            ApexDAL.SaveReturnCart(new ReturnCart
             {
                 ContactID = contactID,
                 EntDate = DateTime.Now,

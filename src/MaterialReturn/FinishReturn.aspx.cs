@@ -37,12 +37,12 @@ namespace RentaNix.MaterialReturn
         {
             if (!IsPostBack)
             {
-                var rc = JaldeTra.GetReturnCart(Session["ApexUser"] as string);
+                var rc = ApexDAL.GetReturnCart(Session["ApexUser"] as string);
                 if (rc == null)
                 {
                     Response.Redirect("EnterJob.aspx");
                 }
-                if (!JaldeTra.AreAnyReturnCartLines(rc.ContactID))
+                if (!ApexDAL.AreAnyReturnCartLines(rc.ContactID))
                 {
                     Response.Redirect("ViewCart.aspx");
                 }
@@ -60,7 +60,7 @@ namespace RentaNix.MaterialReturn
         protected void btnSubmitRet_Click(object sender, EventArgs e)
         {
             var contactID = Session["ApexUser"] as string;
-            var rc = JaldeTra.GetReturnCart(contactID);
+            var rc = ApexDAL.GetReturnCart(contactID);
             if (rc == null)
             {
                 Response.Redirect("EnterJob.aspx");
@@ -68,10 +68,10 @@ namespace RentaNix.MaterialReturn
 
             rc.PODesc = ASPxFormLayout1_E3.Value as string;
             rc.PurchasingMsg = ASPxFormLayout1_E2.Text;
-            JaldeTra.SaveReturnCart(rc);
+            ApexDAL.SaveReturnCart(rc);
 
-            var lines = JaldeTra.GetReturnCartLines(contactID).ToList();
-            int requisition = JaldeTra.BuildReturnPO(contactID);
+            var lines = ApexDAL.GetReturnCartLines(contactID).ToList();
+            int requisition = ApexDAL.BuildReturnPO(contactID);
 
             // EMAIL THE RETURN
             string UseSMTP = Application["UseSMTP"] as string;
@@ -87,7 +87,7 @@ namespace RentaNix.MaterialReturn
                 }
             }
 
-            JaldeTra.DeleteReturnCart(contactID);
+            ApexDAL.DeleteReturnCart(contactID);
 
             lblSubmitInfo.Text = string.Format("Your material return has been submitted as requisition {0}.", requisition);
             popSubmitted.ShowOnPageLoad = true;

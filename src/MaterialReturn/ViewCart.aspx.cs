@@ -33,13 +33,13 @@ namespace RentaNix.MaterialReturn
         {
             if (!IsPostBack)
             {
-                var rc = JaldeTra.GetReturnCart(Session["ApexUser"] as string);
+                var rc = ApexDAL.GetReturnCart(Session["ApexUser"] as string);
                 if (rc == null)
                 {
                     Response.Redirect("EnterJob.aspx");
                 }
 
-                var thisjob = JaldeTra.GetJob(Session["ApexUser"] as string, rc.Job);
+                var thisjob = ApexDAL.GetJob(Session["ApexUser"] as string, rc.Job);
                 lblTitle.Text = "Return Items for Job " + rc.Job.Trim();
                 lblJob.Text = thisjob == null ? "" : String.Format("{0}  {1}", thisjob.Name, thisjob.Phone);
             }
@@ -48,7 +48,7 @@ namespace RentaNix.MaterialReturn
 
         protected void btnFinishReturn_Click(object sender, EventArgs e)
         {
-            if (!JaldeTra.AreAnyReturnCartLines(Session["ApexUser"] as string))
+            if (!ApexDAL.AreAnyReturnCartLines(Session["ApexUser"] as string))
             {
                 lblMustHaveLine.Text = "You must add at least one item to return";
                 return;
@@ -64,7 +64,7 @@ namespace RentaNix.MaterialReturn
 
         protected void btnCancelYes_Click(object sender, EventArgs e)
         {
-            JaldeTra.DeleteReturnCart(Session["ApexUser"] as string);
+            ApexDAL.DeleteReturnCart(Session["ApexUser"] as string);
             popCancelled.ShowOnPageLoad = true;
         }
 

@@ -27,14 +27,14 @@ namespace RentaNix.Receiver
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
             string receiver = txtReceiver.Text.Trim();
-            PO po = JaldeTra.GetPO((string)Session["ApexUser"], txtPO.Text.Trim());
+            PO po = ApexDAL.GetPO((string)Session["ApexUser"], txtPO.Text.Trim());
             if (po == null)
             {
                 txtPO.ErrorText = "Invalid P/O";
                 txtPO.IsValid = false;
                 return;
             }
-            if (JaldeTra.GetReceiver(receiver) != null)
+            if (ApexDAL.GetReceiver(receiver) != null)
             {
                 txtReceiver.ErrorText = "Receiver already entered";
                 txtReceiver.IsValid = false;
@@ -46,7 +46,7 @@ namespace RentaNix.Receiver
             Session["PO"] = po.Po1.Trim();
             Session["Vendor"] = po.Vendor;
             Session["Name"] = po.VendorName;
-            JaldeTra.BuildInitialReceiver(receiver, po.Po1);
+            ApexDAL.BuildInitialReceiver(receiver, po.Po1);
             Response.Redirect("2-EnterRcvQty.aspx");
         }
     }

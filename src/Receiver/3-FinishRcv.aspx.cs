@@ -38,8 +38,8 @@ namespace RentaNix.Receiver
 
             string receiver = (string)Session["Receiver"];
             string rcvNotes = (string)ASPxFormLayout1.GetNestedControlValueByFieldName("RcvNotes") ?? "";
-            bool uploaded = JaldeTra.GetCartImages((string)Session["ApexUser"]).Any();
-            JaldeTra.FinishReceiver(receiver, (string)Session["ApexUser"]);
+            bool uploaded = ApexDAL.GetCartImages((string)Session["ApexUser"]).Any();
+            ApexDAL.FinishReceiver(receiver, (string)Session["ApexUser"]);
 
             // EMAIL THE RECEIVER
             string UseSMTP = Application["UseSMTP"] as string;
@@ -47,7 +47,7 @@ namespace RentaNix.Receiver
             {
                 try
                 {
-                    EmailReceiver(receiver, JaldeTra.GetPO((string)Session["ApexUser"], (string)Session["ReceiverPO"]), rcvNotes, uploaded);
+                    EmailReceiver(receiver, ApexDAL.GetPO((string)Session["ApexUser"], (string)Session["ReceiverPO"]), rcvNotes, uploaded);
                 }
                 catch (Exception ex)
                 {
@@ -72,7 +72,7 @@ namespace RentaNix.Receiver
             body.AppendLine("Vendor: " + po.VendorName);
             body.AppendLine(string.Format("Job: {0} {1}", (po.Job ?? "").Trim(), po.Name));
             body.AppendLine();
-            foreach (var item in JaldeTra.GetReceiverItems(receiver))
+            foreach (var item in ApexDAL.GetReceiverItems(receiver))
                 body.AppendLine(string.Format("Line {0}: {1} (cost code {2})  ordered {3}, received {4} on {5:d}, outstanding {6}", item.POLine, item.ItemDesc, item.CostCode, item.QtyOrd, item.QtyRcv, item.RcvDate, item.QtyOutst));
             body.AppendLine();
             body.AppendLine("Notes: " + rcvNotes);

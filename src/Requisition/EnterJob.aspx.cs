@@ -28,7 +28,7 @@ namespace RentaNix.Requisition
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
             var contactID = Session["ApexUser"] as string;
-            var job = JaldeTra.GetJob(contactID, txtJob.Text);
+            var job = ApexDAL.GetJob(contactID, txtJob.Text);
             if (job == null)
             {
                 txtJob.ErrorText = "Invalid job";
@@ -37,7 +37,7 @@ namespace RentaNix.Requisition
             }
 
             // A cart already there keeps its lines; its header starts again for this job.
-            JaldeTra.SaveCart(new Cart { ContactID = contactID, Job = job.Job1, EntDate = DateTime.Now });
+            ApexDAL.SaveCart(new Cart { ContactID = contactID, Job = job.Job1, EntDate = DateTime.Now });
             Response.Redirect("AddItem.aspx");
         }
 
@@ -49,17 +49,17 @@ namespace RentaNix.Requisition
             if (e.ButtonID == "SelectButton")
             {
                 // The saved requisition replaces the current cart (one cart per contact).
-                if (JaldeTra.GetCart(contactID) != null)
+                if (ApexDAL.GetCart(contactID) != null)
                 {
-                    JaldeTra.DeleteCart(contactID);
+                    ApexDAL.DeleteCart(contactID);
                 }
-                JaldeTra.UnStashCart(contactID, id, 0);
+                ApexDAL.UnStashCart(contactID, id, 0);
                 Session["StashCartID"] = id;
                 ASPxWebControl.RedirectOnCallback("ViewCart.aspx");
             }
             else
             {
-                JaldeTra.DeleteStashedCartbyID(id);
+                ApexDAL.DeleteStashedCartbyID(id);
                 grdStashedCarts.DataBind();
             }
         }

@@ -50,7 +50,7 @@ namespace RentaNix.Requisition
         {
             if (!IsPostBack)
             {
-                var cart = JaldeTra.GetCart(Session["ApexUser"] as string);
+                var cart = ApexDAL.GetCart(Session["ApexUser"] as string);
                 if (cart == null)
                 {
                     Response.Redirect("EnterJob.aspx");
@@ -77,7 +77,7 @@ namespace RentaNix.Requisition
         // The form's values into the cart; null when the cart is gone (already submitted or cancelled).
         private Cart SaveForm()
         {
-            var cart = JaldeTra.GetCart(Session["ApexUser"] as string);
+            var cart = ApexDAL.GetCart(Session["ApexUser"] as string);
             if (cart == null)
                 return null;
 
@@ -95,7 +95,7 @@ namespace RentaNix.Requisition
             cart.Fob = ASPxFormLayout1_E5.Text;
             cart.Message = memoMsg.Text;
             cart.PurchasingMsg = ASPxFormLayout1_E2.Text;
-            JaldeTra.SaveCart(cart);
+            ApexDAL.SaveCart(cart);
             return cart;
         }
 
@@ -104,7 +104,7 @@ namespace RentaNix.Requisition
             var title = lbMsgLib.Value as string;
             if (!string.IsNullOrEmpty(title))
             {
-                memoMsg.Text += (string.IsNullOrEmpty(memoMsg.Text) ? "" : Environment.NewLine) + JaldeTra.GetMsgLibMessage(title);
+                memoMsg.Text += (string.IsNullOrEmpty(memoMsg.Text) ? "" : Environment.NewLine) + ApexDAL.GetMsgLibMessage(title);
             }
         }
 
@@ -129,9 +129,9 @@ namespace RentaNix.Requisition
                 Response.Redirect("EnterJob.aspx");
             }
 
-            var lines = JaldeTra.GetCartLines(contactID).ToList();
-            bool uploaded = JaldeTra.GetCartImages(contactID).Any();
-            int requisition = JaldeTra.BuildReqPO(contactID);
+            var lines = ApexDAL.GetCartLines(contactID).ToList();
+            bool uploaded = ApexDAL.GetCartImages(contactID).Any();
+            int requisition = ApexDAL.BuildReqPO(contactID);
 
             // EMAIL THE REQUISITION
             string UseSMTP = Application["UseSMTP"] as string;
@@ -149,11 +149,11 @@ namespace RentaNix.Requisition
 
             if (chkDeleteStashedCart.Checked && Session["StashCartID"] != null)
             {
-                JaldeTra.DeleteStashedCartbyID((long)Session["StashCartID"]);
+                ApexDAL.DeleteStashedCartbyID((long)Session["StashCartID"]);
             }
 
             // The cart is spent: submitting the page again finds none and builds no second P/O.
-            JaldeTra.DeleteCart(contactID);
+            ApexDAL.DeleteCart(contactID);
             Session["SelectedReqItems"] = null;
             Session["StashCartID"] = null;
 

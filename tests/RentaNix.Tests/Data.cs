@@ -17,7 +17,7 @@ namespace RentaNix.Tests
 {
     /// <summary>
     /// Rows a test makes for itself in the database behind the running stand-in, and the
-    /// request, session and application state that JaldeTra reads.
+    /// request, session and application state that ApexDAL reads.
     /// </summary>
     public static class Data
     {

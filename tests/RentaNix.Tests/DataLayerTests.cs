@@ -5,7 +5,7 @@ using Xunit;
 
 namespace RentaNix.Tests
 {
-    /// <summary>The data layer's rules, through JaldeTra against the SQL Server stand-in.</summary>
+    /// <summary>The data layer's rules, through ApexDAL against the SQL Server stand-in.</summary>
     public class DataLayerTests
     {
         [Fact]
@@ -17,7 +17,7 @@ namespace RentaNix.Tests
             var inactive = Data.Job(active: false, contact: contact);
             var other = Data.Job();
 
-            var jobs = JaldeTra.GetJobs(contact.ContactID).Select(j => j.Job1).ToList();
+            var jobs = ApexDAL.GetJobs(contact.ContactID).Select(j => j.Job1).ToList();
 
             Assert.Contains(linked.Job1, jobs);
             Assert.DoesNotContain(inactive.Job1, jobs);
@@ -31,7 +31,7 @@ namespace RentaNix.Tests
             Data.Request(contact.ContactID);
             var inactive = Data.Job(active: false);
 
-            Assert.Contains(inactive.Job1, JaldeTra.GetJobs(contact.ContactID).Select(j => j.Job1));
+            Assert.Contains(inactive.Job1, ApexDAL.GetJobs(contact.ContactID).Select(j => j.Job1));
         }
 
         [Fact]
@@ -44,7 +44,7 @@ namespace RentaNix.Tests
             var ofCompany = Data.Job(company: company);
             var linkedElsewhere = Data.Job(contact: contact);
 
-            var jobs = JaldeTra.GetJobs(contact.ContactID).Select(j => j.Job1).ToList();
+            var jobs = ApexDAL.GetJobs(contact.ContactID).Select(j => j.Job1).ToList();
 
             Assert.Equal(new[] { ofCompany.Job1 }, jobs);
             Assert.DoesNotContain(linkedElsewhere.Job1, jobs);
@@ -57,8 +57,8 @@ namespace RentaNix.Tests
             Data.Request(contact.ContactID);
             var job = Data.Job(contact: contact);
 
-            Assert.Equal(job.Job1, JaldeTra.GetJob(contact.ContactID, " " + job.Job1.Trim() + " ").Job1);
-            Assert.Null(JaldeTra.GetJob(contact.ContactID, Data.Id("X", 8)));
+            Assert.Equal(job.Job1, ApexDAL.GetJob(contact.ContactID, " " + job.Job1.Trim() + " ").Job1);
+            Assert.Null(ApexDAL.GetJob(contact.ContactID, Data.Id("X", 8)));
         }
 
         [Fact]
@@ -68,15 +68,15 @@ namespace RentaNix.Tests
             Data.Request(contact.ContactID);
             var job = Data.Job(contact: contact);
 
-            JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1, EntDate = DateTime.Today });
-            JaldeTra.SaveCartLine(new CartLine { ItemDesc = "COPPER PIPE 1/2\"", QtyOrd = 12, CostCode = "100" });
+            ApexDAL.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1, EntDate = DateTime.Today });
+            ApexDAL.SaveCartLine(new CartLine { ItemDesc = "COPPER PIPE 1/2\"", QtyOrd = 12, CostCode = "100" });
 
-            var cart = JaldeTra.GetCart(contact.ContactID);
+            var cart = ApexDAL.GetCart(contact.ContactID);
             Assert.Equal(job.Name, cart.Name);
             Assert.Equal(job.Add1, cart.Add1);
-            var line = Assert.Single(JaldeTra.GetCartLines(contact.ContactID));
+            var line = Assert.Single(ApexDAL.GetCartLines(contact.ContactID));
             Assert.Equal(12, line.QtyOrd);
-            Assert.True(JaldeTra.AreAnyCartLines(contact.ContactID));
+            Assert.True(ApexDAL.AreAnyCartLines(contact.ContactID));
         }
 
         [Fact]
@@ -85,19 +85,19 @@ namespace RentaNix.Tests
             var contact = Data.Contact();
             Data.Request(contact.ContactID);
             var job = Data.Job(contact: contact);
-            JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1, EntDate = DateTime.Today, Message = "Call before delivery" });
-            JaldeTra.SaveCartLine(new CartLine { ItemDesc = "WIRE 12GA", QtyOrd = 3, CostCode = "200" });
-            JaldeTra.SaveCartLine(new CartLine { ItemDesc = "BOX 4SQ", QtyOrd = 5 });
-            var next = JaldeTra.GetSystemInfo().NextPO.Value;
+            ApexDAL.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1, EntDate = DateTime.Today, Message = "Call before delivery" });
+            ApexDAL.SaveCartLine(new CartLine { ItemDesc = "WIRE 12GA", QtyOrd = 3, CostCode = "200" });
+            ApexDAL.SaveCartLine(new CartLine { ItemDesc = "BOX 4SQ", QtyOrd = 5 });
+            var next = ApexDAL.GetSystemInfo().NextPO.Value;
 
-            var po = JaldeTra.BuildReqPO(contact.ContactID);
+            var po = ApexDAL.BuildReqPO(contact.ContactID);
 
             Assert.Equal(next, po);
-            Assert.Equal(next + 1, JaldeTra.GetSystemInfo().NextPO);
-            var header = JaldeTra.GetPO(contact.ContactID, po.ToString());
+            Assert.Equal(next + 1, ApexDAL.GetSystemInfo().NextPO);
+            var header = ApexDAL.GetPO(contact.ContactID, po.ToString());
             Assert.Equal(job.Job1, header.Job);
-            Assert.Equal(2, JaldeTra.GetPOLines(contact.ContactID, po.ToString().PadLeft(12)).Count());
-            Assert.Equal("Call before delivery", JaldeTra.GetPOMsg(contact.ContactID, po.ToString().PadLeft(12)).Message);
+            Assert.Equal(2, ApexDAL.GetPOLines(contact.ContactID, po.ToString().PadLeft(12)).Count());
+            Assert.Equal("Call before delivery", ApexDAL.GetPOMsg(contact.ContactID, po.ToString().PadLeft(12)).Message);
 
             // With no next number set, the PO takes 1 and the next one is 2.
             var one = "1".PadLeft(12);
@@ -110,10 +110,10 @@ namespace RentaNix.Tests
             });
             try
             {
-                JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1, EntDate = DateTime.Today });
-                JaldeTra.SaveCartLine(new CartLine { ItemDesc = "WIRE 14GA", QtyOrd = 1 });
-                Assert.Equal(1, JaldeTra.BuildReqPO(contact.ContactID));
-                Assert.Equal(2, JaldeTra.GetSystemInfo().NextPO);
+                ApexDAL.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1, EntDate = DateTime.Today });
+                ApexDAL.SaveCartLine(new CartLine { ItemDesc = "WIRE 14GA", QtyOrd = 1 });
+                Assert.Equal(1, ApexDAL.BuildReqPO(contact.ContactID));
+                Assert.Equal(2, ApexDAL.GetSystemInfo().NextPO);
             }
             finally
             {

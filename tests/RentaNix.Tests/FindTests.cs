@@ -260,9 +260,9 @@ namespace RentaNix.Tests
             var context = Data.Request(Data.Contact().ContactID);
             context.Application["ShowPricing"] = "BYCONTACT";
             context.Session["ContactViewPricing"] = "F";
-            Assert.False(JaldeTra.ShowPricing());
+            Assert.False(ApexDAL.ShowPricing());
             context.Session["ContactViewPricing"] = "T";
-            Assert.True(JaldeTra.ShowPricing());
+            Assert.True(ApexDAL.ShowPricing());
             context.Application["ShowPricing"] = "ALWAYS";
         }
     }

@@ -55,11 +55,11 @@ namespace RentaNix.Tests
 
             site.Post(new Dictionary<string, string> { [Site.Main + "txtJob$I"] = Data.Job().Job1.Trim(), [Site.Main + "btnSubmit$B"] = "Next" });
             Assert.Contains("Invalid job", site.Html);
-            Assert.Null(JaldeTra.GetReturnCart(contact.ContactID));
+            Assert.Null(ApexDAL.GetReturnCart(contact.ContactID));
 
             site.Post(new Dictionary<string, string> { [Site.Main + "txtJob$I"] = job.Job1.Trim(), [Site.Main + "btnSubmit$B"] = "Next" });
             Assert.EndsWith("/MaterialReturn/AddItem.aspx", site.Url.AbsolutePath);
-            var cart = JaldeTra.GetReturnCart(contact.ContactID);
+            var cart = ApexDAL.GetReturnCart(contact.ContactID);
             Assert.Equal(job.Job1, cart.Job);
             Assert.Equal(job.Add1, cart.Add1);
 
@@ -118,7 +118,7 @@ namespace RentaNix.Tests
             site.Post(new Dictionary<string, string>(), Site.Main + "grdRet", "DELETE|0");
             Assert.Empty(Lines(contact.ContactID));
             site.Post(new Dictionary<string, string> { [site.Field("btnCancelYes$B")] = "Yes" });
-            Assert.Null(JaldeTra.GetReturnCart(contact.ContactID));
+            Assert.Null(ApexDAL.GetReturnCart(contact.ContactID));
         }
 
         [Fact]
@@ -150,7 +150,7 @@ namespace RentaNix.Tests
                     Assert.Equal((job.Job1, desc, "At the gate"), (ret.Job, ret.PODesc, ret.PurchasingMsg));
                     Assert.Equal(-4.0, dc.POLines.Single(l => l.Po == ret.Po1).QtyOrd);
                 }
-                Assert.Null(JaldeTra.GetReturnCart(contact.ContactID));
+                Assert.Null(ApexDAL.GetReturnCart(contact.ContactID));
                 Assert.True(mail.Wait(10000));
                 Assert.Contains("RCPT TO:<me@localhost>", mail.Result);
                 Assert.Contains("Material return " + number, mail.Result);
@@ -163,8 +163,8 @@ namespace RentaNix.Tests
             var contact = Data.Contact();
             Data.Request(contact.ContactID);
 
-            JaldeTra.UpdateReturnItem(new ReturnItem { ItemDesc = "PIPE", QtyOrd = 10, QtyRet = 0 });
-            JaldeTra.UpdateReturnItem(new ReturnItem { ItemDesc = "BOLT", QtyOrd = 0, QtyRet = 2 });
+            ApexDAL.UpdateReturnItem(new ReturnItem { ItemDesc = "PIPE", QtyOrd = 10, QtyRet = 0 });
+            ApexDAL.UpdateReturnItem(new ReturnItem { ItemDesc = "BOLT", QtyOrd = 0, QtyRet = 2 });
 
             Assert.Equal("BOLT:2", Lines(contact.ContactID).Select(l => l.ItemDesc + ":" + l.QtyRet).Single());
         }

@@ -146,10 +146,10 @@ namespace RentaNix.Tests
             var context = Data.Request(contact.ContactID);
             var receiver = Data.Id("P");
             context.Session["ReceiverPO"] = po;
-            JaldeTra.BuildInitialReceiver(receiver, po);
-            JaldeTra.SaveRcvLine(new RcvL { Rcv = receiver, PoLine = 2, QtyRcv = 3 });
+            ApexDAL.BuildInitialReceiver(receiver, po);
+            ApexDAL.SaveRcvLine(new RcvL { Rcv = receiver, PoLine = 2, QtyRcv = 3 });
 
-            JaldeTra.FinishReceiver(receiver, contact.ContactID);
+            ApexDAL.FinishReceiver(receiver, contact.ContactID);
 
             using (var dc = new ApexDataContext())
             {

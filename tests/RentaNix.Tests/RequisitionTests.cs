@@ -33,7 +33,7 @@ namespace RentaNix.Tests
         static List<CartLine> Lines(string contactID)
         {
             Data.Request(contactID);
-            return JaldeTra.GetCartLines(contactID).ToList();
+            return ApexDAL.GetCartLines(contactID).ToList();
         }
 
         static void AddFromSearch(Site site, string word, string qty)
@@ -145,7 +145,7 @@ namespace RentaNix.Tests
             site.Get("/Requisition/ViewCart.aspx");
             site.Post(new Dictionary<string, string>(), Site.Main + "ASPxPopupControl1$btnCancelYes$B");
             Assert.Contains("Your requisition has been cancelled as requested.", site.Html);
-            Assert.Null(JaldeTra.GetCart(contact.ContactID));
+            Assert.Null(ApexDAL.GetCart(contact.ContactID));
         }
 
         [Fact]
@@ -184,7 +184,7 @@ namespace RentaNix.Tests
 
             site.Get("/Requisition/EnterJob.aspx");
             site.Post(new Dictionary<string, string>(), Site.Main + "grdStashedCarts", "CUSTOM|DeleteButton|0");
-            Assert.Empty(JaldeTra.GetStashedCarts(contact.ContactID));
+            Assert.Empty(ApexDAL.GetStashedCarts(contact.ContactID));
         }
 
         [Fact]
@@ -193,7 +193,7 @@ namespace RentaNix.Tests
             var (site, contact, job, word) = Start();
             AddFromSearch(site, word, "5");
             Data.Request(contact.ContactID);
-            JaldeTra.StashCart(contact.ContactID, "Kept");
+            ApexDAL.StashCart(contact.ContactID, "Kept");
             site.Get("/Requisition/EnterJob.aspx");
             site.Post(new Dictionary<string, string>(), Site.Main + "grdStashedCarts", "CUSTOM|SelectButton|0");
 
@@ -218,8 +218,8 @@ namespace RentaNix.Tests
             Assert.Equal((job.Job1, "WO-7", contact.ContactID, "R"), (po.Job, po.WorkOrd, po.ContactID, po.POStatus));
             Assert.Equal(5, dc.POLines.Single(l => l.Po == po.Po1).QtyOrd);
             Assert.Single(dc.POs.Where(p => p.ContactID == contact.ContactID));
-            Assert.Null(JaldeTra.GetCart(contact.ContactID));
-            Assert.Empty(JaldeTra.GetStashedCarts(contact.ContactID));
+            Assert.Null(ApexDAL.GetCart(contact.ContactID));
+            Assert.Empty(ApexDAL.GetStashedCarts(contact.ContactID));
         }
 
         [Fact]
@@ -227,7 +227,7 @@ namespace RentaNix.Tests
         {
             var contact = Data.Contact();
             Data.Request(contact.ContactID);
-            var ex = Assert.Throws<Exception>(() => JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = Data.Job().Job1 }));
+            var ex = Assert.Throws<Exception>(() => ApexDAL.SaveCart(new Cart { ContactID = contact.ContactID, Job = Data.Job().Job1 }));
             Assert.Equal("Invalid job.", ex.Message);
         }
 
@@ -237,14 +237,14 @@ namespace RentaNix.Tests
             var contact = Data.Contact();
             var job = Data.Job(contact: contact);
             Data.Request(contact.ContactID);
-            JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1 });
+            ApexDAL.SaveCart(new Cart { ContactID = contact.ContactID, Job = job.Job1 });
             var other = Data.Contact();
             var name = Data.Id("D", 12);
             Data.Insert(dc => dc.CartImages.InsertOnSubmit(new CartImage { ContactID = other.ContactID, ImgRef = other.ContactID, ImgName = name }));
 
-            JaldeTra.DeleteCart(contact.ContactID);
+            ApexDAL.DeleteCart(contact.ContactID);
 
-            Assert.Single(JaldeTra.GetCartImages(other.ContactID));
+            Assert.Single(ApexDAL.GetCartImages(other.ContactID));
         }
     }
 }

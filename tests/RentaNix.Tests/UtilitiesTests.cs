@@ -83,15 +83,15 @@ namespace RentaNix.Tests
         {
             var contact = Data.Contact();
             Data.Request(contact.ContactID);
-            JaldeTra.SaveCart(new Cart { ContactID = contact.ContactID, Job = Data.Job(contact: contact).Job1, EntDate = DateTime.Today });
+            ApexDAL.SaveCart(new Cart { ContactID = contact.ContactID, Job = Data.Job(contact: contact).Job1, EntDate = DateTime.Today });
             var word = Data.Id("W");
             var synonym = Data.Id("S");
             Data.Insert(dc => dc.CoCats.InsertOnSubmit(new CoCat { Cat = Data.Id("Q"), ItemDesc = "BLUE " + synonym }));
-            Assert.Empty(JaldeTra.GetReqItems(contact.ContactID, new[] { word }));
+            Assert.Empty(ApexDAL.GetReqItems(contact.ContactID, new[] { word }));
 
             Data.Insert(dc => dc.DescAbrvs.InsertOnSubmit(new DescAbrv { SrchWord = word, Abrv = synonym }));
-            Assert.Equal("BLUE " + synonym, Assert.Single(JaldeTra.GetReqItems(contact.ContactID, new[] { word })).ItemDesc);
-            Assert.Single(JaldeTra.GetReqItems(contact.ContactID, new[] { synonym }));
+            Assert.Equal("BLUE " + synonym, Assert.Single(ApexDAL.GetReqItems(contact.ContactID, new[] { word })).ItemDesc);
+            Assert.Single(ApexDAL.GetReqItems(contact.ContactID, new[] { synonym }));
         }
 
         [Fact]
@@ -177,7 +177,7 @@ namespace RentaNix.Tests
 
             Assert.EndsWith("/Default.aspx", site.Url.AbsolutePath);
             Assert.Contains(note, site.Html);
-            Assert.Equal(note, JaldeTra.GetUserNotes());
+            Assert.Equal(note, ApexDAL.GetUserNotes());
         }
 
         [Fact]

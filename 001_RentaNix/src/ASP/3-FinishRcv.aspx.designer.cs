@@ -326,7 +326,7 @@ namespace ASP
             @__ctrl.DataObjectTypeName = "RentaNix.DAL.CartImage";
             @__ctrl.DeleteMethod = "DeleteCartImage";
             @__ctrl.SelectMethod = "GetCartImages";
-            @__ctrl.TypeName = "RentaNix.DAL.JaldeTra";
+            @__ctrl.TypeName = "RentaNix.DAL.ApexDAL";
 
             this.__BuildControl__control18(@__ctrl.SelectParameters);
             return @__ctrl;

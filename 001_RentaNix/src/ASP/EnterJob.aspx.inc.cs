@@ -295,7 +295,7 @@
             // GetStashedCarts must accept a parameter named contactID, because ObjectDataSource
             // matches parameters to the method by name.
             @__ctrl.SelectMethod = "GetStashedCarts";
-            @__ctrl.TypeName = "RentaNix.DAL.JaldeTra";
+            @__ctrl.TypeName = "RentaNix.DAL.ApexDAL";
             this.@__BuildControl__control17(@__ctrl.SelectParameters);
             return @__ctrl;
         }

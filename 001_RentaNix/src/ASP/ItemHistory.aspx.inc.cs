@@ -314,9 +314,9 @@
             // GetHistoryItems is called with no select parameters, so the history is not filtered
             // by user or job from this page.
             @__ctrl.SelectMethod = "GetHistoryItems";
-            // ObjectDataSource creates an JaldeTra instance by type name for each select, unless
+            // ObjectDataSource creates an ApexDAL instance by type name for each select, unless
             // the method is static.
-            @__ctrl.TypeName = "RentaNix.DAL.JaldeTra";
+            @__ctrl.TypeName = "RentaNix.DAL.ApexDAL";
             return @__ctrl;
         }
         

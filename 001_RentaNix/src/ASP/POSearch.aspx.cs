@@ -958,7 +958,7 @@ namespace ASP {
             #line hidden
             
             #line 166 "ApexBuildWebs\RentaNix\Find\POSearch.aspx"
-            @__ctrl.TypeName = "RentaNix.DAL.JaldeTra";
+            @__ctrl.TypeName = "RentaNix.DAL.ApexDAL";
             
             #line default
             #line hidden

@@ -1590,7 +1590,7 @@ namespace ASP {
             __ctrl.SelectMethod = "GetMsgLibTexts";
             
             #line 367 "FinishReq.aspx"
-            __ctrl.TypeName = "RentaNix.DAL.JaldeTra";
+            __ctrl.TypeName = "RentaNix.DAL.ApexDAL";
             return __ctrl;
         }
 

@@ -1031,7 +1031,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Data source for the cart lines. Each operation calls a method on RentaNix.DAL.JaldeTra.
+        /// Data source for the cart lines. Each operation calls a method on RentaNix.DAL.ApexDAL.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ObjectDataSource @__BuildControlodsCartLines() {
@@ -1048,7 +1048,7 @@ namespace ASP {
             // new and existing lines.
             @__ctrl.InsertMethod = "SaveReturnCartLine";
             @__ctrl.SelectMethod = "GetReturnCartLines";
-            @__ctrl.TypeName = "RentaNix.DAL.JaldeTra";
+            @__ctrl.TypeName = "RentaNix.DAL.ApexDAL";
             @__ctrl.UpdateMethod = "SaveReturnCartLine";
             this.@__BuildControl__control83(@__ctrl.SelectParameters);
             return @__ctrl;

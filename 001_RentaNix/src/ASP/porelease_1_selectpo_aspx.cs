@@ -1084,14 +1084,14 @@ namespace ASP {
             
             #line 118
             // The select method and type are found by reflection at run time, so renaming
-            // GetReleasePOs or RentaNix.DAL.JaldeTra fails only when the grid binds.
+            // GetReleasePOs or RentaNix.DAL.ApexDAL fails only when the grid binds.
             __ctrl.SelectMethod = "GetReleasePOs";
             
             #line default
             #line hidden
             
             #line 118
-            __ctrl.TypeName = "RentaNix.DAL.JaldeTra";
+            __ctrl.TypeName = "RentaNix.DAL.ApexDAL";
             
             #line default
             #line hidden

@@ -459,7 +459,7 @@ public class porelease_3_finishrel_aspx : RentaNix.Release._3_FinishRel, System.
         @__ctrl.SelectMethod = "GetCartImages";
 #line default
 #line 75 "~/PORelease/3-FinishRel.aspx"
-        @__ctrl.TypeName = "RentaNix.DAL.JaldeTra";
+        @__ctrl.TypeName = "RentaNix.DAL.ApexDAL";
 #line default
         this.__BuildControl__control18(@__ctrl.SelectParameters);
         return @__ctrl;

@@ -1811,10 +1811,10 @@ namespace ASP {
             this.odsReqItem = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "odsReqItem";
-            // Rows come from ReturnSelectedReqItems on JaldeTra, which is created through its
+            // Rows come from ReturnSelectedReqItems on ApexDAL, which is created through its
             // parameterless constructor for each call.
             @__ctrl.SelectMethod = "ReturnSelectedReqItems";
-            @__ctrl.TypeName = "RentaNix.DAL.JaldeTra";
+            @__ctrl.TypeName = "RentaNix.DAL.ApexDAL";
             @__ctrl.UpdateMethod = "UpdateReqItem";
             // UpdateReqItem receives a ReqItem built from the row's values instead of separate
             // parameters.
@@ -1846,7 +1846,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "odsUsedCostCodes";
             @__ctrl.SelectMethod = "GetUsedCostCodes";
-            @__ctrl.TypeName = "RentaNix.DAL.JaldeTra";
+            @__ctrl.TypeName = "RentaNix.DAL.ApexDAL";
             // Old values would be passed under names such as original_CostCode. This source
             // defines only a select method.
             @__ctrl.OldValuesParameterFormatString = "original_{0}";

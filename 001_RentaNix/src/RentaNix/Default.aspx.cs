@@ -21,7 +21,7 @@ namespace RentaNix
         {
             if (!IsPostBack)
             {
-                string txt = JaldeTra.GetUserNotes();
+                string txt = ApexDAL.GetUserNotes();
 
                 if (txt == null)
                 {

@@ -33,11 +33,11 @@ namespace RentaNix.Find
                     if (col is GridViewDataColumn)
                     {
                         (col as GridViewDataColumn).Settings.AutoFilterCondition = AutoFilterCondition.Contains;
-                        // The extended price column shows only when JaldeTra.ShowPricing returns
+                        // The extended price column shows only when ApexDAL.ShowPricing returns
                         // true.
                         if ((col as GridViewDataColumn).FieldName == "Ext")
                         {
-                            (col as GridViewDataColumn).Visible = JaldeTra.ShowPricing();
+                            (col as GridViewDataColumn).Visible = ApexDAL.ShowPricing();
                         }
                     }
                 }

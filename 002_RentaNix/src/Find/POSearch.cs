@@ -16,7 +16,7 @@ namespace RentaNix.Find
         protected void Page_Load(object sender, System.EventArgs e)
         {
             // Runs on every request, postbacks included, so the PoNet column's visibility is set
-            // again each time from JaldeTra.ShowPricing.
+            // again each time from ApexDAL.ShowPricing.
             foreach (var col in ASPxGridView1.Columns)
             {
                 if (col is GridViewDataColumn)
@@ -24,7 +24,7 @@ namespace RentaNix.Find
                     (col as GridViewDataColumn).Settings.AutoFilterCondition = AutoFilterCondition.Contains;
                     if ((col as GridViewDataColumn).FieldName == "PoNet")
                     {
-                        (col as GridViewDataColumn).Visible = JaldeTra.ShowPricing();
+                        (col as GridViewDataColumn).Visible = ApexDAL.ShowPricing();
                     }
                 }
             }

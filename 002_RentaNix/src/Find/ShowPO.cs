@@ -37,7 +37,7 @@ namespace RentaNix.Find
                 {
                     // The report fixes the parameter order: pricing first, then attachments.
                     var r = new SelectedPOs();
-                    r.Parameters[0].Value = JaldeTra.ShowPricing();
+                    r.Parameters[0].Value = ApexDAL.ShowPricing();
                     // Attachments show only when the session flag is exactly "T". A missing flag
                     // counts as "F".
                     r.Parameters[1].Value = (Session["ContactViewAttachments"]?.ToString() ?? "F") == "T";
@@ -52,7 +52,7 @@ namespace RentaNix.Find
 
                 // The lookup also receives the current user. A null result shows the message and
                 // hides the viewer.
-                if (JaldeTra.GetPO((string)Session["ApexUser"], _RequestedPO) == null)
+                if (ApexDAL.GetPO((string)Session["ApexUser"], _RequestedPO) == null)
                 {
                     // Encoded because the number comes from the query string.
                     lblStatus.Text = "P/O " + HttpUtility.HtmlEncode(_RequestedPO) + " not found";
@@ -64,7 +64,7 @@ namespace RentaNix.Find
                     // For this report the PO is parameter 0, then pricing, then attachments.
                     var r = new PODetail();
                     r.Parameters[0].Value = _RequestedPO;
-                    r.Parameters[1].Value = JaldeTra.ShowPricing();
+                    r.Parameters[1].Value = ApexDAL.ShowPricing();
                     r.Parameters[2].Value = (Session["ContactViewAttachments"]?.ToString() ?? "F") == "T";
                     ASPxDocumentViewer1.Report = r;
                 }

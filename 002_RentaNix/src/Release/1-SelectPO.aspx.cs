@@ -22,7 +22,7 @@ namespace RentaNix.Release
         
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
-            if (JaldeTra.GetJob(Session["ApexUser"].ToString(), txtJob.Text) != null)
+            if (ApexDAL.GetJob(Session["ApexUser"].ToString(), txtJob.Text) != null)
             {
                 lblResultsTitle.Visible = true;
                 grdReleasePOs.Visible = true;
@@ -40,9 +40,9 @@ namespace RentaNix.Release
         {
             PO po = (sender as ASPxGridView).GetRow(e.VisibleIndex) as PO;
 
-            Session["Release"] = JaldeTra.GetNextReleaseNumber(po.Po1);
+            Session["Release"] = ApexDAL.GetNextReleaseNumber(po.Po1);
             Session["ReleasePO"] = po.Po1;
-            JaldeTra.BuildInitialRelease((int)Session["Release"], (string)Session["ReleasePO"]);
+            ApexDAL.BuildInitialRelease((int)Session["Release"], (string)Session["ReleasePO"]);
 
             ASPxWebControl.RedirectOnCallback("2-EnterRelQty.aspx");
         }

@@ -37,7 +37,7 @@ namespace RentaNix.Release
 
         protected void btnFinishRel_Click(object sender, EventArgs e)
         {
-            if ((int)JaldeTra.GetReleaseItems((int)Session["Release"], (string)Session["ReleasePO"]).Sum(s => s.QtyRel) == 0)
+            if ((int)ApexDAL.GetReleaseItems((int)Session["Release"], (string)Session["ReleasePO"]).Sum(s => s.QtyRel) == 0)
             {
                 lblMustHaveRel.Text = "*** You must release something to continue. ***";
             }
@@ -49,7 +49,7 @@ namespace RentaNix.Release
 
         protected void btnCancelYes_Click(object sender, EventArgs e)
         {
-            JaldeTra.DeleteRelease((int)Session["Release"], (string)Session["ReleasePO"]);
+            ApexDAL.DeleteRelease((int)Session["Release"], (string)Session["ReleasePO"]);
             Session["Release"] = null;
 
             popCancelled.ShowOnPageLoad = true;
@@ -57,13 +57,13 @@ namespace RentaNix.Release
 
         protected void btnSetAll_Click(object sender, EventArgs e)
         {
-            JaldeTra.ReleaseSetAll((int)Session["Release"], (string)Session["ReleasePO"]);
+            ApexDAL.ReleaseSetAll((int)Session["Release"], (string)Session["ReleasePO"]);
             grdRel.DataBind();
         }
 
         protected void btnSetAll0_Click(object sender, EventArgs e)
         {
-            JaldeTra.ReleaseSetAll0((int)Session["Release"], (string)Session["ReleasePO"]);
+            ApexDAL.ReleaseSetAll0((int)Session["Release"], (string)Session["ReleasePO"]);
             grdRel.DataBind();
         }
 

@@ -17,18 +17,18 @@ namespace RentaNix.Release
         protected void btnSubmitReq_Click(object sender, EventArgs e)
         {
             string RelNotes = (string)ASPxFormLayout1.GetNestedControlValueByFieldName("RelNotes") ?? "";
-            bool blnUploaded = JaldeTra.GetCartImages((string)Session["ApexUser"]).Any();
+            bool blnUploaded = ApexDAL.GetCartImages((string)Session["ApexUser"]).Any();
 
-            JaldeTra.FinishRelease((int)Session["Release"], (string)Session["ReleasePO"], RelNotes);
+            ApexDAL.FinishRelease((int)Session["Release"], (string)Session["ReleasePO"], RelNotes);
 
             // EMAIL THE PO
             string UseSMTP = Application["UseSMTP"] as string;
             if (!string.IsNullOrEmpty(UseSMTP) && UseSMTP.ToUpper() == "TRUE")
             {
-                PO po = JaldeTra.GetPO((string)Session["ApexUser"], (string)Session["ReleasePO"]);
+                PO po = ApexDAL.GetPO((string)Session["ApexUser"], (string)Session["ReleasePO"]);
                 try
                 {
-                    var newSend = new SendRel((string)Session["ContactName"], po, JaldeTra.GetReleaseItemsForPrinting((int)Session["Release"], (string)Session["ReleasePO"]).ToList(), RelNotes, blnUploaded ? "Documents have been uploaded" : "", JaldeTra.GetSystemInfo());
+                    var newSend = new SendRel((string)Session["ContactName"], po, ApexDAL.GetReleaseItemsForPrinting((int)Session["Release"], (string)Session["ReleasePO"]).ToList(), RelNotes, blnUploaded ? "Documents have been uploaded" : "", ApexDAL.GetSystemInfo());
                     newSend.EmailPO((string)Application["Host"], int.Parse((string)Application["Port"]), bool.Parse((string)Application["UseTLS"]), (string)Application["EmailUser"], (string)Application["EmailPassword"], (string)Application["MailFrom"], UtilityDAL.DetermineEmailToAddress(po.Company, false));
                 }
                 catch (Exception ex)

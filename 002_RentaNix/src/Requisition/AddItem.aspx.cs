@@ -18,7 +18,7 @@ namespace RentaNix.Requisition
         {
             if (!IsPostBack)
             {
-                var c = JaldeTra.GetCart(Session["ApexUser"] as string);
+                var c = ApexDAL.GetCart(Session["ApexUser"] as string);
                 // Response.Redirect(url) ends the request, so a missing cart never reaches the menus or c.Job.
                 if (c == null)
                 {
@@ -33,12 +33,12 @@ namespace RentaNix.Requisition
                 // entry.
                 try
                 {
-                    var thisjob = JaldeTra.GetJob(Session["ApexUser"] as string, j);
+                    var thisjob = ApexDAL.GetJob(Session["ApexUser"] as string, j);
                     lblTitle.Text = Session["CompanyName"] as string + " Requisition System";
 
                     lblJob.Text = String.Format("Job {0}, {1}  {2}", thisjob.Job1, thisjob.Name, thisjob.Phone);
 
-                    int numItems = JaldeTra.GetCartLines(Session["ApexUser"] as string).Count();
+                    int numItems = ApexDAL.GetCartLines(Session["ApexUser"] as string).Count();
                     btnViewCart.Text = "View Cart (" + numItems .ToString()+ ")";
 
                     txtItemDesc.Focus();
@@ -70,7 +70,7 @@ namespace RentaNix.Requisition
 
         private void UpdateCartCount()
         {
-            int cartLineCount = JaldeTra.GetCartLines(Session["ApexUser"] as string).Count();
+            int cartLineCount = ApexDAL.GetCartLines(Session["ApexUser"] as string).Count();
             btnViewCart.Text = "View Cart (" + cartLineCount .ToString()+ ")";
         }
 
@@ -112,8 +112,8 @@ namespace RentaNix.Requisition
         {
             var catalogMenu = Menu.Items[0];
 
-            var used = JaldeTra.GetUsedCommodityCodes();
-            var commdescs = JaldeTra.GetCommCds();
+            var used = ApexDAL.GetUsedCommodityCodes();
+            var commdescs = ApexDAL.GetCommCds();
             // This throws on any used commodity code shorter than two characters. Distinct keeps
             // first-seen order, so codes sharing a first digit must arrive together. Otherwise
             // that digit gets a second top-level entry.
@@ -172,7 +172,7 @@ namespace RentaNix.Requisition
         {
             var catalogMenu = Menu.Items[0];
 
-            var used = JaldeTra.GetUsedCostCodes(Session["ApexUser"] as string).OrderBy(s => s.CostCode1);
+            var used = ApexDAL.GetUsedCostCodes(Session["ApexUser"] as string).OrderBy(s => s.CostCode1);
 
             int index = 0;
             foreach (var cc in used)
@@ -190,7 +190,7 @@ namespace RentaNix.Requisition
                 };
                 subMenu.Items.Add(allMenu);
 
-                foreach (var s in JaldeTra.GetCommCds(cc.CostCode1).OrderBy(s => s.CommDesc.Trim()))
+                foreach (var s in ApexDAL.GetCommCds(cc.CostCode1).OrderBy(s => s.CommDesc.Trim()))
                 {
                     var thisMenu = new MenuItem();
 
@@ -222,7 +222,7 @@ namespace RentaNix.Requisition
             {
                 var templateMenu = Menu.Items[1];
 
-                var templates = JaldeTra.GetTemplates(Session["ApexUser"] as string).OrderBy(s => s.Po1.Trim());
+                var templates = ApexDAL.GetTemplates(Session["ApexUser"] as string).OrderBy(s => s.Po1.Trim());
 
                 int index = 0;
                 foreach (var t in templates)
@@ -251,7 +251,7 @@ namespace RentaNix.Requisition
         protected void btnAddToReq_Click(object sender, EventArgs e)
         {
             string cat, item;
-            string realdesc = JaldeTra.MakeDesc(txtItemDesc.Text, out cat, out item);
+            string realdesc = ApexDAL.MakeDesc(txtItemDesc.Text, out cat, out item);
 
             // Cat holds the uppercased typed text only when MakeDesc changed it. Otherwise it is
             // empty.
@@ -272,13 +272,13 @@ namespace RentaNix.Requisition
             // instead.
             if (string.IsNullOrEmpty(newitem.CostCode))
             {
-                newitem.CostCode = JaldeTra.DetermineCostCode(newitem);
+                newitem.CostCode = ApexDAL.DetermineCostCode(newitem);
             }
 
 
             if (newitem.ReqLine == 0) newitem.ReqLine = null;
 
-            JaldeTra.SaveCartLine(newitem);
+            ApexDAL.SaveCartLine(newitem);
 
             lblActionQuick.Text = realdesc + string.Format(" ({0}) added to cart.  Continue manually adding items, or press Close when done.", (float)spinQuantity.Number);
 
@@ -344,15 +344,15 @@ namespace RentaNix.Requisition
                     cc = codes[2];
                     // Menu names hold trimmed cost codes, and PadLeft(9) restores the stored
                     // width. This throws if more than one cost code matches.
-                    code = JaldeTra.GetUsedCostCodes(Session["ApexUser"] as string).Where(s => s.CostCode1 == codes[2].PadLeft(9)).Select(s => s.Description).SingleOrDefault();
+                    code = ApexDAL.GetUsedCostCodes(Session["ApexUser"] as string).Where(s => s.CostCode1 == codes[2].PadLeft(9)).Select(s => s.Description).SingleOrDefault();
                 }
                 if (codes.Length > 4)
                 {
                     comm = codes[3];
-                    code = code + " -> " + JaldeTra.GetCommCds().Where(s => s.CommCd1 == codes[3]).Select(s => s.CommDesc).SingleOrDefault();
+                    code = code + " -> " + ApexDAL.GetCommCds().Where(s => s.CommCd1 == codes[3]).Select(s => s.CommDesc).SingleOrDefault();
                 }
  
-                var items = JaldeTra.GetReqItemsByCodes(Session["ApexUser"] as string, cc, comm);
+                var items = ApexDAL.GetReqItemsByCodes(Session["ApexUser"] as string, cc, comm);
 
                 gvItemSearch.Caption = code;
 
@@ -368,8 +368,8 @@ namespace RentaNix.Requisition
                 comm = codes[2];
                 // The M names carry one digit or a two-character prefix, padded to four with '0':
                 // "1" becomes "1000" and "12" becomes "1200".
-                code = code + " -> " + JaldeTra.GetCommCds().Where(s => s.CommCd1 == codes[2].PadRight(4, '0')).Select(s => s.CommDesc).SingleOrDefault();
-                var items = JaldeTra.GetReqItemsByCodes(Session["ApexUser"] as string, null, comm);
+                code = code + " -> " + ApexDAL.GetCommCds().Where(s => s.CommCd1 == codes[2].PadRight(4, '0')).Select(s => s.CommDesc).SingleOrDefault();
+                var items = ApexDAL.GetReqItemsByCodes(Session["ApexUser"] as string, null, comm);
 
                 gvItemSearch.Caption = code;
 
@@ -385,7 +385,7 @@ namespace RentaNix.Requisition
                 var temp = codes[2];
                 // The template number was trimmed into the menu name, and PadLeft(12) restores the
                 // stored form.
-                var items = JaldeTra.GetTemplateItems(temp.PadLeft(12));
+                var items = ApexDAL.GetTemplateItems(temp.PadLeft(12));
 
                 gvItemSearch.Caption = ("Template " + temp);
 
@@ -429,7 +429,7 @@ namespace RentaNix.Requisition
                 return;
             }
 
-            var items = JaldeTra.GetReqItems(Session["ApexUser"] as string, keywords);
+            var items = ApexDAL.GetReqItems(Session["ApexUser"] as string, keywords);
             int cnt = items.ToList().Count();
 
             if (cnt == 0)

@@ -26,7 +26,7 @@ namespace RentaNix.Utilities
 
             if (!IsPostBack)
             {
-                string txt = JaldeTra.GetUserNotes();
+                string txt = ApexDAL.GetUserNotes();
 
                 if (txt == null)
                 {
@@ -55,7 +55,7 @@ namespace RentaNix.Utilities
 
         protected void btnSaveUserNotes_Click(object sender, EventArgs e)
         {
-            JaldeTra.SaveUserNotes(edtUserNotes.Html);
+            ApexDAL.SaveUserNotes(edtUserNotes.Html);
 
             string path = Server.MapPath("~/App_Data/UserNotes.txt");
             System.IO.File.WriteAllText(path, "Use Database");

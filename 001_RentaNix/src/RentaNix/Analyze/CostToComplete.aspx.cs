@@ -19,7 +19,7 @@ namespace RentaNix.Analyze
             if (IsPostBack == false)
             {
                 this.Title = "Cost To Complete Analysis";
-                JaldeTra.SetToolbarCostToCompleteAnalysis(Permissions);
+                ApexDAL.SetToolbarCostToCompleteAnalysis(Permissions);
             }
         }
 

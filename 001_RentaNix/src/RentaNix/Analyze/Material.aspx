@@ -18,7 +18,7 @@
                     <BorderBottom BorderStyle="NotSet" />
                     <ClearButton Visibility="True" DisplayMode="Always" />
                 </dx:ASPxComboBox>
-                <asp:ObjectDataSource ID="odsVendor" runat="server" SelectMethod="GetEligibleVendors" TypeName="RentaNix.DAL.JaldeTra"></asp:ObjectDataSource>
+                <asp:ObjectDataSource ID="odsVendor" runat="server" SelectMethod="GetEligibleVendors" TypeName="RentaNix.DAL.ApexDAL"></asp:ObjectDataSource>
             </td>
             <td style="padding-left: 5px">
                 <dx:ASPxButton ID="btnSubmit" runat="server" Text="Create Report" OnClick="btnSubmit_Click"></dx:ASPxButton>

@@ -19,7 +19,7 @@ namespace RentaNix.Analyze
             if (IsPostBack == false)
             {
                 this.Title = "Material Analysis";
-                JaldeTra.SetToolbarMaterialAnalysis(Permissions);
+                ApexDAL.SetToolbarMaterialAnalysis(Permissions);
             }
         }
         private void CreateReport()

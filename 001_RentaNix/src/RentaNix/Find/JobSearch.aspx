@@ -49,7 +49,7 @@
             </FilterBar>
         </Styles>
     </dx:ASPxGridView>
-    <asp:ObjectDataSource ID="odsJobs" runat="server" SelectMethod="GetJobs" TypeName="RentaNix.DAL.JaldeTra">
+    <asp:ObjectDataSource ID="odsJobs" runat="server" SelectMethod="GetJobs" TypeName="RentaNix.DAL.ApexDAL">
         <SelectParameters>
             <asp:SessionParameter SessionField="ApexUser" Name="contactID" Type="String" />
         </SelectParameters>

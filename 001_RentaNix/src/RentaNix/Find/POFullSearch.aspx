@@ -142,7 +142,7 @@
             <Settings ShowGroupPanel="True" ColumnMinWidth="25" />
             <SettingsDataSecurity AllowDelete="False" AllowInsert="False" AllowEdit="False" />
         </dx:ASPxGridView>
-        <asp:ObjectDataSource ID="odsPOs" runat="server" SelectMethod="GetFindPOs" TypeName="RentaNix.DAL.JaldeTra">
+        <asp:ObjectDataSource ID="odsPOs" runat="server" SelectMethod="GetFindPOs" TypeName="RentaNix.DAL.ApexDAL">
             <SelectParameters>
                 <asp:SessionParameter SessionField="ApexUser" Name="contactID" Type="String" />
             </SelectParameters>
@@ -188,7 +188,7 @@
             <Settings ShowGroupPanel="True" ColumnMinWidth="25" />
             <SettingsDataSecurity AllowDelete="False" AllowInsert="False" AllowEdit="False" />
         </dx:ASPxGridView>
-        <asp:ObjectDataSource ID="odsPOLines" runat="server" SelectMethod="GetFindPOLines" TypeName="RentaNix.DAL.JaldeTra">
+        <asp:ObjectDataSource ID="odsPOLines" runat="server" SelectMethod="GetFindPOLines" TypeName="RentaNix.DAL.ApexDAL">
             <SelectParameters>
                 <asp:SessionParameter Name="contactID" SessionField="ApexUser" Type="String" />
             </SelectParameters>

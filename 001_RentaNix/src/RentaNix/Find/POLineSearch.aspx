@@ -48,7 +48,7 @@
             <FilterBarClearButtonCell BackColor="Yellow" />
         </Styles>
     </dx:ASPxGridView>
-    <asp:ObjectDataSource ID="odsPOLines" runat="server" SelectMethod="GetReportPOLines" TypeName="RentaNix.DAL.JaldeTra">
+    <asp:ObjectDataSource ID="odsPOLines" runat="server" SelectMethod="GetReportPOLines" TypeName="RentaNix.DAL.ApexDAL">
         <SelectParameters>
             <asp:SessionParameter Name="contactID" SessionField="ApexUser" Type="String" />
         </SelectParameters>

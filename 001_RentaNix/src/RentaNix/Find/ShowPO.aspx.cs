@@ -54,7 +54,7 @@ namespace RentaNix.Find
             dt.Columns.Add(new DataColumn("Total1", typeof(string)));
             dt.Columns.Add(new DataColumn("Notes1", typeof(string)));
 
-            RentaNix.DAL.JaldeTra ad = new RentaNix.DAL.JaldeTra();
+            RentaNix.DAL.ApexDAL ad = new RentaNix.DAL.ApexDAL();
             string strID = Request.Params["ID"];
             if (strID == null || strID.Trim() == string.Empty)
             {

@@ -251,7 +251,7 @@
             </dx:SplitterPane>
         </Panes>
     </dx:ASPxSplitter>
-    <asp:ObjectDataSource ID="odsRetItem" runat="server" SelectMethod="ReturnJobItems" TypeName="RentaNix.DAL.JaldeTra" UpdateMethod="UpdateReturnItem" DataObjectTypeName="RentaNix.DAL.ReturnItem">
+    <asp:ObjectDataSource ID="odsRetItem" runat="server" SelectMethod="ReturnJobItems" TypeName="RentaNix.DAL.ApexDAL" UpdateMethod="UpdateReturnItem" DataObjectTypeName="RentaNix.DAL.ReturnItem">
            
     </asp:ObjectDataSource>
     <dx:ASPxLoadingPanel ID="ASPxLoadingPanel1" runat="server" ContainerElementID="ASPxUploadControl1" ClientInstanceName="loadingPanel">        

@@ -162,7 +162,7 @@
 
 
 
-    <asp:ObjectDataSource ID="odsRcvL" runat="server" DataObjectTypeName="RentaNix.DAL.RcvL" SelectMethod="GetRcvLines" TypeName="RentaNix.DAL.JaldeTra" UpdateMethod="SaveRcvLine">
+    <asp:ObjectDataSource ID="odsRcvL" runat="server" DataObjectTypeName="RentaNix.DAL.RcvL" SelectMethod="GetRcvLines" TypeName="RentaNix.DAL.ApexDAL" UpdateMethod="SaveRcvLine">
         <SelectParameters>
             <asp:SessionParameter SessionField="Receiver" Name="receiver" Type="String" />
         </SelectParameters>

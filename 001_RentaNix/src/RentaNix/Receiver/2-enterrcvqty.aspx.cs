@@ -59,7 +59,7 @@ namespace RentaNix.Receiver
         protected void btnFinishRcv_Click(object sender, EventArgs e)
         {
             AuthAccess("Receiver/1-EnterReceiver.aspx");
-            // The receiver is recorded on the next page (JaldeTra.FinishReceiver), which reads the session keys.
+            // The receiver is recorded on the next page (ApexDAL.FinishReceiver), which reads the session keys.
             string sRedirect = "3-FinishRcv.aspx";
             // Passing true ends the response here, so nothing runs after the redirect.
             Response.Redirect(sRedirect, true);
@@ -67,7 +67,7 @@ namespace RentaNix.Receiver
 
         protected void btnCancelYes_Click(object sender, EventArgs e)
         {
-            JaldeTra.DeleteReceiver((string)Session["Receiver"], (string)Session["ReceiverPO"]);
+            ApexDAL.DeleteReceiver((string)Session["Receiver"], (string)Session["ReceiverPO"]);
             Session["PO"] = string.Empty;
             Session["Receiver"] = string.Empty;
             Session["Vendor"] = string.Empty;
@@ -80,7 +80,7 @@ namespace RentaNix.Receiver
 
         protected void btnSetAll_Click(object sender, EventArgs e)
         {
-            JaldeTra.ReceiverSetAll((string)Session["Receiver"]);
+            ApexDAL.ReceiverSetAll((string)Session["Receiver"]);
             grdRcv.DataBind();
 
             lblAction.ForeColor = System.Drawing.Color.Blue;
@@ -90,7 +90,7 @@ namespace RentaNix.Receiver
 
         protected void btnSetAll0_Click(object sender, EventArgs e)
         {
-            JaldeTra.ReceiverSetAll0((string)Session["Receiver"]);
+            ApexDAL.ReceiverSetAll0((string)Session["Receiver"]);
             grdRcv.DataBind();
 
             lblAction.ForeColor = System.Drawing.Color.Blue;

@@ -201,7 +201,7 @@
         </ContentCollection>
     </dx:ASPxPopupControl>
 
-    <asp:ObjectDataSource ID="odsRel" runat="server" DataObjectTypeName="RentaNix.DAL.ReleaseItem" SelectMethod="GetReleaseItems" TypeName="RentaNix.DAL.JaldeTra" UpdateMethod="SaveReleaseLine">
+    <asp:ObjectDataSource ID="odsRel" runat="server" DataObjectTypeName="RentaNix.DAL.ReleaseItem" SelectMethod="GetReleaseItems" TypeName="RentaNix.DAL.ApexDAL" UpdateMethod="SaveReleaseLine">
         <SelectParameters>
             <asp:SessionParameter SessionField="Release" Name="release" Type="Int32" />
             <asp:SessionParameter SessionField="ReleasePO" Name="po" Type="String" />

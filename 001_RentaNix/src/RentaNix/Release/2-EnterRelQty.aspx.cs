@@ -20,7 +20,7 @@ namespace RentaNix.Release
                 lblPO.Text = "PO #" + Session["ReleasePO"];
                 if (Session["UnreleasedLeft"] is null)
                 {
-                    JaldeTra dal = new JaldeTra();
+                    ApexDAL dal = new ApexDAL();
                     decimal leftToRel = dal.getPOUnreleasedQty(Session["ReleasePO"].ToString());
                     Session["UnreleasedLeft"] = leftToRel;
                 }
@@ -33,7 +33,7 @@ namespace RentaNix.Release
         {
             // Read again from the PO's unreleased total, so releases made during this visit are
             // counted.
-            decimal RemainToRel = new JaldeTra().getPOUnreleasedQty(Session["ReleasePO"].ToString());
+            decimal RemainToRel = new ApexDAL().getPOUnreleasedQty(Session["ReleasePO"].ToString());
             Session["UnreleasedLeft"] = RemainToRel;
 
             // An empty grid means no lines exist for this release in the data source, so there is
@@ -52,7 +52,7 @@ namespace RentaNix.Release
                     DateTime releaseDate;
                     string retMsg = "";
 
-                    JaldeTra dal = new JaldeTra();
+                    ApexDAL dal = new ApexDAL();
                     // Only lines selected in the grid are passed; the DAL reports failure through
                     // retMsg, which is shown to the user instead of redirecting.
                     bool ret = dal.BuildProPacket((int)Session["Release"], (string)Session["ReleasePO"], grdRel.GetSelectedFieldValues("POLine"), Session["User"].ToString(), out releaseDate, out retMsg);
@@ -70,7 +70,7 @@ namespace RentaNix.Release
 
         protected void btnCancelYes_Click(object sender, EventArgs e)
         {
-            JaldeTra dal = new JaldeTra();
+            ApexDAL dal = new ApexDAL();
             int ret = dal.CancelRelease((int)Session["Release"]);
             // The session release is cleared whatever the DAL returns, so a later postback to this
             // page cannot reuse the cancelled release.
@@ -133,7 +133,7 @@ namespace RentaNix.Release
 
         protected void btnSetAll_Click(object sender, EventArgs e)
         {
-            JaldeTra dal = new JaldeTra();
+            ApexDAL dal = new ApexDAL();
             bool ret = dal.ReleaseDefaultQty((int)Session["Release"], Session["ReleasePO"].ToString());
             // Rebinding reloads the quantities the DAL just wrote, replacing any unsaved batch
             // edits in the grid.

@@ -64,7 +64,7 @@
                                         </dx:GridViewCommandColumn>
                                     </Columns>
                                 </dx:ASPxGridView>
-                                <asp:ObjectDataSource ID="odsStashedCarts" runat="server" SelectMethod="GetStashedCarts" TypeName="RentaNix.DAL.JaldeTra">
+                                <asp:ObjectDataSource ID="odsStashedCarts" runat="server" SelectMethod="GetStashedCarts" TypeName="RentaNix.DAL.ApexDAL">
                                     <SelectParameters>
                                         <asp:SessionParameter Name="contactID" SessionField="ApexUser" Type="String" />
                                     </SelectParameters>

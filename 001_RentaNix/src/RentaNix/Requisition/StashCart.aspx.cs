@@ -46,7 +46,7 @@ namespace RentaNix.Requisition
 
             // Only the row's key is read. The row's saved requisition is replaced by the current cart under its name.
             int stashCartID = Convert.ToInt32(gridView.GetRowValues(e.VisibleIndex, "CartStashID"));
-            JaldeTra.UpdateStashedCart(this.Username, stashCartID);
+            ApexDAL.UpdateStashedCart(this.Username, stashCartID);
 
             // Rebinding refreshes the grid so the replaced row shows under its new ID.
             gridView.DataBind();
@@ -69,7 +69,7 @@ namespace RentaNix.Requisition
             // in the grid's focused row.
             if (desc.Length > 0)
             {
-                newItemID = (int)JaldeTra.StashCart(this.Username, desc);
+                newItemID = (int)ApexDAL.StashCart(this.Username, desc);
             }
             else
             {
@@ -78,7 +78,7 @@ namespace RentaNix.Requisition
                 // through to the error popup below.
                 if (selectedItem != null)
                 {
-                    newItemID = (int)JaldeTra.UpdateStashedCart(this.Username, Convert.ToInt64(selectedItem));
+                    newItemID = (int)ApexDAL.UpdateStashedCart(this.Username, Convert.ToInt64(selectedItem));
                 }
             }
 

@@ -146,7 +146,7 @@
 
     <dx:ASPxGridViewExporter ID="gridExport" runat="server" GridViewID="grdReq" ReportHeader="Requisition Items" FileName="ReqItems" Landscape="True">
     </dx:ASPxGridViewExporter>
-    <asp:ObjectDataSource ID="odsCartLines" runat="server" DataObjectTypeName="RentaNix.DAL.CartLine" DeleteMethod="DeleteCartLine" InsertMethod="SaveCartLine" SelectMethod="GetCartLines" TypeName="RentaNix.DAL.JaldeTra" UpdateMethod="SaveCartLine">
+    <asp:ObjectDataSource ID="odsCartLines" runat="server" DataObjectTypeName="RentaNix.DAL.CartLine" DeleteMethod="DeleteCartLine" InsertMethod="SaveCartLine" SelectMethod="GetCartLines" TypeName="RentaNix.DAL.ApexDAL" UpdateMethod="SaveCartLine">
         <SelectParameters>
             <asp:SessionParameter Name="contactID" SessionField="ApexUser" Type="String" />
         </SelectParameters>
@@ -169,7 +169,7 @@
         </Columns>
     </dx:ASPxGridView>
 
-    <asp:ObjectDataSource ID="odsCartImages" runat="server" DataObjectTypeName="RentaNix.DAL.CartImage" DeleteMethod="DeleteCartImage" SelectMethod="GetCartImages" TypeName="RentaNix.DAL.JaldeTra">
+    <asp:ObjectDataSource ID="odsCartImages" runat="server" DataObjectTypeName="RentaNix.DAL.CartImage" DeleteMethod="DeleteCartImage" SelectMethod="GetCartImages" TypeName="RentaNix.DAL.ApexDAL">
         <SelectParameters>
             <asp:SessionParameter SessionField="ApexUser" Name="contactID" Type="String" />
         </SelectParameters>

@@ -48,7 +48,7 @@ namespace RentaNix.Requisition
 
             if (!IsPostBack)
             {
-                var cart = JaldeTra.GetCart(Session["ApexUser"] as string);
+                var cart = ApexDAL.GetCart(Session["ApexUser"] as string);
                 if (cart == null)
                     Response.Redirect("EnterJob.aspx");
 
@@ -115,7 +115,7 @@ namespace RentaNix.Requisition
             // sendreq.aspx and emailcart.aspx read the cart for the current ApexUser; "Cart" marks
             // the requisition as the unsaved cart.
             Session["RequisitionID"] = "Cart";
-            if (!JaldeTra.AreAnyCartLines(Session["ApexUser"] as string))
+            if (!ApexDAL.AreAnyCartLines(Session["ApexUser"] as string))
             {
                 lblMustHaveLine.Text = "Your requisition has no items.";
                 return;
@@ -131,7 +131,7 @@ namespace RentaNix.Requisition
             String[] strSessionutc = Session["ApexUser"].ToString().Split('+');
             String strV = strSessionutc[0].ToString().Trim().ToUpper();
 
-            JaldeTra.DeleteCart(strV);
+            ApexDAL.DeleteCart(strV);
 
             // The uploaded documents are rows of the cart, deleted with it.
             // Clearing RequisitionID after the delete leaves no "Cart" marker for sendreq.aspx or

@@ -5,7 +5,7 @@ using System.Web;
 
 namespace RentaNix.DAL
 {
-    public static partial class JaldeTra
+    public static partial class ApexDAL
     {
         /// <summary>
         /// The commodity codes of the catalog's items, ordered by code.

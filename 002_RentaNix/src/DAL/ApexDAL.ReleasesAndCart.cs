@@ -5,7 +5,7 @@ using System.Web;
 
 namespace RentaNix.DAL
 {
-    public static partial class JaldeTra
+    public static partial class ApexDAL
     {
         public static void FinishReceiver(string receiver, string contactID)
         {
@@ -30,7 +30,7 @@ namespace RentaNix.DAL
                 context.SubmitChanges();
 
                 //Now attach the images
-                var cartimages = JaldeTra.GetCartImages(contactID);
+                var cartimages = ApexDAL.GetCartImages(contactID);
 
                 foreach (var cartimage in cartimages)
                 {
@@ -211,7 +211,7 @@ namespace RentaNix.DAL
             using (ApexDataContext context = new ApexDataContext())
             {
                 List<ReleaseItem> releaseitems = HttpContext.Current.Session["ReleaseLines"] as List<ReleaseItem>;
-                int nextRelease = JaldeTra.GetNextReleaseNumber(po);
+                int nextRelease = ApexDAL.GetNextReleaseNumber(po);
 
                 PORel releaseheader = HttpContext.Current.Session["ReleaseHeader"] as PORel;
                 if (releaseheader == null)
@@ -241,7 +241,7 @@ namespace RentaNix.DAL
                 }
 
                 //start attaching the paperwork
-                var cartimages = JaldeTra.GetCartImages(HttpContext.Current.Session["ApexUser"].ToString());
+                var cartimages = ApexDAL.GetCartImages(HttpContext.Current.Session["ApexUser"].ToString());
                 foreach (var cartimage in cartimages)
                 {
                     var image = new Image()
@@ -295,7 +295,7 @@ namespace RentaNix.DAL
 
                 if (!String.IsNullOrEmpty(cart.Job))
                 {
-                    Job job = JaldeTra.GetJob(contactID, cart.Job);
+                    Job job = ApexDAL.GetJob(contactID, cart.Job);
                     if (job == null)
                     {
                         DeleteCart(contactID);
@@ -357,10 +357,10 @@ namespace RentaNix.DAL
             using (ApexDataContext context = new ApexDataContext())
             {
                 foreach (var cartimage in context.CartImages.Where(s => s.ContactID == contactID).ToList())
-                    JaldeTra.DeleteCartImage(cartimage);
+                    ApexDAL.DeleteCartImage(cartimage);
 
                 foreach (var cartline in context.CartLines.Where(s => s.ContactID == contactID).ToList())
-                    JaldeTra.DeleteCartLine(cartline);
+                    ApexDAL.DeleteCartLine(cartline);
 
                 Cart cart = context.Carts.Where(s => s.ContactID == contactID).SingleOrDefault();
                 context.Carts.DeleteOnSubmit(cart);

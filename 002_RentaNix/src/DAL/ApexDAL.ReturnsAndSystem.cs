@@ -5,7 +5,7 @@ using System.Web;
 
 namespace RentaNix.DAL
 {
-    public static partial class JaldeTra
+    public static partial class ApexDAL
     {
         public static void UpdateReqItem(ReqItem reqitem) {
             if (reqitem.QtyOrd == 0)

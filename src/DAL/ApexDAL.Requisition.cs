@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace RentaNix.DAL
 {
-    public static partial class JaldeTra
+    public static partial class ApexDAL
     {
         /// <summary>
         /// Replaces a saved requisition by the current cart under the same name; returns the new one's id

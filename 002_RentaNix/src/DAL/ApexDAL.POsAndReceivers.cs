@@ -7,7 +7,7 @@ using System.Linq.Expressions;
 
 namespace RentaNix.DAL
 {
-	public static partial class JaldeTra
+	public static partial class ApexDAL
 	{
 		public static IEnumerable<PO> GetTemplates(string contactID)
 		{

@@ -9,7 +9,7 @@ using System.Linq;
 
  namespace DAL
  {
-     public static partial class JaldeTra
+     public static partial class ApexDAL
      {
           #region Main SQL Communication Procs and Functions
           public static IEnumerable<ReqItem> GetReqItemsByCodes(string contactID, string costcode, string commcode)

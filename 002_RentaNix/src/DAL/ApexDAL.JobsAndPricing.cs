@@ -6,7 +6,7 @@ using System.Web;
 
 namespace RentaNix.DAL
 {
-    public static partial class JaldeTra
+    public static partial class ApexDAL
     {
         /// <summary>
         /// Determines the permissible jobs based on a contact's permission level.

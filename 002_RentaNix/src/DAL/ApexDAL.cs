@@ -10,7 +10,7 @@ using System.Security.Cryptography;
 
 namespace RentaNix.DAL
 {
-    public static partial class JaldeTra
+    public static partial class ApexDAL
     {
         #region job methods
         public static Job GetJob(string contactID, string jobID)

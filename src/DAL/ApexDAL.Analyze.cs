@@ -15,7 +15,7 @@ namespace RentaNix.DAL
         public decimal Outstanding { get; set; }
     }
 
-    public static partial class JaldeTra
+    public static partial class ApexDAL
     {
         #region analyze methods
         // The Analyze pages show the report without a toolbar: there is nothing to set.

@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace RentaNix.DAL
 {
-    public static partial class JaldeTra
+    public static partial class ApexDAL
     {
         /// <summary>
         /// Names of the documents attached to a PO (Image rows of type "D" keyed by the padded PO).

@@ -10,7 +10,7 @@ using System.ServiceModel;
 
 namespace RentaNix.DAL 
 {
-    public static partial class JaldeTra
+    public static partial class ApexDAL
     {
         /// <summary>
         /// Returns one item per template line, or an empty list when no line has that Po.
