@@ -42,8 +42,8 @@ namespace RentaNix.Find
             {
                 Session["POFilterActive"] = "False";
                 Session["POLineFilterActive"] = "False";
-                ((Dictionary<string, object>)POFilterControl.JSProperties)["cpPOFilterActive"] = false;
-                ((Dictionary<string, object>)POLineFilterControl.JSProperties)["cpPOLineFilterActive"] = false;
+                POFilterControl.JSProperties["cpPOFilterActive"] = false;
+                POLineFilterControl.JSProperties["cpPOLineFilterActive"] = false;
                 // At first only the user's own POs show. Quotes are doubled so a contact like
                 // O'Neil becomes 'O''Neil' and stays inside the literal. A missing user is
                 // replaced before Replace so it does not throw.
@@ -82,8 +82,8 @@ namespace RentaNix.Find
             POLineRoundPanel.Visible = true;
             Session["POFilterActive"] = "False";
             Session["POLineFilterActive"] = "True";
-            ((Dictionary<string, object>)POFilterControl.JSProperties)["cpPOFilterActive"] = false;
-            ((Dictionary<string, object>)POLineFilterControl.JSProperties)["cpPOLineFilterActive"] = true;
+            POFilterControl.JSProperties["cpPOFilterActive"] = false;
+            POLineFilterControl.JSProperties["cpPOLineFilterActive"] = true;
             btnPrint.Visible = true;
         }
 
@@ -96,8 +96,8 @@ namespace RentaNix.Find
             PORoundPanel.Visible = true;
             Session["POFilterActive"] = "True";
             Session["POLineFilterActive"] = "False";
-            ((Dictionary<string, object>)POFilterControl.JSProperties)["cpPOFilterActive"] = true;
-            ((Dictionary<string, object>)POLineFilterControl.JSProperties)["cpPOLineFilterActive"] = false;
+            POFilterControl.JSProperties["cpPOFilterActive"] = true;
+            POLineFilterControl.JSProperties["cpPOLineFilterActive"] = false;
             btnPrint.Visible = true;
         }
 
