@@ -43,8 +43,7 @@ namespace RentaNix.DAL
                 {
                     contactcompany = "";
                 }
-                var permissablejobs = dc.Jobs.Where(j => j.Act == "A" && j.Company == contactcompany);
-                return permissablejobs;
+                return dc.Jobs.Where(j => j.Act == "A" && j.Company == contactcompany);
             }
 
             // Only active jobs are returned here and in the branch above. The query is deferred,

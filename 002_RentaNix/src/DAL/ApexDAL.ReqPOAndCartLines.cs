@@ -271,7 +271,7 @@ namespace RentaNix.DAL
 
             using ApexDataContext dc = new ApexDataContext();
 
-            var items = dc.POLines.Join(dc.POs,
+            return dc.POLines.Join(dc.POs,
                 line => line.Po,
                 po => po.Po1,
                 (line, po) => new { line, po }).
@@ -290,8 +290,6 @@ namespace RentaNix.DAL
                     Ext = (h.line.Ext ?? 0)
                 })
                 .Take(20).ToList();
-
-            return items;
         }
 
         public static IEnumerable<ReqItem> GetReqItems(string contactID, string[] searchWords)

@@ -60,9 +60,8 @@ namespace RentaNix.Receiver
         {
             AuthAccess("Receiver/1-EnterReceiver.aspx");
             // The receiver is recorded on the next page (ApexDAL.FinishReceiver), which reads the session keys.
-            string sRedirect = "3-FinishRcv.aspx";
             // Passing true ends the response here, so nothing runs after the redirect.
-            Response.Redirect(sRedirect, true);
+            Response.Redirect("3-FinishRcv.aspx", true);
         }
 
         protected void btnCancelYes_Click(object sender, EventArgs e)

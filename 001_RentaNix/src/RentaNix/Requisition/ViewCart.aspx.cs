@@ -128,8 +128,7 @@ namespace RentaNix.Requisition
 
             // ApexUser may carry a "+" suffix; only the part before the first "+", trimmed and
             // upper-cased, keys the cart to delete.
-            String[] strSessionutc = Session["ApexUser"].ToString().Split('+');
-            String strV = strSessionutc[0].ToString().Trim().ToUpper();
+            String strV = Session["ApexUser"].ToString().Split('+')[0].Trim().ToUpper();
 
             ApexDAL.DeleteCart(strV);
 
