@@ -30,15 +30,15 @@ namespace RentaNix.Utilities
         protected void dsDescAbrv_Inserting(object sender, LinqDataSourceInsertEventArgs e)
         {
             var dm = (DescAbrv)e.NewObject;
-            dm.Abrv = dm.Abrv != null ? dm.Abrv.ToUpper() : dm.Abrv;
-            dm.SrchWord = dm.SrchWord != null ? dm.SrchWord.ToUpper() : dm.SrchWord;
+            dm.Abrv = dm.Abrv?.ToUpper();
+            dm.SrchWord = dm.SrchWord?.ToUpper();
         }
 
         protected void dsDescAbrv_Updating(object sender, LinqDataSourceUpdateEventArgs e)
         {
             var dm = (DescAbrv)e.NewObject;
-            dm.Abrv = dm.Abrv != null ? dm.Abrv.ToUpper() : dm.Abrv;
-            dm.SrchWord = dm.SrchWord != null ? dm.SrchWord.ToUpper() : dm.SrchWord;
+            dm.Abrv = dm.Abrv?.ToUpper();
+            dm.SrchWord = dm.SrchWord?.ToUpper();
         }
 
 

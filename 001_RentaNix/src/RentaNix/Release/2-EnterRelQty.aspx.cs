@@ -34,7 +34,6 @@ namespace RentaNix.Release
             // Read again from the PO's unreleased total, so releases made during this visit are
             // counted.
             decimal RemainToRel = new ApexDAL().getPOUnreleasedQty(Session["ReleasePO"].ToString());
-            Session["UnreleasedLeft"] = RemainToRel;
 
             // An empty grid means no lines exist for this release in the data source, so there is
             // nothing to finish; this check runs before the remaining-quantity rule.
@@ -113,11 +112,6 @@ namespace RentaNix.Release
             grdRel.Columns["RelDate"].Visible = false;
             grdRel.Columns["QtyRel"].Visible = false;
 
-            ASPxPrintingSystem printingSystem = new ASPxPrintingSystem();
-            PrintableComponentLink link = new PrintableComponentLink(printingSystem);
-
-            link.Component = gridExport;
-            link.CreateDocument();
             gridExport.WritePdfToResponse();
         }
 
