@@ -145,7 +145,7 @@ namespace RentaNix.Tests
         {
             var contact = Data.Contact();
             var site = Site.SignedIn(contact.ContactID, "pw");
-            foreach (var page in new[] { "MaintainAbbrev.aspx", "MaintainUserNotes.aspx", "TestEmail.aspx", "UpdateDBItemCostCodes.aspx" })
+            foreach (var page in new[] { "MaintainAbbrev.aspx", "MaintainUserNotes.aspx", "TestEmail.aspx", "UpdateDBItemCostCodes.aspx", "PKTest.aspx" })
             {
                 Open(page, site);
                 Assert.EndsWith("/Default.aspx", site.Url.AbsolutePath);

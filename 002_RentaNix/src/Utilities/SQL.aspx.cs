@@ -18,7 +18,10 @@ namespace RentaNix.Utilities
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            if (Convert.ToString(Session["ContactAllowAdmin"]) != "T")
+            {
+                Response.Redirect("~/Default.aspx");
+            }
         }
 
         protected void btnSubmit_Click(object sender, EventArgs e)
