@@ -148,6 +148,14 @@ namespace RentaNix.Tests
             });
         }
 
+        /// <summary>Puts a document with a fresh name in the contact's cart, as an upload does; returns the name.</summary>
+        public static string CartImage(string contactID)
+        {
+            var name = Id("doc ");
+            Insert(dc => dc.CartImages.InsertOnSubmit(new CartImage { ContactID = contactID, ImgRef = contactID, ImgName = name, ImgData = new byte[] { 37 } }));
+            return name;
+        }
+
         public static void Insert(Action<ApexDataContext> add)
         {
             using (var dc = new ApexDataContext())

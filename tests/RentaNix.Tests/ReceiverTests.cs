@@ -131,10 +131,15 @@ namespace RentaNix.Tests
         {
             var (contact, po) = Po();
             var site = Start(contact.ContactID, Data.Id("P"), po);
+            var other = Data.Id("O");
+            Data.CartImage(other);
+            Data.CartImage(contact.ContactID);
 
             site.Post(new Dictionary<string, string> { [site.Field("btnCancelYes$B")] = "x" });
 
             Assert.Equal("1", site.Inputs()[Site.Main + "popCancelled"]);
+            using (var dc = new ApexDataContext())
+                Assert.Equal(new[] { other }, dc.CartImages.Where(c => c.ContactID == other || c.ContactID == contact.ContactID).Select(c => c.ContactID));
             site.Get("/Receiver/1-EnterReceiver.aspx");
             Assert.EndsWith("/Receiver/1-EnterReceiver.aspx", site.Url.AbsolutePath);
         }
@@ -148,11 +153,18 @@ namespace RentaNix.Tests
             context.Session["ReceiverPO"] = po;
             ApexDAL.BuildInitialReceiver(receiver, po);
             ApexDAL.SaveRcvLine(new RcvL { Rcv = receiver, PoLine = 2, QtyRcv = 3 });
+            // Two documents named as documents the PO already has; another contact's document stays in his cart.
+            var other = Data.Id("O");
+            Data.CartImage(other);
+            foreach (var name in new[] { Data.CartImage(contact.ContactID), Data.CartImage(contact.ContactID) })
+                Data.Insert(dc => dc.Images.InsertOnSubmit(new Image { ImgType = "D", ImgRef = po, ImgName = name, ImgFormat = "PDF" }));
 
             ApexDAL.FinishReceiver(receiver, contact.ContactID);
 
             using (var dc = new ApexDataContext())
             {
+                Assert.Equal(4, dc.Images.Count(i => i.ImgType == "D" && i.ImgRef == po));
+                Assert.Equal(new[] { other }, dc.CartImages.Where(c => c.ContactID == other || c.ContactID == contact.ContactID).Select(c => c.ContactID));
                 Assert.Equal(new[] { 2 }, dc.RcvLs.Where(l => l.Rcv == receiver).Select(l => l.PoLine));
                 var audit = dc.RcvWebAudits.Single(a => a.Receiver == receiver);
                 Assert.Equal((po, 2, 3.0, contact.ContactID), (audit.PO, audit.POLine, audit.QtyRcv, audit.ContactID));

@@ -82,9 +82,14 @@ namespace RentaNix.Tests
         {
             var (contact, job, po) = Setup();
             var site = Start(contact, job);
+            var other = Data.Id("O");
+            Data.CartImage(other);
+            Data.CartImage(contact.ContactID);
 
             site.Post(new Dictionary<string, string> { [site.Field("btnCancelYes$B")] = "Yes" });
             Assert.Equal("1", site.Inputs()[site.Field("popCancelled")]);
+            using (var dc = new ApexDataContext())
+                Assert.Equal(new[] { other }, dc.CartImages.Where(c => c.ContactID == other || c.ContactID == contact.ContactID).Select(c => c.ContactID));
             site.Get("/PORelease/2-EnterRelQty.aspx");
             Assert.EndsWith("/PORelease/1-SelectPO.aspx", site.Url.AbsolutePath);
         }
@@ -94,12 +99,25 @@ namespace RentaNix.Tests
         {
             var (contact, job, po) = Setup();
             Data.Insert(dc => dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 1, POLine = 2, QtyRel = 5 }));
+            var other = Data.Id("O");
             var mail = Data.Smtp(out int port);
             Data.Setting("UseSMTP", "TRUE", () => Data.Setting("Port", port.ToString(), () => Data.Setting("EmailAppendCo", "TRUE", () =>
             {
                 var site = Start(contact, job);
+                // Meanwhile another contact releases line 1 as release 2 and has a document in his cart.
+                Data.Insert(dc =>
+                {
+                    dc.PORels.InsertOnSubmit(new PORel { PO = po.Po1, Release = 2, RelMsg = "Other" });
+                    dc.PolRels.InsertOnSubmit(new PolRel { PO = po.Po1, Release = 2, POLine = 1, QtyRel = 1 });
+                });
+                Data.CartImage(other);
+                // Two documents named as documents the PO already has.
                 var doc = Data.Id("ticket ", 14);
-                Assert.Contains(doc + " has been uploaded", site.Upload(doc + ".pdf", "%PDF-1.4 ticket"));
+                foreach (var name in new[] { doc, doc + "B" })
+                {
+                    Data.Insert(dc => dc.Images.InsertOnSubmit(new Image { ImgType = "D", ImgRef = po.Po1, ImgName = name, ImgFormat = "PDF" }));
+                    Assert.Contains(name + " has been uploaded", site.Upload(name + ".pdf", "%PDF-1.4 ticket"));
+                }
                 site.Post(new Dictionary<string, string> { [site.Field("grdRel$B$2$9")] = "5", [site.Field("grdRel$B$2$10")] = "2026-03-02" }, Site.Main + "grdRel", "UPDATEEDIT");
                 site.Post(new Dictionary<string, string> { [site.Field("btnFinishRel$B")] = "Finish" });
                 Assert.EndsWith("/PORelease/3-FinishRel.aspx", site.Url.AbsolutePath);
@@ -111,12 +129,13 @@ namespace RentaNix.Tests
             })));
             using (var dc = new ApexDataContext())
             {
-                Assert.Equal("Call ahead", dc.PORels.Single(r => r.PO == po.Po1).RelMsg);
-                var rel = dc.PolRels.Single(r => r.PO == po.Po1 && r.Release == 2);
+                Assert.Equal("Call ahead", dc.PORels.Single(r => r.PO == po.Po1 && r.Release == 3).RelMsg);
+                var rel = dc.PolRels.Single(r => r.PO == po.Po1 && r.Release == 3);
                 Assert.Equal((2, 5.0, new DateTime(2026, 3, 2)), (rel.POLine, rel.QtyRel, rel.RelDate));
                 Assert.Equal(10.0, dc.POLines.Single(l => l.Po == po.Po1 && l.PoLine1 == 2).QtyRel);
-                Assert.Equal(2, dc.POs.Single(p => p.Po1 == po.Po1).Release);
-                Assert.Single(dc.Images.Where(i => i.ImgRef == po.Po1 && i.ImgType == "D"));
+                Assert.Equal(3, dc.POs.Single(p => p.Po1 == po.Po1).Release);
+                Assert.Equal(4, dc.Images.Count(i => i.ImgRef == po.Po1 && i.ImgType == "D"));
+                Assert.Equal(new[] { other }, dc.CartImages.Where(c => c.ContactID == other || c.ContactID == contact.ContactID).Select(c => c.ContactID));
             }
             Assert.True(mail.Wait(10000));
             Assert.Contains("RCPT TO:<purchasingRNX@localhost>", mail.Result);

@@ -228,7 +228,7 @@ namespace RentaNix.DAL
 			HttpContext.Current.Session["ReceiverHeader"] = null;
 			using (var dc = new ApexDataContext())
 			{
-				foreach (var cartimg in dc.CartImages)
+				foreach (var cartimg in dc.CartImages.Where(s => s.ContactID == (string)HttpContext.Current.Session["ApexUser"]))
 				{
 					dc.CartImages.DeleteOnSubmit(cartimg);
 				}

@@ -43,15 +43,16 @@ namespace RentaNix.DAL
                         ImgData = cartimage.ImgData
                     };
 
-                    while (context.Images.Any(s => s.ImgType == image.ImgType && s.ImgRef == image.ImgRef && s.ImgName == image.ImgName))
+                    while (context.Images.Any(s => s.ImgType == image.ImgType && s.ImgRef == image.ImgRef && s.ImgName == image.ImgName)
+                        || context.GetChangeSet().Inserts.OfType<Image>().Any(s => s.ImgType == image.ImgType && s.ImgRef == image.ImgRef && s.ImgName == image.ImgName))
                     {
                         //This will force some randomness for stuff going in the same minute
-                        image.ImgName = DateTime.Now.ToString();
+                        image.ImgName = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fffffff");
                     }
                     context.Images.InsertOnSubmit(image);
                 }
 
-                foreach (var cartimage in context.CartImages)
+                foreach (var cartimage in context.CartImages.Where(s => s.ContactID == contactID))
                 {
                     context.CartImages.DeleteOnSubmit(cartimage);
                 }
@@ -197,7 +198,7 @@ namespace RentaNix.DAL
 
             using (ApexDataContext context = new ApexDataContext())
             {
-                foreach (var cartimage in context.CartImages)
+                foreach (var cartimage in context.CartImages.Where(s => s.ContactID == (string)HttpContext.Current.Session["ApexUser"]))
                 {
                     context.CartImages.DeleteOnSubmit(cartimage);
                 }
@@ -216,6 +217,7 @@ namespace RentaNix.DAL
                 PORel releaseheader = HttpContext.Current.Session["ReleaseHeader"] as PORel;
                 if (releaseheader == null)
                     return;
+                HttpContext.Current.Session["Release"] = nextRelease;
 
                 //Check to see if we already have a release created (quantities may have been changed so both releases need to appear in archived status)
                 var matchingrel = context.PORels.Where(s => s.Release == nextRelease && s.PO == po).SingleOrDefault();
@@ -235,7 +237,7 @@ namespace RentaNix.DAL
                 {
                     if (releaseline.QtyRel != 0)
                     {
-                        var polrelline = new PolRel { Release = release, PO = releaseline.PO, POLine = releaseline.POLine, QtyRel = releaseline.QtyRel, RelDate = releaseline.RelDate };
+                        var polrelline = new PolRel { Release = nextRelease, PO = releaseline.PO, POLine = releaseline.POLine, QtyRel = releaseline.QtyRel, RelDate = releaseline.RelDate };
                         context.PolRels.InsertOnSubmit(polrelline);
                     }
                 }
@@ -253,19 +255,20 @@ namespace RentaNix.DAL
                         ImgData = cartimage.ImgData
                     };
 
-                    while (context.Images.Any(s => s.ImgType == image.ImgType && s.ImgRef == image.ImgRef && s.ImgName == image.ImgName))
+                    while (context.Images.Any(s => s.ImgType == image.ImgType && s.ImgRef == image.ImgRef && s.ImgName == image.ImgName)
+                        || context.GetChangeSet().Inserts.OfType<Image>().Any(s => s.ImgType == image.ImgType && s.ImgRef == image.ImgRef && s.ImgName == image.ImgName))
                     {
                         //This will force some randomness for stuff going in the same minute
-                        image.ImgName = DateTime.Now.ToString();
+                        image.ImgName = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fffffff");
                     }
 
                     context.Images.InsertOnSubmit(image);
                 }
 
                 //end paperwork
-                //remove ALL cart images from all releases in case of prepare, abandon, continue later, prepare -- or other scenarios
+                //remove ALL this user's cart images from all releases in case of prepare, abandon, continue later, prepare -- or other scenarios
 
-                foreach (var cartimage in context.CartImages)
+                foreach (var cartimage in context.CartImages.Where(s => s.ContactID == (string)HttpContext.Current.Session["ApexUser"]))
                 {
                     context.CartImages.DeleteOnSubmit(cartimage);
                 }
