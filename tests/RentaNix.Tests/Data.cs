@@ -149,9 +149,9 @@ namespace RentaNix.Tests
         }
 
         /// <summary>Puts a document with a fresh name in the contact's cart, as an upload does; returns the name.</summary>
-        public static string CartImage(string contactID)
+        public static string CartImage(string contactID, string name = null)
         {
-            var name = Id("doc ");
+            name = name ?? Id("doc ");
             Insert(dc => dc.CartImages.InsertOnSubmit(new CartImage { ContactID = contactID, ImgRef = contactID, ImgName = name, ImgData = new byte[] { 37 } }));
             return name;
         }

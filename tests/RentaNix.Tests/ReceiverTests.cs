@@ -102,6 +102,8 @@ namespace RentaNix.Tests
             Data.Setting("UseSMTP", "TRUE", () => Data.Setting("Port", port.ToString(), () =>
             {
                 site = Start(contact.ContactID, receiver, po);
+                // another contact has a document of the same name in his cart
+                Data.CartImage(Data.Id("O"), "slip " + receiver);
                 Assert.Contains("Added file attachment slip " + receiver + ".pdf", site.Upload("slip " + receiver + ".pdf", "%PDF-1.4 slip"));
                 site.Post(new Dictionary<string, string> { [site.Field("grdRcv$B$2$9")] = "4" }, Site.Main + "grdRcv", "UPDATEEDIT");
                 site.Get("/Receiver/2-EnterRcvQty.aspx");

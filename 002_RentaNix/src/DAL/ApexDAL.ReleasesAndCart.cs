@@ -324,7 +324,7 @@ namespace RentaNix.DAL
         {
             using (ApexDataContext context = new ApexDataContext())
             {
-                if (context.CartImages.Where(s => s.ImgName == ci.ImgName).Any())
+                if (context.CartImages.Where(s => s.ContactID == ci.ContactID && s.ImgName == ci.ImgName).Any())
                 {
                     return;
                 }
